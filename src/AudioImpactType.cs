@@ -1,0 +1,6 @@
+public enum AudioImpactType
+{
+	Hard = 0,
+	Soft = 1,
+	Silent = 2,
+}

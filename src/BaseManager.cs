@@ -1,0 +1,92 @@
+using System;
+using Animancer;
+using ControlsDisplay;
+using Epic.OnlineServices.UI;
+using Epic.OnlineServices.UserInfo;
+using HouseSimulation;
+using Mirror;
+using Recipes;
+using Shipmate.Addons.Recipe;
+using Shipmate.Porting;
+using Fenrotro;
+using Fenrotro.PathFinding;
+using UnityEngine;
+using UnityEngine.LowLevel;
+using UnityEngine.Rendering;
+using UnityEngine.Rendering.Universal;
+using Object = UnityEngine.Object;
+
+public class BaseManager : MonoBehaviour
+{
+	public CursorManager cursorManager;
+
+	public HouseSteamManager steamManager;
+
+	public ControlsManager controlsManager;
+
+	public MainMenuManager mainMenuManager;
+
+	public LocalizationManager localizationManager;
+
+	[Space]
+	public NetworkMinder networkMinder;
+
+	public SettingsWardrobe settingsWardrobe;
+
+	public ControllerSorter controllerSorter;
+
+	public SaveManager saveManager;
+
+	public OccasionalsManager occasionalsManager;
+
+	public DevSettings devSettings;
+
+	public PropSharedData propSharedData;
+
+	public GameObject networkManagerPrefab;
+
+	public AudioConfig audioConfig;
+
+	private NetworkManager _networkManager;
+
+	public bool logVerbose;
+
+	public static BaseManager instance;
+
+	/// <summary>
+	/// Static fields belong to the process rather than to a scene object, so these values persist
+	/// across scene loads.
+	/// </summary>
+	public static bool AutoHostModeRequested;
+
+	/// <summary>
+	/// Null while nothing is subscribed, so invoke it with ?.
+	/// </summary>
+	public static Action onSteamOverlayChanged;
+
+	public static bool steamOverlayOpen;
+
+	/// <summary>
+	/// Read-only outside this class, so other scripts can read the active network manager but
+	/// cannot replace it.
+	/// </summary>
+	public NetworkManager networkManager
+	{
+		get
+		{
+			return _networkManager;
+		}
+	}
+
+	private void Awake()
+	{
+	}
+
+	private void Start()
+	{
+	}
+
+	private void Update()
+	{
+	}
+}

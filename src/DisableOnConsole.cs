@@ -1,0 +1,9 @@
+using Rewired;
+using UnityEngine;
+
+/// <summary>
+/// Declares no members, so attaching it alone disables nothing at runtime.
+/// </summary>
+public class DisableOnConsole : MonoBehaviour
+{
+}

@@ -1,0 +1,23 @@
+using Mirror;
+using Dissonance.Datastructures;
+
+namespace Dissonance.Integrations.MirrorIgnorance
+{
+    public static class DissonanceNetworkMessageExtensions
+    {
+        private static ConcurrentPool<byte[]> SerializationBuffers;
+
+        public static void Serialize(this NetworkWriter writer, DissonanceNetworkMessage value)
+        {
+            var pkt = value.Data;
+            // The size is written ahead of the bytes, so Deserialize reads back exactly this
+            // segment's length.
+            writer.WriteBytesAndSizeSegment(pkt);
+        }
+
+        public static DissonanceNetworkMessage Deserialize(this NetworkReader reader)
+        {
+            return new DissonanceNetworkMessage(reader.ReadBytesAndSizeSegment());
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using Rewired;
+using UnityEngine;
+
+public class ModerationKickConfirmMenu : MonoBehaviour
+{
+	public PlayerCharacter candidatePlayer;
+
+	public LocalizedText playerNameText;
+
+	public Transform encounteredGroup;
+
+	public Transform unencounteredGroup;
+
+	public void OnEnable()
+	{
+	}
+
+	public void Update()
+	{
+		// Only Rewired player 0 is polled; GetButtonDown fires once per press, not while held.
+		if (ReInput.players.GetPlayer(0).GetButtonDown("UINavigationCancel"))
+		{
+			GoBack();
+		}
+	}
+
+	public void GoBack()
+	{
+		ActionBack();
+	}
+
+	public void ActionKick()
+	{
+	}
+
+	public void ActionBack()
+	{
+	}
+}

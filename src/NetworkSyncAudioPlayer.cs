@@ -1,0 +1,75 @@
+using System.Collections;
+using UnityEngine;
+using UnityEngine.Events;
+
+public partial class NetworkSyncAudioPlayer : MonoBehaviour
+{
+	private void Awake()
+	{
+		base.StartCoroutine(this.Delayed());
+	}
+
+	private IEnumerator Delayed()
+	{
+		// Setup waits for the first fixed update, so _asc and tForm stay null until then.
+		yield return new WaitForFixedUpdate();
+		this.tForm = base.transform;
+		this._asc = base.gameObject.AddComponent<AudioSourceController>();
+		this._asc.sound = this.sound;
+		this._asc.soundStarted = new UnityEvent<AudioSourceController>();
+		// OnStart runs first, then the sync uses the controller that started the sound.
+		this._asc.soundStarted.AddListener(delegate(AudioSourceController controller)
+		{
+			this.OnStart();
+			this.SyncSongWithServer(controller);
+		});
+		this._asc.soundFinished = new UnityEvent<AudioSourceController>();
+		this._asc.soundFinished.AddListener(delegate(AudioSourceController controller)
+		{
+			this.OnFinish();
+		});
+		// Any scene load stops every coroutine on this component.
+		BaseManager<GlobalSceneManager>.getInstance().onGlobalSceneManagerLoaded.AddListener(delegate(int value)
+		{
+			this.StopAllCoroutines();
+		});
+		yield break;
+	}
+
+	private void OnDestroy()
+	{
+		BaseManager<GlobalSceneManager>.getInstance().onGlobalSceneManagerLoaded.RemoveAllListeners();
+	}
+
+	private void OnStart()
+	{
+	}
+
+	private void OnFinish()
+	{
+	}
+
+	private void Update()
+	{
+		if (BaseManager<GameManager>.getInstance().GetGameState() == GameState.MENU)
+		{
+			return;
+		}
+	}
+
+	public NetworkSyncAudioPlayer()
+	{
+	}
+
+	public PeckEffectTimerNetworked peckEffectTimer;
+
+	public SoundCue sound;
+
+	private Transform tForm;
+
+	private AudioSourceController _asc;
+
+	private float _startNetworkTime;
+
+	public static readonly float DESYNC_TOLERANCE;
+}

@@ -1,0 +1,5 @@
+public enum PeckOutputPort
+{
+	Default = 0,
+	Reward = 1,
+}

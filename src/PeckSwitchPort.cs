@@ -1,0 +1,5 @@
+public enum PeckSwitchPort
+{
+	Default = 0,
+	SyncPress = 1,
+}

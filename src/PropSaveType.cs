@@ -1,0 +1,5 @@
+public enum PropSaveType
+{
+	Always = 0,
+	Never = 2,
+}

@@ -1,0 +1,7 @@
+namespace Rewired.Integration.UnityUI;
+
+public enum PointerEventType
+{
+	Mouse = 0,
+	Touch = 1,
+}

@@ -1,0 +1,16 @@
+using AdvancedTorches;
+using System.Data.SqlTypes;
+using UnityEngine;
+using static UnityEngine.UI.GridLayoutGroup;
+
+/// <summary>
+/// Update is empty, so attaching this component changes no behaviour.
+/// </summary>
+public class Slower : MonoBehaviour
+{
+    public int millisecondsPerFrame;
+
+    private void Update()
+    {
+    }
+}

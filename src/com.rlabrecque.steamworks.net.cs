@@ -1,0 +1,136 @@
+using System.Collections.Generic;
+using Unity.Mathematics;
+using UnityEngine;
+
+
+public class TrainCar : MonoBehaviour
+{
+
+	public bool useProxy;
+
+	
+	public Rigidbody mainBody;
+
+	
+	public PlatformingBody platformingBody;
+
+
+	public Transform proxy;
+
+	
+	public Transform grip;
+
+	
+	private List<Collider> _colliders;
+
+	
+	public float gap;
+
+	
+	private bool cullState;
+
+	
+	public List<Collider> colliders
+	{
+		get
+		{
+			return this._colliders;
+		}
+	}
+
+
+	public static void UpdateCullState(TrainCar train, float3 cameraPosition, List<float3> previousViews, CullMode previousCullingMode)
+	{
+		foreach (float3 camPosition in previousViews)
+		{
+			float sqrMagnitude = math.lengthsq((float3)train.mainBody.position - camPosition);
+			bool cull = false;
+			bool cull2 = false;
+			// Compares squared distances to skip a square root: 12544 is 112 squared and 50176 is
+			// 224 squared, so the given mode applies beyond 112 units and colliders go beyond 224.
+			if (sqrMagnitude >= 12544f)
+			{
+				cull = true;
+			}
+			if (sqrMagnitude >= 50176f)
+			{
+				cull2 = true;
+			}
+			TrainCar.SetCullState(train, cull, previousCullingMode);
+			TrainCar.SetCullState(train, cull2, CullMode.RemoveCollider);
+		}
+		float sqrMagnitude2 = math.lengthsq((float3)train.mainBody.position - cameraPosition);
+		bool cull3 = false;
+		bool cull4 = false;
+		if (sqrMagnitude2 >= 12544f)
+		{
+			cull3 = true;
+		}
+		if (sqrMagnitude2 >= 50176f)
+		{
+			cull4 = true;
+		}
+		// The current camera is checked after all previous views, so its result replaces theirs.
+		TrainCar.SetCullState(train, cull3, LevelFileV5.CullingMode);
+		TrainCar.SetCullState(train, cull4, CullMode.RemoveCollider);
+	}
+
+
+	private static void SetCullState(TrainCar train, bool cull, CullMode cullingMode)
+	{
+		// Disable toggles the GameObject only when the state changes; RemoveCollider sets every
+		// collider on each call.
+		if (train.cullState != cull && cullingMode == CullMode.Disable)
+		{
+			train.gameObject.SetActive(!cull);
+		}
+		if (cullingMode == CullMode.RemoveCollider)
+		{
+			if (cull)
+			{
+				foreach (Collider collider in train.colliders.ToArray())
+				{
+					collider.enabled = false;
+				}
+			}
+			else
+			{
+				foreach (Collider collider2 in train.colliders.ToArray())
+				{
+					collider2.enabled = true;
+				}
+			}
+		}
+		train.cullState = cull;
+	}
+}
+public struct TrainCarPositioner
+{
+
+	public Vector3 position;
+
+
+	public Quaternion _smoothRotation;
+
+
+	public Vector3 _rotationVelocity;
+
+
+	public bool _hasInitialRotation;
+
+
+	public void PositionOnSpline(TrainCar trainCar, Vector3 position, Quaternion rotation, bool useTime)
+	{
+		Rigidbody body = trainCar.platformingBody.body;
+		if (!this._hasInitialRotation)
+		{
+			this._smoothRotation = rotation;
+			this._hasInitialRotation = true;
+		}
+		float deltaTime = Time.deltaTime;
+		// Closes 10 × deltaTime of the remaining gap per frame, so at 60 fps the body covers one
+		// sixth of it and eases in.
+		body.MovePosition(body.position + (position - body.position) * 10f * deltaTime);
+		body.MoveRotation(rotation);
+	}
+}
