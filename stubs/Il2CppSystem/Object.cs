@@ -1,0 +1,13 @@
+// Stand-in for Il2CppSystem.Object, the root of the native runtime's classes as the proxies see them.
+using System;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace Il2CppSystem
+{
+    public class Object : Il2CppObjectBase
+    {
+        public Object(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

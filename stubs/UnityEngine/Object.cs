@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine's UnityEngine.Object: an engine object that the proxies can store.
+using System;
+
+namespace UnityEngine
+{
+    public class Object : Il2CppSystem.Object
+    {
+        public Object() : base(IntPtr.Zero)
+        {
+        }
+
+        public Object(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
