@@ -9,5 +9,9 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Object() : base(IntPtr.Zero)
+        {
+        }
     }
 }

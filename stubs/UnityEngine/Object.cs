@@ -5,7 +5,7 @@ namespace UnityEngine
 {
     public class Object : Il2CppSystem.Object
     {
-        public Object() : base(IntPtr.Zero)
+        public Object()
         {
         }
 
