@@ -39,7 +39,7 @@ public class CollisionTracker : Il2CppSystem.Object
             IntPtr val2 = default(IntPtr);
             // The runtime hands back the bool boxed, and unboxing reads the raw value out of that
             // box.
-            IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasCollision_Public_get_Boolean_0, base.Pointer, (void**)null, ref val2);
+            IntPtr val3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_hasCollision_Public_get_Boolean_0, base.Pointer, (void**)null, out val2);
             // This must follow the invoke. A native exception is reported through val2 and is
             // rethrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(val2);
@@ -56,7 +56,7 @@ public class CollisionTracker : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr val2 = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, base.Pointer, (void**)null, ref val2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, base.Pointer, (void**)null, out val2);
         Il2CppException.RaiseExceptionIfNecessary(val2);
     }
     [CallerCount(0)]
@@ -69,7 +69,7 @@ public class CollisionTracker : Il2CppSystem.Object
         // does not throw here.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)col);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCollisionEnter_Public_Void_Collider_0, base.Pointer, (void**)ptr, ref val2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCollisionEnter_Public_Void_Collider_0, base.Pointer, (void**)ptr, out val2);
         Il2CppException.RaiseExceptionIfNecessary(val2);
     }
     [CallerCount(0)]
@@ -80,7 +80,7 @@ public class CollisionTracker : Il2CppSystem.Object
         IntPtr val2 = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)col);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCollisionExit_Public_Void_Collider_0, base.Pointer, (void**)ptr, ref val2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCollisionExit_Public_Void_Collider_0, base.Pointer, (void**)ptr, out val2);
         Il2CppException.RaiseExceptionIfNecessary(val2);
     }
     [CallerCount(0)]
@@ -88,7 +88,7 @@ public class CollisionTracker : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<CollisionTracker>.NativeClassPtr))
     {
         IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, ref val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
     public CollisionTracker(IntPtr pointer)

@@ -30,7 +30,7 @@ public class DetailsPrefabsMinder : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr val2 = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, base.Pointer, (void**)null, ref val2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, base.Pointer, (void**)null, out val2);
         Il2CppException.RaiseExceptionIfNecessary(val2);
     }
 
@@ -40,7 +40,7 @@ public class DetailsPrefabsMinder : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr val2 = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, base.Pointer, (void**)null, ref val2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, base.Pointer, (void**)null, out val2);
         Il2CppException.RaiseExceptionIfNecessary(val2);
     }
 
@@ -53,7 +53,7 @@ public class DetailsPrefabsMinder : MonoBehaviour
         // A null terrainData is passed as a zero pointer. This wrapper does not check for it.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)terrainData);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceDetails_Private_Void_TerrainData_0, base.Pointer, (void**)ptr, ref val2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceDetails_Private_Void_TerrainData_0, base.Pointer, (void**)ptr, out val2);
         Il2CppException.RaiseExceptionIfNecessary(val2);
     }
 
@@ -64,7 +64,7 @@ public class DetailsPrefabsMinder : MonoBehaviour
         // Runs the native constructor on the freshly allocated object. Errors surface through val
         // like any other call.
         IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, ref val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 

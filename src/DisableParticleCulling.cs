@@ -22,7 +22,7 @@ public class DisableParticleCulling : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr val2 = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, base.Pointer, (void**)null, ref val2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, base.Pointer, (void**)null, out val2);
         Il2CppException.RaiseExceptionIfNecessary(val2);
     }
 
@@ -31,7 +31,7 @@ public class DisableParticleCulling : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new((IntPtr)Il2CppClassPointerStore<DisableParticleCulling>.NativeClassPtr))
     {
         IntPtr val = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, ref val);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, out val);
         Il2CppException.RaiseExceptionIfNecessary(val);
     }
 

@@ -29,7 +29,7 @@ public class FontFallbackData : ScriptableObject
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(FontFallbackData.NativeMethodInfoPtr_get_instance_Public_Static_get_FontFallbackData_0, IntPtr.Zero, null, ref intPtr);
+			IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(FontFallbackData.NativeMethodInfoPtr_get_instance_Public_Static_get_FontFallbackData_0, IntPtr.Zero, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A null native result comes back as null, so callers must check before use.
 			return (pointer == IntPtr.Zero) ? null : Il2CppObjectPool.Get<FontFallbackData>(pointer);
@@ -83,7 +83,7 @@ public class FontFallbackData : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		// Runs the native OnDestroy with no arguments. A native exception surfaces through the
 		// next line.
-		IL2CPP.il2cpp_runtime_invoke(FontFallbackData.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(FontFallbackData.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -94,7 +94,7 @@ public class FontFallbackData : ScriptableObject
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		// Runs the native CleanUp. Any native exception is rethrown as managed.
-		IL2CPP.il2cpp_runtime_invoke(FontFallbackData.NativeMethodInfoPtr_CleanUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(FontFallbackData.NativeMethodInfoPtr_CleanUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -105,7 +105,7 @@ public class FontFallbackData : ScriptableObject
 		IntPtr intPtr = default(IntPtr);
 		// As with any il2cpp_object_new allocation, the native constructor must run before the
 		// object is used.
-		IL2CPP.il2cpp_runtime_invoke(FontFallbackData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(FontFallbackData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -13,7 +13,7 @@ public class GoodbyeTrain : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// The chained constructor has already allocated the native object; this runs the native
 		// constructor on it. Any native exception it raises is rethrown here as a managed one.
-		IL2CPP.il2cpp_runtime_invoke(GoodbyeTrain.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(GoodbyeTrain.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

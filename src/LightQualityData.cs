@@ -28,7 +28,7 @@ public class LightQualityData : ScriptableObject
 		IntPtr num = default(IntPtr);
 		// il2cpp_object_new only allocates, so the native constructor has to be invoked explicitly
 		// before the object is used.
-		IL2CPP.il2cpp_runtime_invoke(LightQualityData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(LightQualityData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 		// A nonzero exception pointer means the native constructor threw. This rethrows that
 		// exception as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(num);

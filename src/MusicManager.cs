@@ -235,7 +235,7 @@ public class MusicManager : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MusicManager>.NativeClassPtr))
     {
         nint exception = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -335,7 +335,7 @@ public class MusicManager : MonoBehaviour
         nint exception = 0;
         // Passing the object through the NotNull conversion makes a call on a handle with no
         // native object throw before reaching the runtime.
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         // A native exception is reported through the out pointer rather than thrown, and this
         // turns it into a managed exception. Without it, failures would pass silently and the
         // result would be zero.
@@ -347,7 +347,7 @@ public class MusicManager : MonoBehaviour
     {
         nint exception = 0;
         // Static methods are invoked with a zero instance pointer.
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, (nint)0, args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, (nint)0, args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }

@@ -241,7 +241,7 @@ public class ParticleOneShotSound : MonoBehaviour
             // No arguments are passed. A native exception is handed back in intPtr, and the next
             // line rethrows it as a managed exception, so it reaches the caller instead of being
             // dropped.
-            IL2CPP.il2cpp_runtime_invoke(ParticleOneShotSound.NativeMethodInfoPtr_Update_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ParticleOneShotSound.NativeMethodInfoPtr_Update_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }
@@ -254,7 +254,7 @@ public class ParticleOneShotSound : MonoBehaviour
     public unsafe ParticleOneShotSound() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ParticleOneShotSound>.NativeClassPtr))
     {
         IntPtr intPtr = (IntPtr)0;
-        IL2CPP.il2cpp_runtime_invoke(ParticleOneShotSound.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(ParticleOneShotSound.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

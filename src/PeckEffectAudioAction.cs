@@ -59,7 +59,7 @@ public class PeckEffectAudioAction : ScriptableObject
     public unsafe PeckEffectAudioAction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PeckEffectAudioAction>.NativeClassPtr))
     {
         IntPtr intPtr = (IntPtr)0;
-        IL2CPP.il2cpp_runtime_invoke(PeckEffectAudioAction.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(PeckEffectAudioAction.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -159,7 +159,7 @@ public class PeckEffectAudioAction : ScriptableObject
         public unsafe ActionItem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PeckEffectAudioAction.ActionItem>.NativeClassPtr))
         {
             IntPtr intPtr = (IntPtr)0;
-            IL2CPP.il2cpp_runtime_invoke(PeckEffectAudioAction.ActionItem.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(PeckEffectAudioAction.ActionItem.NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -59,7 +59,7 @@ public class PeckEffectChangePhysicsMaterial : MonoBehaviour
         IntPtr val2 = default(IntPtr);
         // Runs the native Awake. A native exception comes back in val2 and is rethrown as a
         // managed exception on the next line.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val2);
         Il2CppException.RaiseExceptionIfNecessary(val2);
     }
 
@@ -72,7 +72,7 @@ public class PeckEffectChangePhysicsMaterial : MonoBehaviour
         // One-slot argument array for the single native parameter.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(peckContext));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Peck_Private_Void_PeckContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Peck_Private_Void_PeckContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val2);
         Il2CppException.RaiseExceptionIfNecessary(val2);
     }
 
@@ -81,7 +81,7 @@ public class PeckEffectChangePhysicsMaterial : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PeckEffectChangePhysicsMaterial>.NativeClassPtr))
     {
         IntPtr val2 = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val2);
         Il2CppException.RaiseExceptionIfNecessary(val2);
     }
 

@@ -71,7 +71,7 @@ public class PeckEffectCurseEyes : MonoBehaviour
         IntPtr val2 = default(IntPtr);
         // An exception from the native Awake comes back in val2 and surfaces as a managed
         // exception on the next line.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val2);
         Il2CppException.RaiseExceptionIfNecessary(val2);
     }
 
@@ -83,7 +83,7 @@ public class PeckEffectCurseEyes : MonoBehaviour
         IntPtr val2 = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(peckContext));
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPeck_Public_Void_PeckContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref val2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPeck_Public_Void_PeckContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out val2);
         Il2CppException.RaiseExceptionIfNecessary(val2);
     }
 
@@ -92,7 +92,7 @@ public class PeckEffectCurseEyes : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PeckEffectCurseEyes>.NativeClassPtr))
     {
         IntPtr val2 = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val2);
         Il2CppException.RaiseExceptionIfNecessary(val2);
     }
 

@@ -23,7 +23,7 @@ public class PeckEffectLobbyVision : MonoBehaviour
         IntPtr zero = IntPtr.Zero;
         // A native exception comes back in zero rather than being thrown, so the check on the next
         // line must follow every invoke.
-        IL2CPP.il2cpp_runtime_invoke(PeckEffectLobbyVision.NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(PeckEffectLobbyVision.NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -43,7 +43,7 @@ public class PeckEffectLobbyVision : MonoBehaviour
         {
             void* ptr2 = (void*)ptr;
             IntPtr zero = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(PeckEffectLobbyVision.NativeMethodInfoPtr_Peck_Public_Void_PeckContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(PeckEffectLobbyVision.NativeMethodInfoPtr_Peck_Public_Void_PeckContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -56,7 +56,7 @@ public class PeckEffectLobbyVision : MonoBehaviour
     public unsafe PeckEffectLobbyVision() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PeckEffectLobbyVision>.NativeClassPtr))
     {
         IntPtr zero = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(PeckEffectLobbyVision.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(PeckEffectLobbyVision.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

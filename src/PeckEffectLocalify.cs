@@ -23,7 +23,7 @@ public class PeckEffectLocalify : MonoBehaviour
         IntPtr zero = IntPtr.Zero;
         // The native Awake is private. Calling it through its method handle still runs it, and
         // calling it by hand runs it again after Unity already has.
-        IL2CPP.il2cpp_runtime_invoke(PeckEffectLocalify.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(PeckEffectLocalify.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -44,7 +44,7 @@ public class PeckEffectLocalify : MonoBehaviour
             void* ptr2 = (void*)ptr;
             IntPtr zero = IntPtr.Zero;
             // Any native exception is reported through zero and rethrown here as a managed one.
-            IL2CPP.il2cpp_runtime_invoke(PeckEffectLocalify.NativeMethodInfoPtr_Peck_Private_Void_PeckContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(PeckEffectLocalify.NativeMethodInfoPtr_Peck_Private_Void_PeckContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
     }
@@ -53,7 +53,7 @@ public class PeckEffectLocalify : MonoBehaviour
     public unsafe PeckEffectLocalify() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PeckEffectLocalify>.NativeClassPtr))
     {
         IntPtr zero = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(PeckEffectLocalify.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(PeckEffectLocalify.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

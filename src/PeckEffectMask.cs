@@ -20,7 +20,7 @@ public class PeckEffectMask : MonoBehaviour
         // Throws before invoking if this wrapper has lost its native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(PeckEffectMask.NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(PeckEffectMask.NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -39,7 +39,7 @@ public class PeckEffectMask : MonoBehaviour
         {
             void* ptr2 = (void*)ptr;
             IntPtr zero = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(PeckEffectMask.NativeMethodInfoPtr_Peck_Public_Void_PeckContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref zero);
+            IL2CPP.il2cpp_runtime_invoke(PeckEffectMask.NativeMethodInfoPtr_Peck_Public_Void_PeckContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out zero);
             // Turns an exception reported by the native call into a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
@@ -51,7 +51,7 @@ public class PeckEffectMask : MonoBehaviour
         // Creates and constructs a new native object. The IntPtr constructor only wraps one that
         // already exists.
         IntPtr zero = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(PeckEffectMask.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(PeckEffectMask.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

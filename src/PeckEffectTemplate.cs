@@ -26,7 +26,7 @@ public class PeckEffectTemplate : MonoBehaviour
         // Throws at once if this wrapper has no native object behind it.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(PeckEffectTemplate.NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(PeckEffectTemplate.NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // A native exception only comes back through the out pointer, and this rethrows it as a
         // managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -41,7 +41,7 @@ public class PeckEffectTemplate : MonoBehaviour
         // method takes it by value.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(peckContext));
-        IL2CPP.il2cpp_runtime_invoke(PeckEffectTemplate.NativeMethodInfoPtr_Peck_Public_Void_PeckContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(PeckEffectTemplate.NativeMethodInfoPtr_Peck_Public_Void_PeckContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -52,7 +52,7 @@ public class PeckEffectTemplate : MonoBehaviour
     public unsafe PeckEffectTemplate() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PeckEffectTemplate>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(PeckEffectTemplate.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(PeckEffectTemplate.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -291,7 +291,7 @@ public class PlatformDisplayMap : MonoBehaviour
         IntPtr zero = IntPtr.Zero;
         // The method takes no arguments, so the argument array is null. A native exception comes
         // back through the out pointer instead of unwinding.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformDisplayMap.NativeMethodInfoPtr_PositionPlatformMarker_Public_Void_0, intPtr, (void**)null, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformDisplayMap.NativeMethodInfoPtr_PositionPlatformMarker_Public_Void_0, intPtr, (void**)null, out zero);
         // Rethrows any native exception as a managed one. Without this, a failure inside the
         // native method would pass unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -303,7 +303,7 @@ public class PlatformDisplayMap : MonoBehaviour
     {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformDisplayMap.NativeMethodInfoPtr_Update_Private_Void_0, intPtr, (void**)null, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformDisplayMap.NativeMethodInfoPtr_Update_Private_Void_0, intPtr, (void**)null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -313,7 +313,7 @@ public class PlatformDisplayMap : MonoBehaviour
     {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformDisplayMap.NativeMethodInfoPtr_CreateAdditionalStationMarkers_Private_Void_0, intPtr, (void**)null, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformDisplayMap.NativeMethodInfoPtr_CreateAdditionalStationMarkers_Private_Void_0, intPtr, (void**)null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -323,7 +323,7 @@ public class PlatformDisplayMap : MonoBehaviour
     {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformDisplayMap.NativeMethodInfoPtr_OnEnable_Private_Void_0, intPtr, (void**)null, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformDisplayMap.NativeMethodInfoPtr_OnEnable_Private_Void_0, intPtr, (void**)null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -333,7 +333,7 @@ public class PlatformDisplayMap : MonoBehaviour
     {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformDisplayMap.NativeMethodInfoPtr_OnDisable_Private_Void_0, intPtr, (void**)null, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformDisplayMap.NativeMethodInfoPtr_OnDisable_Private_Void_0, intPtr, (void**)null, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -345,7 +345,7 @@ public class PlatformDisplayMap : MonoBehaviour
     public unsafe PlatformDisplayMap() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlatformDisplayMap>.NativeClassPtr))
     {
         IntPtr intPtr = IntPtr.Zero;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformDisplayMap.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlatformDisplayMap.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

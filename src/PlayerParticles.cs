@@ -100,7 +100,7 @@ public class PlayerParticles : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// Runs the native constructor on the freshly allocated object; a native exception is
 		// returned through exc and rethrown on the managed side.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

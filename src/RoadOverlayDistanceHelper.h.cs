@@ -40,7 +40,7 @@ public class RoadOverlayDistanceHelper : MonoBehaviour {
     [CallerCount(0)]
     public unsafe RoadOverlayDistanceHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RoadOverlayDistanceHelper>.NativeClassPtr)) {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     

@@ -47,7 +47,7 @@ public partial class SkyboxToCubemapCamera : MonoBehaviour
 		public unsafe Matrix4x4 GetViewMatrix()
 		{
 			nint exc = 0;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewMatrix_Public_Matrix4x4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetViewMatrix_Public_Matrix4x4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A value-type result comes back boxed. Unboxing yields a pointer to its data, and the
 			// dereference copies the matrix out.

@@ -20,7 +20,7 @@ public partial class SkyboxToCubemapCamera : MonoBehaviour
 			// The null argument array fits a getter that takes no parameters. A nonzero exc means
 			// the native side threw, and the next line rethrows it as a managed exception before
 			// the result is used.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Camera_Public_get_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Camera_Public_get_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero pointer stands for null. Otherwise the pool returns a managed wrapper for
 			// that native object.
@@ -36,7 +36,7 @@ public partial class SkyboxToCubemapCamera : MonoBehaviour
 			// so the camera can be cleared.
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Camera_Private_set_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Camera_Private_set_Void_Camera_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -144,7 +144,7 @@ public partial class SkyboxToCubemapCamera : MonoBehaviour
 		{
 			nint exc = 0;
 			// A static member has no receiver, so the instance pointer is zero.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_SkyboxToCubemapCamera_0, (nint)0, (void**)null, ref exc);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_SkyboxToCubemapCamera_0, (nint)0, (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (result == 0) ? null : Il2CppObjectPool.Get<SkyboxToCubemapCamera>(result);
 		}
@@ -155,7 +155,7 @@ public partial class SkyboxToCubemapCamera : MonoBehaviour
 			nint exc = 0;
 			nint* args = stackalloc nint[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_SkyboxToCubemapCamera_0, (nint)0, (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Instance_Private_Static_set_Void_SkyboxToCubemapCamera_0, (nint)0, (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -181,7 +181,7 @@ public partial class SkyboxToCubemapCamera : MonoBehaviour
 	public unsafe void Start()
 	{
 		nint exc = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -190,7 +190,7 @@ public partial class SkyboxToCubemapCamera : MonoBehaviour
 	public unsafe void OnDestroy()
 	{
 		nint exc = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -199,7 +199,7 @@ public partial class SkyboxToCubemapCamera : MonoBehaviour
 	public unsafe void Update()
 	{
 		nint exc = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -268,7 +268,7 @@ public partial class SkyboxToCubemapCamera : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkyboxToCubemapCamera>.NativeClassPtr))
 	{
 		nint exc = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

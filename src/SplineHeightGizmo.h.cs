@@ -37,7 +37,7 @@ public class SplineHeightGizmo : MonoBehaviour {
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 172168, XrefRangeEnd = 172180, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnDrawGizmosSelected() {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -48,7 +48,7 @@ public class SplineHeightGizmo : MonoBehaviour {
     [CallerCount(0)]
     public unsafe SplineHeightGizmo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SplineHeightGizmo>.NativeClassPtr)) {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
