@@ -1,7 +1,6 @@
 using Animancer;
 using Il2CppInterop;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.Animations;

@@ -3,7 +3,6 @@ using UnityEngine;
 using Mirror;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 

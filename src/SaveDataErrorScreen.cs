@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime.Attributes;
 using System;
 using Il2CppSystem.Collections;
 using Mirror;

@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Runtime.Injection;

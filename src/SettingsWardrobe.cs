@@ -4,7 +4,6 @@ using System.Runtime.Versioning;
 using UnityEngine;
 using UnityEngine.Serialization;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;

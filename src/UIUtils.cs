@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime.Attributes;
 using TMPro;
 using UnityEngine.UI;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Attributes;
 using Unity.Mathematics;
 using UnityEngine;
 

@@ -1,5 +1,7 @@
 // Stand-in for Il2CppInterop.Runtime's Il2CppObjectBase: the managed view of a native IL2CPP object.
 using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime.InteropTypes
 {
@@ -10,6 +12,30 @@ namespace Il2CppInterop.Runtime.InteropTypes
         public Il2CppObjectBase(IntPtr pointer)
         {
             Pointer = pointer;
+            if (pointer != IntPtr.Zero)
+                Il2CppObjectPool.Register(this);
+        }
+
+        /// <summary>A managed object made here first: a native object of its own runtime type stands behind it.</summary>
+        protected Il2CppObjectBase()
+        {
+            Pointer = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore.GetNativeClassPointer(GetType()));
+            Il2CppObjectPool.Register(this);
+        }
+
+        public T Cast<T>() where T : Il2CppObjectBase
+        {
+            return TryCast<T>() ?? throw new InvalidCastException(
+                $"{NativeClass.OfObject(Pointer).Name} is not {typeof(T)}");
+        }
+
+        /// <summary>This object seen as a T, where its native class is T's class or derives from it; else null.</summary>
+        public T TryCast<T>() where T : Il2CppObjectBase
+        {
+            if (this is T same)
+                return same;
+            NativeClass target = NativeClass.Of(Il2CppClassPointerStore<T>.NativeClassPtr);
+            return NativeClass.OfObject(Pointer).IsSubclassOf(target) ? Il2CppObjectPool.Get<T>(Pointer) : null;
         }
     }
 }

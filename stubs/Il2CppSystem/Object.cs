@@ -10,7 +10,8 @@ namespace Il2CppSystem
         {
         }
 
-        public Object() : base(IntPtr.Zero)
+        /// <summary>Made on the managed side: a native object of this runtime type's class stands behind it.</summary>
+        public Object()
         {
         }
     }

@@ -1,0 +1,21 @@
+// Stand-in for Il2CppInterop.Runtime's Il2CppException: a native exception raised again on the managed side.
+using System;
+
+namespace Il2CppInterop.Runtime
+{
+    public class Il2CppException : Exception
+    {
+        public readonly IntPtr NativeException;
+
+        public Il2CppException(IntPtr exception) : base("native exception 0x" + exception.ToString("x"))
+        {
+            NativeException = exception;
+        }
+
+        public static void RaiseExceptionIfNecessary(IntPtr returnedException)
+        {
+            if (returnedException != IntPtr.Zero)
+                throw new Il2CppException(returnedException);
+        }
+    }
+}
