@@ -12,7 +12,6 @@ using Color = UnityEngine.Color;
 using Component = UnityEngine.Component;
 using Object = UnityEngine.Object;
 using Type = Il2CppSystem.Type;
-using Enum = Il2CppSystem.Enum;
 
 /// <summary>
 /// Managed view of a native ScriptableObject. Each property looks up its field offset and reads or

@@ -14,5 +14,11 @@ namespace Il2CppSystem
         public Object()
         {
         }
+
+        /// <summary>The native Object.Equals: the same native object.</summary>
+        public virtual bool Equals(Object obj)
+        {
+            return obj != null && obj.Pointer == Pointer;
+        }
     }
 }

@@ -1,0 +1,23 @@
+// Stand-in for Il2CppSystem.Action: a native delegate; one made from a managed delegate calls it.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+    public sealed class Action<T1, T2, T3> : MulticastDelegate
+    {
+        public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public void Invoke(T1 arg1, T2 arg2, T3 arg3)
+        {
+            InvokeManaged(arg1, arg2, arg3);
+        }
+
+        public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> d)
+        {
+            return DelegateSupport.ConvertDelegate<Action<T1, T2, T3>>(d);
+        }
+    }
+}
