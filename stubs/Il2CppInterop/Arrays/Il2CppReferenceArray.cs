@@ -30,7 +30,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             set
             {
                 CheckIndex(index);
-                *(IntPtr*)(ArrayStartPointer + index * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)(ArrayStartPointer + index * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
             }
         }
 
