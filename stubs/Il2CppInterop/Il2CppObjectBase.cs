@@ -9,11 +9,16 @@ namespace Il2CppInterop.Runtime.InteropTypes
     {
         public IntPtr Pointer { get; private set; }
 
+        /// <summary>
+        /// Wraps a native object. A value result of a native call that gave none (0) reads as a zeroed value;
+        /// any other object needs a pointer.
+        /// </summary>
         public Il2CppObjectBase(IntPtr pointer)
         {
-            Pointer = pointer;
-            if (pointer != IntPtr.Zero)
-                Il2CppObjectPool.Register(this);
+            if (pointer == IntPtr.Zero && this is Il2CppSystem.ValueType)
+                pointer = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore.GetNativeClassPointer(GetType()));
+            Pointer = pointer != IntPtr.Zero ? pointer : throw new NullReferenceException("no native object behind a " + GetType());
+            Il2CppObjectPool.Register(this);
         }
 
         /// <summary>A managed object made here first: a native object of its own runtime type stands behind it.</summary>

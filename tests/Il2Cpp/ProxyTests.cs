@@ -1,0 +1,81 @@
+// The game's proxies joined to the stand-in of the native IL2CPP runtime.
+using Xunit;
+
+public class ProxyTests
+{
+    [Fact]
+    public void FieldsWrittenThroughAProxyReadBack()
+    {
+        var data = new SaveData();
+        data.slotName = "slot one";
+        data.totalPlaytime = 4200;
+        data.skipAidsActive = true;
+        data.lastPlayedTimeAsLong = long.MinValue;
+        data.password = null;
+
+        Assert.Equal("slot one", data.slotName);
+        Assert.Equal(4200, data.totalPlaytime);
+        Assert.True(data.skipAidsActive);
+        Assert.Equal(long.MinValue, data.lastPlayedTimeAsLong);
+        Assert.Null(data.password);
+        Assert.Null(data.filenameUid);
+    }
+
+    [Fact]
+    public void AStoredReferenceComesBackAsTheSameObject()
+    {
+        var data = new SaveData();
+        var inventory = new Il2CppSystem.Collections.Generic.List<string>();
+        inventory.Add("kettle");
+        data.inventory = inventory;
+        var manager = new SaveManager();
+        manager.currentData = data;
+
+        Assert.Same(data, manager.currentData);
+        Assert.Same(inventory, manager.currentData.inventory);
+        Assert.Equal("kettle", Assert.Single(manager.currentData.inventory));
+    }
+
+    [Fact]
+    public void AStaticFieldHoldsADelegateThatCallsBack()
+    {
+        int seen = 0;
+        Il2CppSystem.Action<int> first = (System.Action<int>)(level => seen += level);
+        Il2CppSystem.Action<int> second = (System.Action<int>)(level => seen += 10 * level);
+        SettingsHelper.onQualityLevelChanged = first;
+        Assert.Same(first, SettingsHelper.onQualityLevelChanged);
+
+        SettingsHelper.onQualityLevelChanged = Il2CppSystem.Delegate.Combine(first, second).Cast<Il2CppSystem.Action<int>>();
+        SettingsHelper.onQualityLevelChanged.Invoke(2);
+        Assert.Equal(22, seen);
+
+        SettingsHelper.onQualityLevelChanged = Il2CppSystem.Delegate.Remove(SettingsHelper.onQualityLevelChanged, first).Cast<Il2CppSystem.Action<int>>();
+        SettingsHelper.onQualityLevelChanged.Invoke(1);
+        Assert.Equal(32, seen);
+        SettingsHelper.onQualityLevelChanged = null;
+        Assert.Null(SettingsHelper.onQualityLevelChanged);
+    }
+
+    [Fact]
+    public void AProxyMadeHereAndOneWrappedFromItsPointerAgree()
+    {
+        var made = new SaveData();
+        made.slotName = "made";
+        var wrapped = new SaveData(made.Pointer);
+        wrapped.totalPlaytime = 7;
+
+        Assert.Equal("made", wrapped.slotName);
+        Assert.Equal(7, made.totalPlaytime);
+        Assert.Same(wrapped, Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<SaveData>(made.Pointer));
+    }
+
+    [Fact]
+    public void ANativeCallWithArgumentsRaisesNothingAndReturnsItsDefault()
+    {
+        SaveManager.RenameSlot("old", "new", "guid");
+        Assert.False(SaveManager.GetIsInInventory("prop"));
+        Assert.Null(SaveManager.GetStringValue("key"));
+        Assert.False(SaveManager.GetIntValue("key").HasValue);
+        Assert.Null(new SaveEntryString("key", "value").key);
+    }
+}
