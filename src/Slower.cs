@@ -1,7 +1,6 @@
 using AdvancedTorches;
 using System.Data.SqlTypes;
 using UnityEngine;
-using static UnityEngine.UI.GridLayoutGroup;
 
 /// <summary>
 /// Update is empty, so attaching this component changes no behaviour.

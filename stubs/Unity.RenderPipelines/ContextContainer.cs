@@ -1,0 +1,16 @@
+// Stand-in for the render pipelines core's UnityEngine.Rendering.ContextContainer.
+using System;
+
+namespace UnityEngine.Rendering
+{
+    public class ContextContainer : Il2CppSystem.Object
+    {
+        public ContextContainer()
+        {
+        }
+
+        public ContextContainer(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

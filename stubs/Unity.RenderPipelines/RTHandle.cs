@@ -1,0 +1,16 @@
+// Stand-in for the render pipelines core's UnityEngine.Rendering.RTHandle.
+using System;
+
+namespace UnityEngine.Rendering
+{
+    public class RTHandle : Il2CppSystem.Object
+    {
+        public RTHandle()
+        {
+        }
+
+        public RTHandle(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the render pipelines core's UnityEngine.Rendering.VolumeComponent.
+using System;
+
+namespace UnityEngine.Rendering
+{
+    public class VolumeComponent : UnityEngine.ScriptableObject
+    {
+        public VolumeComponent()
+        {
+        }
+
+        public VolumeComponent(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

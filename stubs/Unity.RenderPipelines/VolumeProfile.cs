@@ -1,0 +1,16 @@
+// Stand-in for the render pipelines core's UnityEngine.Rendering.VolumeProfile.
+using System;
+
+namespace UnityEngine.Rendering
+{
+    public class VolumeProfile : UnityEngine.ScriptableObject
+    {
+        public VolumeProfile()
+        {
+        }
+
+        public VolumeProfile(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for Unity uGUI's UnityEngine.EventSystems.IDeselectHandler.
+namespace UnityEngine.EventSystems
+{
+    public interface IDeselectHandler : IEventSystemHandler
+    {
+        void OnDeselect(BaseEventData eventData);
+    }
+}

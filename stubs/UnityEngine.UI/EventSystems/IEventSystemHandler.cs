@@ -1,0 +1,7 @@
+// Stand-in for Unity uGUI's UnityEngine.EventSystems.IEventSystemHandler: the root of the event handler interfaces.
+namespace UnityEngine.EventSystems
+{
+    public interface IEventSystemHandler
+    {
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine's UnityEngine.Networking.PlayerConnection.MessageEventArgs: a message from the editor.
+using System;
+
+namespace UnityEngine.Networking.PlayerConnection
+{
+    public class MessageEventArgs : Il2CppSystem.Object
+    {
+        public MessageEventArgs()
+        {
+        }
+
+        public MessageEventArgs(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

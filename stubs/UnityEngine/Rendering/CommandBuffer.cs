@@ -1,0 +1,25 @@
+// Stand-in for the Unity engine's UnityEngine.Rendering.CommandBuffer: a named list of render commands.
+using System;
+
+namespace UnityEngine.Rendering
+{
+    public class CommandBuffer : Il2CppSystem.Object
+    {
+        public CommandBuffer()
+        {
+        }
+
+        public CommandBuffer(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public string name { get; set; }
+
+        public bool released { get; private set; }
+
+        public void Release()
+        {
+            released = true;
+        }
+    }
+}

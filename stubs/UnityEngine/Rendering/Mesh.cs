@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine's UnityEngine.Mesh.
+using System;
+
+namespace UnityEngine
+{
+    public class Mesh : Object
+    {
+        public Mesh()
+        {
+        }
+
+        public Mesh(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -1,0 +1,24 @@
+// Stand-in for the Unity engine's UnityEngine.MeshFilter: the mesh it holds.
+using System;
+
+namespace UnityEngine
+{
+    public class MeshFilter : Component
+    {
+        public MeshFilter()
+        {
+        }
+
+        public MeshFilter(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public Mesh sharedMesh { get; set; }
+
+        public Mesh mesh
+        {
+            get => sharedMesh;
+            set => sharedMesh = value;
+        }
+    }
+}

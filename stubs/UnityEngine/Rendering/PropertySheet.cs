@@ -1,0 +1,43 @@
+// Stand-in helper for the Unity engine's shader property storage, shared by Material, MaterialPropertyBlock and Shader globals.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    internal sealed class PropertySheet
+    {
+        private readonly Dictionary<int, object> values = new Dictionary<int, object>();
+
+        public PropertySheet()
+        {
+        }
+
+        public PropertySheet(PropertySheet source)
+        {
+            values = new Dictionary<int, object>(source.values);
+        }
+
+        public int Count => values.Count;
+
+        public IEnumerable<KeyValuePair<int, object>> Entries => values;
+
+        public void Set(int id, object value)
+        {
+            values[id] = value;
+        }
+
+        public bool Has(int id)
+        {
+            return values.ContainsKey(id);
+        }
+
+        public T Get<T>(int id)
+        {
+            return values.TryGetValue(id, out object value) && value is T typed ? typed : default;
+        }
+
+        public void Clear()
+        {
+            values.Clear();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+// Stand-in for the Unity engine's UnityEngine.RenderTexture.
+using System;
+
+namespace UnityEngine
+{
+    public class RenderTexture : Texture
+    {
+        public RenderTexture()
+        {
+        }
+
+        public RenderTexture(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
