@@ -1,0 +1,107 @@
+// Stand-in for Mirror's Messages: the built-in network messages. Messages with only value fields are
+// plain structs; those holding references are reached through the proxies as native objects.
+using System;
+
+namespace Mirror
+{
+    public struct ReadyMessage
+    {
+    }
+
+    public struct NotReadyMessage
+    {
+    }
+
+    public struct AddPlayerMessage
+    {
+    }
+
+    public enum SceneOperation : byte
+    {
+        Normal,
+        LoadAdditive,
+        UnloadAdditive
+    }
+
+    public class SceneMessage : Il2CppSystem.Object
+    {
+        public SceneMessage(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class CommandMessage : Il2CppSystem.Object
+    {
+        public byte componentIndex;
+        public ushort functionHash;
+        public ArraySegment<byte> payload;
+
+        public CommandMessage()
+        {
+        }
+
+        public CommandMessage(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class RpcMessage : Il2CppSystem.Object
+    {
+        public RpcMessage(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class RpcBufferMessage : Il2CppSystem.Object
+    {
+        public RpcBufferMessage(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public class SpawnMessage : Il2CppSystem.Object
+    {
+        public SpawnMessage(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public struct ChangeOwnerMessage
+    {
+    }
+
+    public struct ObjectSpawnStartedMessage
+    {
+    }
+
+    public struct ObjectSpawnFinishedMessage
+    {
+    }
+
+    public struct ObjectDestroyMessage
+    {
+    }
+
+    public struct ObjectHideMessage
+    {
+    }
+
+    public class EntityStateMessage : Il2CppSystem.Object
+    {
+        public EntityStateMessage(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public struct NetworkPingMessage
+    {
+    }
+
+    public struct NetworkPongMessage
+    {
+    }
+
+    public struct TimeSnapshotMessage
+    {
+    }
+}
