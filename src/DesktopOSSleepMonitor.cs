@@ -9,11 +9,8 @@ using FishNet.Connection;
 
 using FishNet.Managing;
 
-using FishNet.Managing.Transporting;
 
-using FishNet.Object;
 
-using FishNet.Transporting;
 
 using Shipmate;
 
