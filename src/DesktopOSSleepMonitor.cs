@@ -9,9 +9,6 @@ using FishNet.Connection;
 
 using FishNet.Managing;
 
-
-
-
 using Shipmate;
 
 using Shipmate.Gameplay.Player;
