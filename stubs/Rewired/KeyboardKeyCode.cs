@@ -1,0 +1,8 @@
+// Stand-in for Rewired's KeyboardKeyCode.
+namespace Rewired
+{
+    public enum KeyboardKeyCode
+    {
+        None = 0
+    }
+}
