@@ -3,8 +3,6 @@ using Il2CppInterop;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using UnityEngine.Animations;
-using UnityEngine.AI;
 
 /// <summary>
 /// Holds the links that let the character's animation follow its movement.

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using UnityEngine.Playables;
 
 /// <summary>
 /// Explicit offsets make this struct's memory match the native EchoData value type byte for byte,

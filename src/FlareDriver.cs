@@ -3,8 +3,6 @@ using Il2CppInterop;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using UnityEngine.Animations;
-using UnityEngine.AI;
 
 public class FlareDriver : MonoBehaviour
 {
