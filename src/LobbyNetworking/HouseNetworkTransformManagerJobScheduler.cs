@@ -59,11 +59,11 @@ public class HouseNetworkTransformManagerJobScheduler : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__manager);
+			IntPtr @field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__manager);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Stores through the GC write barrier so the collector sees the new reference. A plain
 			// pointer write would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, intPtr2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, intPtr2);
 		}
 	}
 

@@ -82,11 +82,11 @@ public class TicketOffice : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tickets);
+			IntPtr @field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tickets);
 			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Stores through the GC write barrier so the collector sees the new reference. A plain
 			// pointer write would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, field, intPtr2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, @field, intPtr2);
 		}
 	}
 

@@ -74,20 +74,25 @@ namespace Il2CppInterop.Runtime
             return new string((char*)(block + NativeClass.HeaderSize + 4), 0, *(int*)(block + NativeClass.HeaderSize));
         }
 
-        /// <summary>Reads a T from a field's address or from an object pointer (boxed where T is a value).</summary>
+        /// <summary>
+        /// Reads a T from a field's address or from an object pointer; a value class is read from a box
+        /// (made here where the value is not boxed yet).
+        /// </summary>
         public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
         {
+            IntPtr klass = Il2CppClassPointerStore<T>.NativeClassPtr;
+            bool valueClass = NativeClass.Of(klass).IsValueType;
             if (isFieldPointer)
-            {
-                if (typeof(T).IsValueType)
-                    return Unsafe.Read<T>((void*)objectPointer);
-                objectPointer = *(IntPtr*)objectPointer;
-            }
-            if (typeof(T).IsValueType)
-                return Unsafe.Read<T>((void*)(valueTypeWouldBeBoxed ? il2cpp_object_unbox(objectPointer) : objectPointer));
+                objectPointer = valueClass ? il2cpp_value_box(klass, objectPointer) : *(IntPtr*)objectPointer;
+            else if (!valueTypeWouldBeBoxed && valueClass)
+                objectPointer = il2cpp_value_box(klass, objectPointer);
             if (typeof(T) == typeof(string))
                 return (T)(object)Il2CppStringToManaged(objectPointer);
-            return objectPointer == IntPtr.Zero ? default : Il2CppObjectPool.Get<T>(objectPointer);
+            if (objectPointer == IntPtr.Zero)
+                return default;
+            if (typeof(T).IsValueType)
+                return Unsafe.Read<T>((void*)il2cpp_object_unbox(objectPointer));
+            return Il2CppObjectPool.Get<T>(objectPointer);
         }
 
         public static void il2cpp_runtime_class_init(IntPtr klass)
@@ -115,9 +120,10 @@ namespace Il2CppInterop.Runtime
             return method;
         }
 
-        public static uint il2cpp_field_get_offset(IntPtr field)
+        // An int, so that a pointer plus an offset stays a pointer-sized integer.
+        public static int il2cpp_field_get_offset(IntPtr field)
         {
-            return (uint)NativeField.Of(field).Offset;
+            return NativeField.Of(field).Offset;
         }
 
         public static void il2cpp_field_static_get_value(IntPtr field, void* value)
