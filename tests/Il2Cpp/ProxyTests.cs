@@ -1,4 +1,6 @@
 // The game's proxies joined to the stand-in of the native IL2CPP runtime.
+using GoogleSheetsForUnity;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Xunit;
 
 public class ProxyTests
@@ -77,5 +79,20 @@ public class ProxyTests
         Assert.Null(SaveManager.GetStringValue("key"));
         Assert.False(SaveManager.GetIntValue("key").HasValue);
         Assert.Null(new SaveEntryString("key", "value").key);
+    }
+
+    [Fact]
+    public void AGenericProxyClosedOverATypeKeepsTheArrayStoredInIt()
+    {
+        var values = new JsonHelper.Wrapper<int>();
+        values.array = new Il2CppStructArray<int>(new[] { 3, 5 });
+        var saves = new JsonHelper.Wrapper<SaveData>();
+        var data = new SaveData();
+        saves.array = new Il2CppReferenceArray<SaveData>(new[] { data, null });
+
+        Assert.Equal(new[] { 3, 5 }, (int[])values.array);
+        Assert.Same(data, saves.array[0]);
+        Assert.Null(saves.array[1]);
+        Assert.Null(JsonHelper.ArrayFromJson<int>("[3, 5]"));
     }
 }
