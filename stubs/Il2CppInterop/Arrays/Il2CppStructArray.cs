@@ -4,13 +4,13 @@ using System.Runtime.CompilerServices;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 {
-    public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T> where T : unmanaged
+    public unsafe class Il2CppStructArray<T> : Il2CppArrayBase<T>
     {
         public Il2CppStructArray(IntPtr pointer) : base(pointer)
         {
         }
 
-        public Il2CppStructArray(long size) : base(AllocateArray(typeof(Il2CppStructArray<T>), sizeof(T), size))
+        public Il2CppStructArray(long size) : base(AllocateArray(typeof(Il2CppStructArray<T>), Unsafe.SizeOf<T>(), size))
         {
         }
 
@@ -25,12 +25,12 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get
             {
                 CheckIndex(index);
-                return ((T*)ArrayStartPointer)[index];
+                return Unsafe.Read<T>((void*)(ArrayStartPointer + index * Unsafe.SizeOf<T>()));
             }
             set
             {
                 CheckIndex(index);
-                ((T*)ArrayStartPointer)[index] = value;
+                Unsafe.Write((void*)(ArrayStartPointer + index * Unsafe.SizeOf<T>()), value);
             }
         }
 
