@@ -1,16 +1,157 @@
-// Stand-in for the Unity engine's UnityEngine.GameObject.
+// Stand-in for the Unity engine's UnityEngine.GameObject: a named, layered, taggable holder of components.
 using System;
+using System.Collections.Generic;
 
 namespace UnityEngine
 {
     public class GameObject : Object
     {
-        public GameObject()
+        internal readonly List<Component> m_Components = new List<Component>();
+        internal Transform m_Transform;
+        internal bool m_ActiveSelf = true;
+
+        public GameObject() : this("New Game Object")
         {
+        }
+
+        public GameObject(string name)
+        {
+            this.name = name;
+            EngineLoop.Attach(this, new Transform());
+        }
+
+        public GameObject(string name, params Type[] components) : this(name)
+        {
+            foreach (Type type in components) AddComponent(type);
         }
 
         public GameObject(IntPtr pointer) : base(pointer)
         {
+        }
+
+        public Transform transform
+        {
+            get
+            {
+                if (m_Transform is null && !m_Destroyed) EngineLoop.Attach(this, new Transform());
+                return m_Transform;
+            }
+        }
+
+        public GameObject gameObject => this;
+        public int layer { get; set; }
+        public string tag { get; set; } = "Untagged";
+        public bool CompareTag(string tag) => this.tag == tag;
+
+        public bool activeSelf => m_ActiveSelf;
+        public bool activeInHierarchy => m_ActiveSelf && (m_Transform?.m_Parent is not Transform p || p.gameObject is not GameObject g || g.activeInHierarchy);
+
+        [Obsolete("GameObject.active is obsolete. Use GameObject.SetActive(), GameObject.activeSelf or GameObject.activeInHierarchy.")]
+        public bool active { get => activeInHierarchy; set => SetActive(value); }
+
+        public void SetActive(bool value) => EngineLoop.SetActive(this, value);
+
+        public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
+
+        public Component AddComponent(Type componentType)
+        {
+            if (componentType.IsDefined(typeof(DisallowMultipleComponent), true) && GetComponent(componentType) is not null)
+            {
+                Debug.LogError($"Can't add component '{componentType.Name}' to {name} because such a component is already added to the game object!");
+                return null;
+            }
+            var component = (Component)Activator.CreateInstance(componentType, true);
+            EngineLoop.Attach(this, component);
+            return component;
+        }
+
+        public T GetComponent<T>()
+        {
+            foreach (Component c in m_Components)
+                if (c is T t && !c.m_Destroyed) return t;
+            return default;
+        }
+
+        public Component GetComponent(Type type)
+        {
+            foreach (Component c in m_Components)
+                if (type.IsInstanceOfType(c) && !c.m_Destroyed) return c;
+            return null;
+        }
+
+        public bool TryGetComponent<T>(out T component)
+        {
+            component = GetComponent<T>();
+            return component != null;
+        }
+
+        public T[] GetComponents<T>()
+        {
+            var list = new List<T>();
+            Collect(list, false, true);
+            return list.ToArray();
+        }
+
+        void Collect<T>(List<T> list, bool deep, bool includeInactive)
+        {
+            if (!includeInactive && !activeInHierarchy) return;
+            foreach (Component c in m_Components)
+                if (c is T t && !c.m_Destroyed) list.Add(t);
+            if (!deep || m_Transform is null) return;
+            foreach (Transform child in m_Transform.m_Children.ToArray())
+                child.gameObject.Collect(list, true, includeInactive);
+        }
+
+        public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
+
+        public T GetComponentInChildren<T>(bool includeInactive)
+        {
+            T[] all = GetComponentsInChildren<T>(includeInactive);
+            return all.Length > 0 ? all[0] : default;
+        }
+
+        public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
+
+        public T[] GetComponentsInChildren<T>(bool includeInactive)
+        {
+            var list = new List<T>();
+            Collect(list, true, includeInactive);
+            return list.ToArray();
+        }
+
+        public T GetComponentInParent<T>() => GetComponentInParent<T>(false);
+
+        public T GetComponentInParent<T>(bool includeInactive)
+        {
+            for (Transform t = transform; t is not null; t = t.m_Parent)
+            {
+                GameObject go = t.gameObject;
+                if (!includeInactive && !go.activeInHierarchy) continue;
+                T found = go.GetComponent<T>();
+                if (found != null) return found;
+            }
+            return default;
+        }
+
+        // The first active GameObject with this name, or a path "a/b/c" from a root.
+        public static GameObject Find(string name)
+        {
+            foreach (Object o in EngineLoop.s_Objects.ToArray())
+            {
+                if (o is not GameObject go || go.m_Destroyed || !go.activeInHierarchy) continue;
+                if (!name.Contains('/'))
+                {
+                    if (go.name == name) return go;
+                }
+                else if (go.m_Transform?.m_Parent is null && name.TrimStart('/').Split('/')[0] == go.name)
+                {
+                    string rest = name.TrimStart('/');
+                    int slash = rest.IndexOf('/');
+                    Transform found = slash < 0 ? go.transform : go.transform.Find(rest.Substring(slash + 1));
+                    if (found != null && found.gameObject.activeInHierarchy) return found.gameObject;
+                }
+            }
+            return null;
         }
     }
 }

@@ -1,10 +1,14 @@
-// Stand-in for the Unity engine's UnityEngine.MonoBehaviour.
+// Stand-in for the Unity engine's UnityEngine.MonoBehaviour: a script whose messages the EngineLoop sends.
 using System;
+using System.Collections;
 
 namespace UnityEngine
 {
     public class MonoBehaviour : Behaviour
     {
+        internal bool m_Awoken;
+        internal bool m_Started;
+
         public MonoBehaviour()
         {
         }
@@ -12,5 +16,10 @@ namespace UnityEngine
         public MonoBehaviour(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Coroutine StartCoroutine(IEnumerator routine) => EngineLoop.StartCoroutine(this, routine);
+        public void StopCoroutine(Coroutine routine) => EngineLoop.StopCoroutines(this, routine, null);
+        public void StopCoroutine(IEnumerator routine) => EngineLoop.StopCoroutines(this, null, routine);
+        public void StopAllCoroutines() => EngineLoop.StopCoroutines(this, null, null);
     }
 }

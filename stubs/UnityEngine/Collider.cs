@@ -1,0 +1,58 @@
+// Stand-in for the Unity engine's UnityEngine.Collider: a shape that raycasts hit and triggers overlap.
+using System;
+
+namespace UnityEngine
+{
+    public class Collider : Component
+    {
+        public Collider()
+        {
+        }
+
+        public Collider(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public bool enabled { get; set; } = true;
+        public bool isTrigger { get; set; }
+
+        // The world-space box around the shape.
+        public virtual Bounds bounds => new Bounds(transform.position, Vector3.zero);
+
+        // Where the ray first enters the shape; a ray that starts inside hits nothing, as in the engine.
+        internal virtual bool Raycast(Ray ray, float maxDistance, out RaycastHit hit)
+        {
+            hit = default;
+            Bounds b = bounds;
+            if (b.Contains(ray.origin) || !b.IntersectRay(ray, out float distance) || distance > maxDistance) return false;
+            Vector3 point = ray.GetPoint(distance);
+            hit = new RaycastHit { m_Collider = this, point = point, normal = FaceNormal(point - b.center, b.extents), distance = distance };
+            return true;
+        }
+
+        // The normal of the box face a point (relative to the box's center) lies on.
+        internal static Vector3 FaceNormal(Vector3 local, Vector3 extents)
+        {
+            int axis = 0;
+            float best = -1f;
+            for (int i = 0; i < 3; i++)
+            {
+                float e = extents[i] > 0f ? Math.Abs(local[i]) / extents[i] : 1f;
+                if (e > best) { best = e; axis = i; }
+            }
+            Vector3 normal = Vector3.zero;
+            normal[axis] = Math.Sign(local[axis]);
+            return normal;
+        }
+
+        // The world box around a local box of size at center.
+        internal Bounds WorldBounds(Vector3 center, Vector3 size)
+        {
+            Vector3 e = size * 0.5f;
+            var world = new Bounds(transform.TransformPoint(center), Vector3.zero);
+            for (int i = 0; i < 8; i++)
+                world.Encapsulate(transform.TransformPoint(center + new Vector3((i & 1) == 0 ? -e.x : e.x, (i & 2) == 0 ? -e.y : e.y, (i & 4) == 0 ? -e.z : e.z)));
+            return world;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+// Stand-in for the Unity engine's UnityEngine.HeaderAttribute: a heading above fields in the inspector.
+using System;
+
+namespace UnityEngine
+{
+    [AttributeUsage(AttributeTargets.Field, Inherited = true, AllowMultiple = true)]
+    public class HeaderAttribute : PropertyAttribute
+    {
+        public readonly string header;
+
+        public HeaderAttribute(string header) => this.header = header;
+    }
+}

@@ -1,0 +1,15 @@
+// Stand-in for the Unity engine's UnityEngine.SpaceAttribute: a gap above a field in the inspector.
+using System;
+
+namespace UnityEngine
+{
+    [AttributeUsage(AttributeTargets.Field, Inherited = true, AllowMultiple = true)]
+    public class SpaceAttribute : PropertyAttribute
+    {
+        public readonly float height;
+
+        public SpaceAttribute() => height = 8f;
+
+        public SpaceAttribute(float height) => this.height = height;
+    }
+}
