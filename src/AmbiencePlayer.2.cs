@@ -18,11 +18,8 @@ using Theme.Scripts.Settings;
 using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.Events;
-using UnityEngine.Profiling;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.RenderGraphModule;
-using UnityEngine.SceneManagement;
-using UnityEngine.Scripting;
 
 public partial class AmbiencePlayer : MonoBehaviour
 {

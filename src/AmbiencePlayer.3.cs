@@ -2,7 +2,6 @@ using BOCE;
 using Boxophobic.StyledGUI;
 using OpenAssets;
 using UnityEngine.Events;
-using UnityEngine.SceneManagement;
 using Random = System.Random;
 using TimeManager = DaySystem.TimeManager;
 using System;

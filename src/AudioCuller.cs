@@ -3,8 +3,6 @@ using UnityEngine;
 using Unity.Collections;
 using Unity.Jobs;
 using Unity.Mathematics;
-using Unity.Burst;
-using Unity.Burst.Intrinsics;
 
 public class AudioCuller : MonoBehaviour
 {

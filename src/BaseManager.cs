@@ -11,7 +11,6 @@ using Shipmate.Porting;
 using Fenrotro;
 using Fenrotro.PathFinding;
 using UnityEngine;
-using UnityEngine.LowLevel;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
 using Object = UnityEngine.Object;

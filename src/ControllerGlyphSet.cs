@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.Rendering;
-using UnityEngine.Video;
-using UnityEngine.Playables;
 using Color = UnityEngine.Color;
 using Component = UnityEngine.Component;
 using Object = UnityEngine.Object;

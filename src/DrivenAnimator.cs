@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using UnityEngine.Animations;
-using UnityEngine.AI;
 
 /// <summary>
 /// Holds the links that let the character's animation follow its movement.

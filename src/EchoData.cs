@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem.Linq;
 using UnityEngine;
-using UnityEngine.Playables;
 
 /// <summary>
 /// Explicit offsets make this struct's memory match the native EchoData value type byte for byte,

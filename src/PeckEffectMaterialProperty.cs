@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
 using UnityEngine;
-using UnityEngine.Android;
-using UnityEngine.Assertions;
 using static PeckSystem;
 
 public class PeckEffectMaterialProperty : MonoBehaviour {

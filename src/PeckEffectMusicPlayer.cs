@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.Android;
-using UnityEngine.Assertions;
 using UnityEngine.Rendering.Universal;
 using static PeckSystem;
 

@@ -5,7 +5,6 @@ using Mirror;
 using Rewired;
 using Fenrotro.Scripts;
 using UnityEngine;
-using UnityEngine.XR;
 using Vector3 = UnityEngine.Vector3;
 
 [Serializable]

@@ -4,7 +4,6 @@ using Shipmate.FI.Vehicles;
 using SimplePropertyMaterialBlock;
 using Unity.Mathematics;
 using UnityEngine;
-using UnityEngine.Playables;
 using UnityEngine.Splines;
 
 public partial class RadioDisplay : MonoBehaviour

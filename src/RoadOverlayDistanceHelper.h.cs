@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Runtime;
 using JBooth.MicroVerseCore;
 using UnityEngine;
 using UnityEngine.Splines;
-using UnityEngine.SceneManagement;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;

@@ -2,7 +2,6 @@ using System;
 using Mirror;
 using Shipmate;
 using UnityEngine;
-using UnityEngine.Playables;
 
 public class SaveIdentity : MonoBehaviour
 {

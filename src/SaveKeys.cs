@@ -1,7 +1,6 @@
 using Mirror;
 using Shipmate;
 using UnityEngine;
-using UnityEngine.Playables;
 
 /// <summary>
 /// These static fields start null and must be assigned before use as keys.

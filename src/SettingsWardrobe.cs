@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Versioning;
 using UnityEngine;
-using UnityEngine.Serialization;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;

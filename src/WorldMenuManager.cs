@@ -28,9 +28,6 @@ using Fenrotro.WorldMenu.Controlling.Navigators;
 using Fenrotro.WorldMenu.Controlling.Strategies;
 using TMPro;
 using UnityEngine;
-using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.UI;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using VoiceChat.Oculus;
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Mirror;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using JBooth.MicroVerseCore;
 using Rewired;
 
