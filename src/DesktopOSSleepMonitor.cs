@@ -9,12 +9,6 @@ using FishNet.Connection;
 
 using FishNet.Managing;
 
-using FishNet.Managing.Transporting;
-
-using FishNet.Object;
-
-using FishNet.Transporting;
-
 using Shipmate;
 
 using Shipmate.Gameplay.Player;
