@@ -200,13 +200,20 @@ public class HouseNetworkTransformManager : MonoBehaviour
         public Quaternion rotation;
     }
 
-    public sealed class UpdateJob : Il2CppSystem.ValueType
+    public sealed class UpdateJob : Il2CppSystem.ValueType, IJobParallelForTransform
     {
         public UpdateJob(IntPtr pointer) : base(pointer) { }
         public UpdateJob() : base(ClassInjector.DerivedConstructorPointer<UpdateJob>()) =>
             ClassInjector.DerivedConstructorBody(this);
 
         public NativeList<TransformJobData> JobData;
+
+        // Moves each transform to its synced entry; slot i of JobData belongs to transform i.
+        public void Execute(int index, TransformAccess transform)
+        {
+            transform.position = JobData[index].position;
+            transform.rotation = JobData[index].rotation;
+        }
     }
 
     public static float Sensitivity;

@@ -1,0 +1,9 @@
+// Stand-in for Unity.Collections' NativeArrayOptions: whether new elements are cleared.
+namespace Unity.Collections
+{
+    public enum NativeArrayOptions
+    {
+        UninitializedMemory = 0,
+        ClearMemory = 1,
+    }
+}

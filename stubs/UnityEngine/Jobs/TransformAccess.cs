@@ -1,0 +1,13 @@
+// Stand-in for the Unity engine's UnityEngine.Jobs.TransformAccess: one transform as a transform job sees it.
+namespace UnityEngine.Jobs
+{
+    public struct TransformAccess
+    {
+        readonly Transform m_Transform;
+
+        internal TransformAccess(Transform transform) => m_Transform = transform;
+
+        public Vector3 position { get => m_Transform.position; set => m_Transform.position = value; }
+        public Quaternion rotation { get => m_Transform.rotation; set => m_Transform.rotation = value; }
+    }
+}
