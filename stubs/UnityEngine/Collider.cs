@@ -26,7 +26,7 @@ namespace UnityEngine
             Bounds b = bounds;
             if (b.Contains(ray.origin) || !b.IntersectRay(ray, out float distance) || distance > maxDistance) return false;
             Vector3 point = ray.GetPoint(distance);
-            hit = new RaycastHit { m_Collider = this, point = point, normal = FaceNormal(point - b.center, b.extents), distance = distance };
+            hit = new RaycastHit { m_Collider = m_InstanceID, point = point, normal = FaceNormal(point - b.center, b.extents), distance = distance };
             return true;
         }
 

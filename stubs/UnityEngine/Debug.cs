@@ -10,16 +10,14 @@ namespace UnityEngine
         public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
         public static void LogWarning(object message, Object context) => Console.WriteLine("Warning: " + message);
         public static void LogError(object message) => Console.Error.WriteLine("Error: " + message);
-        public static void LogError(object message, Object context) => Console.Error.WriteLine("Error: " + message);
         public static void LogException(Exception exception) => Console.Error.WriteLine(exception);
-        public static void LogException(Exception exception, Object context) => Console.Error.WriteLine(exception);
 
         // Lines for the editor's scene view: there is none here, so they are drawn nowhere.
-        public static void DrawLine(Vector3 start, Vector3 end, Color color = default, float duration = 0f, bool depthTest = true)
+        public static void DrawLine(Vector3 start, Vector3 end, Color color)
         {
         }
 
-        public static void DrawRay(Vector3 start, Vector3 dir, Color color = default, float duration = 0f, bool depthTest = true)
+        public static void DrawRay(Vector3 start, Vector3 dir, Color color)
         {
         }
     }

@@ -138,7 +138,7 @@ namespace UnityEngine
             }
             catch (Exception e)
             {
-                Debug.LogException(e, mb);
+                Debug.LogException(e);
             }
         }
 
@@ -317,7 +317,7 @@ namespace UnityEngine
                 }
                 catch (Exception e)
                 {
-                    Debug.LogException(e, c.m_Owner);
+                    Debug.LogException(e);
                     c.m_Stack.Clear();
                     c.m_Done = true;
                     s_Coroutines.Remove(c);

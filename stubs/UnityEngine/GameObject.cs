@@ -20,11 +20,6 @@ namespace UnityEngine
             EngineLoop.Attach(this, new Transform());
         }
 
-        public GameObject(string name, params Type[] components) : this(name)
-        {
-            foreach (Type type in components) AddComponent(type);
-        }
-
         public GameObject(IntPtr pointer) : base(pointer)
         {
         }
@@ -40,8 +35,6 @@ namespace UnityEngine
 
         public GameObject gameObject => this;
         public int layer { get; set; }
-        public string tag { get; set; } = "Untagged";
-        public bool CompareTag(string tag) => this.tag == tag;
 
         public bool activeSelf => m_ActiveSelf;
         public bool activeInHierarchy => m_ActiveSelf && (m_Transform?.m_Parent is not Transform p || p.gameObject is not GameObject g || g.activeInHierarchy);
@@ -72,7 +65,7 @@ namespace UnityEngine
             return default;
         }
 
-        public Component GetComponent(Type type)
+        internal Component GetComponent(Type type)
         {
             foreach (Component c in m_Components)
                 if (type.IsInstanceOfType(c) && !c.m_Destroyed) return c;
@@ -85,43 +78,25 @@ namespace UnityEngine
             return component != null;
         }
 
-        public T[] GetComponents<T>()
+        // This object's and its children's, depth first; inactive ones only when asked.
+        public T[] GetComponentsInChildren<T>(bool includeInactive = false)
         {
             var list = new List<T>();
-            Collect(list, false, true);
+            Collect(list, includeInactive);
             return list.ToArray();
         }
 
-        void Collect<T>(List<T> list, bool deep, bool includeInactive)
+        void Collect<T>(List<T> list, bool includeInactive)
         {
             if (!includeInactive && !activeInHierarchy) return;
             foreach (Component c in m_Components)
                 if (c is T t && !c.m_Destroyed) list.Add(t);
-            if (!deep || m_Transform is null) return;
+            if (m_Transform is null) return;
             foreach (Transform child in m_Transform.m_Children.ToArray())
-                child.gameObject.Collect(list, true, includeInactive);
+                child.gameObject.Collect(list, includeInactive);
         }
 
-        public T GetComponentInChildren<T>() => GetComponentInChildren<T>(false);
-
-        public T GetComponentInChildren<T>(bool includeInactive)
-        {
-            T[] all = GetComponentsInChildren<T>(includeInactive);
-            return all.Length > 0 ? all[0] : default;
-        }
-
-        public T[] GetComponentsInChildren<T>() => GetComponentsInChildren<T>(false);
-
-        public T[] GetComponentsInChildren<T>(bool includeInactive)
-        {
-            var list = new List<T>();
-            Collect(list, true, includeInactive);
-            return list.ToArray();
-        }
-
-        public T GetComponentInParent<T>() => GetComponentInParent<T>(false);
-
-        public T GetComponentInParent<T>(bool includeInactive)
+        public T GetComponentInParent<T>(bool includeInactive = false)
         {
             for (Transform t = transform; t is not null; t = t.m_Parent)
             {
@@ -131,27 +106,6 @@ namespace UnityEngine
                 if (found != null) return found;
             }
             return default;
-        }
-
-        // The first active GameObject with this name, or a path "a/b/c" from a root.
-        public static GameObject Find(string name)
-        {
-            foreach (Object o in EngineLoop.s_Objects.ToArray())
-            {
-                if (o is not GameObject go || go.m_Destroyed || !go.activeInHierarchy) continue;
-                if (!name.Contains('/'))
-                {
-                    if (go.name == name) return go;
-                }
-                else if (go.m_Transform?.m_Parent is null && name.TrimStart('/').Split('/')[0] == go.name)
-                {
-                    string rest = name.TrimStart('/');
-                    int slash = rest.IndexOf('/');
-                    Transform found = slash < 0 ? go.transform : go.transform.Find(rest.Substring(slash + 1));
-                    if (found != null && found.gameObject.activeInHierarchy) return found.gameObject;
-                }
-            }
-            return null;
         }
     }
 }

@@ -22,7 +22,7 @@ namespace UnityEngine
             => Drawn.Add(new Call { shape = shape, from = from, to = to, radius = radius, color = color });
 
         public static void DrawLine(Vector3 from, Vector3 to) => Record("Line", from, to, 0f);
-        public static void DrawRay(Vector3 from, Vector3 direction) => Record("Line", from, from + direction, 0f);
+        public static void DrawRay(Vector3 from, Vector3 direction) => DrawLine(from, from + direction);
         public static void DrawSphere(Vector3 center, float radius) => Record("Sphere", center, center, radius);
         public static void DrawWireSphere(Vector3 center, float radius) => Record("WireSphere", center, center, radius);
 

@@ -1,12 +1,13 @@
 // Stand-in for the Unity engine's UnityEngine.Object: an engine object that the proxies can store, with the
 // engine's null semantics (a destroyed object compares equal to null).
 using System;
-using System.Collections.Generic;
 
 namespace UnityEngine
 {
     public class Object : Il2CppSystem.Object
     {
+        static int s_LastInstanceID;
+        internal readonly int m_InstanceID = ++s_LastInstanceID;
         internal bool m_Destroyed;
         string m_Name = "";
 
@@ -50,31 +51,19 @@ namespace UnityEngine
         {
         }
 
-        public static T FindObjectOfType<T>() where T : Object => FindFirst<T>(false);
-        public static T FindObjectOfType<T>(bool includeInactive) where T : Object => FindFirst<T>(includeInactive);
-        public static T FindAnyObjectByType<T>() where T : Object => FindFirst<T>(false);
-        public static T[] FindObjectsOfType<T>() where T : Object => Find<T>(false).ToArray();
-        public static T[] FindObjectsOfType<T>(bool includeInactive) where T : Object => Find<T>(includeInactive).ToArray();
+        public static T FindObjectOfType<T>() where T : Object => FindAnyObjectByType<T>();
 
-        static T FindFirst<T>(bool includeInactive) where T : Object
+        // A loaded object of the type; components and GameObjects count only on active objects.
+        public static T FindAnyObjectByType<T>() where T : Object
         {
-            List<T> found = Find<T>(includeInactive);
-            return found.Count > 0 ? found[0] : null;
-        }
-
-        // Loaded objects of the type: components and GameObjects only on active objects unless asked.
-        static List<T> Find<T>(bool includeInactive) where T : Object
-        {
-            var found = new List<T>();
             foreach (Object o in EngineLoop.s_Objects.ToArray())
             {
-                if (o.m_Destroyed || o is not T t) continue;
+                if (o.m_Destroyed || o is not T found) continue;
                 GameObject go = o as GameObject ?? (o as Component)?.m_GameObject;
-                if (o is Component && go is null) continue;
-                if (go is not null && !includeInactive && !go.activeInHierarchy) continue;
-                found.Add(t);
+                if (o is Component && go is null || go is not null && !go.activeInHierarchy) continue;
+                return found;
             }
-            return found;
+            return null;
         }
     }
 }

@@ -51,8 +51,8 @@ namespace UnityEngine
         static void Tell((Collider a, Collider b) pair, string message)
         {
             if (pair.a.m_Destroyed || pair.b.m_Destroyed) return;
-            foreach (MonoBehaviour mb in pair.a.m_GameObject.GetComponents<MonoBehaviour>()) EngineLoop.Send(mb, message, pair.b);
-            foreach (MonoBehaviour mb in pair.b.m_GameObject.GetComponents<MonoBehaviour>()) EngineLoop.Send(mb, message, pair.a);
+            foreach (MonoBehaviour mb in pair.a.m_GameObject.m_Components.OfType<MonoBehaviour>().ToArray()) EngineLoop.Send(mb, message, pair.b);
+            foreach (MonoBehaviour mb in pair.b.m_GameObject.m_Components.OfType<MonoBehaviour>().ToArray()) EngineLoop.Send(mb, message, pair.a);
         }
 
         internal static void Reset() => s_Touching.Clear();

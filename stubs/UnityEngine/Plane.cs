@@ -5,10 +5,5 @@ namespace UnityEngine
     {
         Vector3 m_Normal;
         float m_Distance;
-
-        public Plane(Vector3 inNormal, float d) { m_Normal = inNormal.normalized; m_Distance = d; }
-
-        public Vector3 normal { get => m_Normal; set => m_Normal = value; }
-        public float distance { get => m_Distance; set => m_Distance = value; }
     }
 }

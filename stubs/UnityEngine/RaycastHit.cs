@@ -1,14 +1,25 @@
-// Stand-in for the Unity engine's UnityEngine.RaycastHit: what a physics query hit.
+// Stand-in for the Unity engine's UnityEngine.RaycastHit: what a physics query hit. A plain value, as the
+// proxies keep it in native arrays: the collider is held by its instance id.
+using System.Linq;
+
 namespace UnityEngine
 {
     public struct RaycastHit
     {
-        internal Collider m_Collider;
+        internal int m_Collider;
 
         public Vector3 point { get; set; }
         public Vector3 normal { get; set; }
         public float distance { get; set; }
-        public Collider collider => m_Collider;
-        public Transform transform => m_Collider != null ? m_Collider.transform : null;
+        public Collider collider
+        {
+            get
+            {
+                int id = m_Collider;
+                return id == 0 ? null : EngineLoop.s_Objects.OfType<Collider>().FirstOrDefault(c => c.m_InstanceID == id);
+            }
+        }
+
+        public Transform transform => collider?.transform;
     }
 }

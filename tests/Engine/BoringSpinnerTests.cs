@@ -13,10 +13,10 @@ public class BoringSpinnerTests
 
         EngineLoop.Step(30);
 
-        Assert.Equal(45f, spinner.transform.localEulerAngles.y, 2);
+        Assert.Equal(45f, spinner.transform.localRotation.eulerAngles.y, 2);
         EngineLoop.Step(30);
-        Assert.Equal(90f, spinner.transform.localEulerAngles.y, 2);
-        Assert.Equal(0f, spinner.transform.localEulerAngles.x, 2);
+        Assert.Equal(90f, spinner.transform.localRotation.eulerAngles.y, 2);
+        Assert.Equal(0f, spinner.transform.localRotation.eulerAngles.x, 2);
     }
 
     [Fact]
