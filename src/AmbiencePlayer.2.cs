@@ -19,7 +19,6 @@ using UnityEngine.Audio;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.RenderGraphModule;
-using UnityEngine.SceneManagement;
 
 public partial class AmbiencePlayer : MonoBehaviour
 {

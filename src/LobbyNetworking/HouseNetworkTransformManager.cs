@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using System.Runtime.InteropServices;
 using Unity.Collections;
-using Unity.Collections.LowLevel.Unsafe;
 using Unity.Jobs;
 using Unity.Mathematics;
 using UnityEngine;
@@ -201,13 +200,20 @@ public class HouseNetworkTransformManager : MonoBehaviour
         public Quaternion rotation;
     }
 
-    public sealed class UpdateJob : Il2CppSystem.ValueType
+    public sealed class UpdateJob : Il2CppSystem.ValueType, IJobParallelForTransform
     {
         public UpdateJob(IntPtr pointer) : base(pointer) { }
         public UpdateJob() : base(ClassInjector.DerivedConstructorPointer<UpdateJob>()) =>
             ClassInjector.DerivedConstructorBody(this);
 
         public NativeList<TransformJobData> JobData;
+
+        // Moves each transform to its synced entry; slot i of JobData belongs to transform i.
+        public void Execute(int index, TransformAccess transform)
+        {
+            transform.position = JobData[index].position;
+            transform.rotation = JobData[index].rotation;
+        }
     }
 
     public static float Sensitivity;

@@ -4,5 +4,9 @@ namespace UnityEngine
     public struct Vector2
     {
         public float x, y;
+
+        public Vector2(float x, float y) { this.x = x; this.y = y; }
+
+        public override string ToString() => $"({x:F2}, {y:F2})";
     }
 }
