@@ -20,10 +20,17 @@ namespace UnityEngine.UI
 
         public bool interactable { get; set; } = true;
 
-        public bool IsInteractable() => interactable;
+        public bool IsInteractable() => interactable && isActiveAndEnabled;
+
+        public virtual void Select()
+        {
+            if (EventSystem.current == null || EventSystem.current.alreadySelecting) return;
+            EventSystem.current.SetSelectedGameObject(gameObject);
+        }
 
         public virtual void OnPointerDown(PointerEventData eventData)
         {
+            if (IsInteractable() && EventSystem.current != null) EventSystem.current.SetSelectedGameObject(gameObject, eventData);
         }
 
         public virtual void OnPointerUp(PointerEventData eventData)

@@ -35,6 +35,7 @@ namespace UnityEngine
                 frequency = frequency,
                 data = new float[lengthSamples * channels]
             };
+            clip.name = name;
             if (!stream && pcmreadercallback != null) pcmreadercallback(clip.data);
             return clip;
         }

@@ -23,16 +23,30 @@ namespace UnityEngine
 
         public AudioRolloffMode rolloffMode { get; set; }
 
-        public bool isPlaying { get; private set; }
+        public float pitch { get; set; } = 1f;
+
+        private bool playing;
+        private float startTime;
+
+        // A clip that does not loop stops playing once its length (at this pitch) has passed.
+        public bool isPlaying
+        {
+            get
+            {
+                if (playing && !loop && clip != null && pitch > 0f && Time.time - startTime >= clip.length / pitch) playing = false;
+                return playing;
+            }
+        }
 
         public void Play()
         {
-            isPlaying = true;
+            playing = true;
+            startTime = Time.time;
         }
 
         public void Stop()
         {
-            isPlaying = false;
+            playing = false;
         }
     }
 }

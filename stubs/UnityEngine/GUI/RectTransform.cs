@@ -12,5 +12,9 @@ namespace UnityEngine
         public RectTransform(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Vector2 sizeDelta { get; set; } = new Vector2(100f, 100f);
+
+        public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
     }
 }

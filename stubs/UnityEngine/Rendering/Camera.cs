@@ -22,6 +22,20 @@ namespace UnityEngine
         {
         }
 
+        // Each frame, after LateUpdate, every enabled camera renders.
+        static Camera()
+        {
+            EngineLoop.LateUpdateTick += RenderAll;
+        }
+
+        private static void RenderAll()
+        {
+            foreach (Camera camera in FindObjectsOfType<Camera>())
+            {
+                if (camera.isActiveAndEnabled) camera.Render();
+            }
+        }
+
         public int commandBufferCount => buffers.Count;
 
         public void Render()

@@ -19,6 +19,15 @@ namespace UnityEngine
 
         public bool enabled { get; set; } = true;
 
+        private Bounds? boundsOverride;
+
+        // The world bounds: as set, else a point at the renderer's position (no mesh data is held).
+        public Bounds bounds
+        {
+            get => boundsOverride ?? new Bounds(transform.position, Vector3.zero);
+            set => boundsOverride = value;
+        }
+
         public Material sharedMaterial
         {
             get => shared.Length > 0 ? shared[0] : null;
