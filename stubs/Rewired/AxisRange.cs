@@ -1,0 +1,8 @@
+// Stand-in for Rewired's AxisRange.
+namespace Rewired
+{
+    public enum AxisRange
+    {
+        Full = 0
+    }
+}

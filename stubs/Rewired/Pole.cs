@@ -1,0 +1,8 @@
+// Stand-in for Rewired's Pole.
+namespace Rewired
+{
+    public enum Pole
+    {
+        Positive = 0
+    }
+}
