@@ -1,9 +1,5 @@
 using System;
 using Mirror;
-using Respawning;
-using UI;
-using UI.Notifications;
-using UI.Utilities;
 using Unity.Collections;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,8 +1,6 @@
 using System;
 using Animancer;
 using ControlsDisplay;
-using Epic.OnlineServices.UI;
-using Epic.OnlineServices.UserInfo;
 using HouseSimulation;
 using Mirror;
 using Recipes;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using Rewired;
-using Rewired.Data.Mapping;
 using TMPro;
 
 public abstract partial class GlyphReplacer

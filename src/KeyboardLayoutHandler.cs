@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Rewired;
-using Rewired.Interfaces;
 using UnityEngine;
 
 public abstract partial class KeyboardLayoutHandler

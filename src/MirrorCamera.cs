@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
-using Fenrotro.Cutscenes;
 using UnityEngine.Rendering.RenderGraphModule;
 
 /// <summary>

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
-using Fenrotro.Cutscenes;
 
 /// <summary>
 /// Drop this on the same GameObject as the mesh to receive OnBecameVisible/Invisible events

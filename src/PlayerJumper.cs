@@ -1,6 +1,5 @@
 using System;
 using Animancer;
-using Cinemachine;
 using FinalCharacterController;
 using I2.Loc;
 using Il2CppInterop.Common.Attributes;

@@ -1,5 +1,4 @@
 using Rewired.Components;
-using Rewired.Data.Mapping;
 using Rewired.Integration.UnityUI;
 using UnityEngine;
 

@@ -1,7 +1,5 @@
 using System;
 using Shipmate;
-using Shipmate.FI.Vehicles;
-using SimplePropertyMaterialBlock;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.Playables;

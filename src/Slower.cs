@@ -1,4 +1,3 @@
-using AdvancedTorches;
 using System.Data.SqlTypes;
 using UnityEngine;
 using static UnityEngine.UI.GridLayoutGroup;

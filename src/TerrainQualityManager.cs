@@ -4,7 +4,6 @@ using Unity.Collections;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
-using MA.Flora;
 using Object = UnityEngine.Object;
 public class TerrainQualityManager : MonoBehaviour
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using AudioSystem;
 using UnityEngine;
 
 public abstract class VoiceMakeupGain
