@@ -12,7 +12,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Steamworks;
 using Mirror;
 using Epic.OnlineServices;
-using Epic.OnlineServices.Lobby;
 
 /// <summary>
 /// Managed wrapper over a native PlayerTeacher object. Every method forwards to the native method

@@ -1,7 +1,6 @@
 using System;
 using Mirror;
 using UnityEngine;
-using WaveHarmonic.Crest.Utility;
 
 public class SnapPiece : MonoBehaviour
 {

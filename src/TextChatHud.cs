@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using Dissonance.Utility;
 using UnityEngine;
 using UnityEngine.Assertions;
 using UnityEngine.UI;

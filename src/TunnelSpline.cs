@@ -1,7 +1,6 @@
 using Mirror;
 using UnityEngine;
 using WaveHarmonic.Crest;
-using WaveHarmonic.Crest.Splines;
 
 /// <summary>
 /// Public fields are serialized, so the Inspector can override the default aligner distance of 2.

@@ -1,12 +1,8 @@
 using AudioSystem;
-using Dissonance.Integrations.Mirror;
 using Mirror;
-using Mirror.FizzySteam;
 using MO.LobbyInformationClient;
 using MO.PerformanceEvaluation;
 using Rewired;
-using Rewired.UI;
-using Rewired.UI.ControlMapper;
 using Fenrotro.Data;
 using Fenrotro.Editor;
 using Fenrotro.Effects.OcclusionTechnique;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Mirror;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using JBooth.MicroVerseCore;
 using Rewired;
 
 namespace Fenrotro
