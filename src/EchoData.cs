@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
-using UnityEngine.Playables;
 
 /// <summary>
 /// Explicit offsets make this struct's memory match the native EchoData value type byte for byte,

@@ -2,7 +2,6 @@ using System;
 using Shipmate;
 using Unity.Mathematics;
 using UnityEngine;
-using UnityEngine.Playables;
 using UnityEngine.Splines;
 
 public partial class RadioDisplay : MonoBehaviour

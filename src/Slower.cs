@@ -1,6 +1,5 @@
 using System.Data.SqlTypes;
 using UnityEngine;
-using static UnityEngine.UI.GridLayoutGroup;
 
 /// <summary>
 /// Update is empty, so attaching this component changes no behaviour.
