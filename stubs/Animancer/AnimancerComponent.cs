@@ -6,6 +6,8 @@ namespace Animancer
 {
     public class AnimancerComponent : MonoBehaviour
     {
+        public readonly AnimancerLayerList Layers = new AnimancerLayerList();
+
         public AnimancerComponent()
         {
         }
