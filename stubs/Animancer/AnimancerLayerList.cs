@@ -1,5 +1,5 @@
 // Stand-in for Animancer's layer list: the layers of an AnimancerComponent; setting Count adds or
-// removes layers.
+// removes layers, and reaching past the end creates them.
 using System.Collections.Generic;
 
 namespace Animancer
@@ -20,6 +20,15 @@ namespace Animancer
             }
         }
 
-        public AnimancerLayer this[int index] => layers[index];
+        // A layer past the end is created on first use, with those before it.
+        public AnimancerLayer this[int index]
+        {
+            get
+            {
+                if (index >= Count)
+                    Count = index + 1;
+                return layers[index];
+            }
+        }
     }
 }
