@@ -6,19 +6,12 @@ namespace Mirror
 {
     public class NetworkManager : MonoBehaviour
     {
-        public static NetworkManager singleton { get; private set; }
-
         public NetworkManager()
         {
         }
 
         public NetworkManager(IntPtr pointer) : base(pointer)
         {
-        }
-
-        public virtual void Awake()
-        {
-            singleton = this;
         }
 
         public void StartHost()
