@@ -72,6 +72,14 @@ namespace UnityEngine
             return null;
         }
 
+        public T[] GetComponents<T>()
+        {
+            var list = new List<T>();
+            foreach (Component c in m_Components)
+                if (c is T t && !c.m_Destroyed) list.Add(t);
+            return list.ToArray();
+        }
+
         public bool TryGetComponent<T>(out T component)
         {
             component = GetComponent<T>();

@@ -53,17 +53,24 @@ namespace UnityEngine
 
         public static T FindObjectOfType<T>() where T : Object => FindAnyObjectByType<T>();
 
-        // A loaded object of the type; components and GameObjects count only on active objects.
-        public static T FindAnyObjectByType<T>() where T : Object
+        // The loaded objects of the type; components and GameObjects count only on active objects.
+        public static T[] FindObjectsOfType<T>() where T : Object
         {
+            var found = new System.Collections.Generic.List<T>();
             foreach (Object o in EngineLoop.s_Objects.ToArray())
             {
-                if (o.m_Destroyed || o is not T found) continue;
+                if (o.m_Destroyed || o is not T t) continue;
                 GameObject go = o as GameObject ?? (o as Component)?.m_GameObject;
                 if (o is Component && go is null || go is not null && !go.activeInHierarchy) continue;
-                return found;
+                found.Add(t);
             }
-            return null;
+            return found.ToArray();
+        }
+
+        public static T FindAnyObjectByType<T>() where T : Object
+        {
+            T[] found = FindObjectsOfType<T>();
+            return found.Length > 0 ? found[0] : null;
         }
     }
 }
