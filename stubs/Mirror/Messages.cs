@@ -1,5 +1,5 @@
 // Stand-in for Mirror's Messages: the built-in network messages. Messages with only value fields are
-// plain structs; those holding references are reached through the proxies as native objects.
+// plain structs; those holding references are reached through the proxies as boxed native values.
 using System;
 
 namespace Mirror
@@ -23,14 +23,14 @@ namespace Mirror
         UnloadAdditive
     }
 
-    public class SceneMessage : Il2CppSystem.Object
+    public class SceneMessage : Il2CppSystem.ValueType
     {
         public SceneMessage(IntPtr pointer) : base(pointer)
         {
         }
     }
 
-    public class CommandMessage : Il2CppSystem.Object
+    public class CommandMessage : Il2CppSystem.ValueType
     {
         public byte componentIndex;
         public ushort functionHash;
@@ -45,21 +45,21 @@ namespace Mirror
         }
     }
 
-    public class RpcMessage : Il2CppSystem.Object
+    public class RpcMessage : Il2CppSystem.ValueType
     {
         public RpcMessage(IntPtr pointer) : base(pointer)
         {
         }
     }
 
-    public class RpcBufferMessage : Il2CppSystem.Object
+    public class RpcBufferMessage : Il2CppSystem.ValueType
     {
         public RpcBufferMessage(IntPtr pointer) : base(pointer)
         {
         }
     }
 
-    public class SpawnMessage : Il2CppSystem.Object
+    public class SpawnMessage : Il2CppSystem.ValueType
     {
         public SpawnMessage(IntPtr pointer) : base(pointer)
         {
@@ -86,7 +86,7 @@ namespace Mirror
     {
     }
 
-    public class EntityStateMessage : Il2CppSystem.Object
+    public class EntityStateMessage : Il2CppSystem.ValueType
     {
         public EntityStateMessage(IntPtr pointer) : base(pointer)
         {

@@ -5,7 +5,7 @@ namespace Mirror
 {
     public static class NetworkDiagnostics
     {
-        public class MessageInfo : Il2CppSystem.Object
+        public class MessageInfo : Il2CppSystem.ValueType
         {
             public MessageInfo(IntPtr pointer) : base(pointer)
             {

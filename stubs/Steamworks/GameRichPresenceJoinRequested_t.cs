@@ -4,7 +4,7 @@ using System;
 
 namespace Steamworks
 {
-    public class GameRichPresenceJoinRequested_t : Il2CppSystem.Object
+    public class GameRichPresenceJoinRequested_t : Il2CppSystem.ValueType
     {
         public GameRichPresenceJoinRequested_t(IntPtr pointer) : base(pointer)
         {

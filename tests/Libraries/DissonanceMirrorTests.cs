@@ -1,6 +1,7 @@
 using System;
 using Dissonance.Integrations.MirrorIgnorance;
 using Mirror;
+using UnityEngine;
 using Xunit;
 
 public class DissonanceMirrorTests
@@ -8,6 +9,7 @@ public class DissonanceMirrorTests
     [Fact]
     public void MessageWrittenWithMirrorWriterReadsBackTheSameBytes()
     {
+        EngineLoop.Reset();
         var bytes = new byte[] { 9, 1, 2, 3, 4, 9 };
         var writer = new NetworkWriter();
         writer.Serialize(new DissonanceNetworkMessage(new ArraySegment<byte>(bytes, 1, 4)));
@@ -22,6 +24,7 @@ public class DissonanceMirrorTests
     [Fact]
     public void EmptyMessageIsNotReadBackAsMissing()
     {
+        EngineLoop.Reset();
         var writer = new NetworkWriter();
         writer.Serialize(new DissonanceNetworkMessage(new ArraySegment<byte>(new byte[0])));
 
@@ -33,6 +36,7 @@ public class DissonanceMirrorTests
     [Fact]
     public void MessageOverNullArrayThrows()
     {
+        EngineLoop.Reset();
         Assert.Throws<ArgumentNullException>(() => new DissonanceNetworkMessage(default(ArraySegment<byte>)));
 
         var writer = new NetworkWriter();
@@ -43,6 +47,7 @@ public class DissonanceMirrorTests
     [Fact]
     public void MirrorConnIsEqualForOneConnectionOnly()
     {
+        EngineLoop.Reset();
         var first = new NetworkConnectionToClient(1);
         var second = new NetworkConnectionToClient(2);
 
