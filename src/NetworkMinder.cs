@@ -56,7 +56,7 @@ public class NetworkMinder : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public NetworkManager networkManager
+	public unsafe NetworkManager networkManager
 	{
 		[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 173908L, XrefRangeEnd = 173911L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
