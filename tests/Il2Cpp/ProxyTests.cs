@@ -1,10 +1,18 @@
 // The game's proxies joined to the stand-in of the native IL2CPP runtime.
+using System;
 using GoogleSheetsForUnity;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using UnityEngine;
 using Xunit;
 
 public class ProxyTests
 {
+    public ProxyTests()
+    {
+        EngineLoop.Reset();
+    }
+
     [Fact]
     public void FieldsWrittenThroughAProxyReadBack()
     {
@@ -94,5 +102,29 @@ public class ProxyTests
         Assert.Same(data, saves.array[0]);
         Assert.Null(saves.array[1]);
         Assert.Null(JsonHelper.ArrayFromJson<int>("[3, 5]"));
+    }
+
+    [Fact]
+    public unsafe void AnEmbeddedStructReadsBackFromItsOwnSlot()
+    {
+        var manager = new CursorManager();
+        manager.logVerbose = true;
+        var texture = new Texture2D(2, 2);
+        var cursor = new CursorManager.CursorData();
+        cursor.cursorTexture = texture;
+        cursor.hotSpot = new Vector2(3f, 4f);
+        // The native side writes the struct into the object, as the cursor's native setter would.
+        IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CursorManager>.NativeClassPtr, "crosshairCursor");
+        int size = sizeof(IntPtr) + sizeof(Vector2);
+        Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(cursor.Pointer), (void*)(manager.Pointer + IL2CPP.il2cpp_field_get_offset(field)), size, size);
+
+        CursorManager.CursorData copy = manager.crosshairCursor;
+        copy.hotSpot = new Vector2(9f, 9f);
+
+        Assert.Same(texture, copy.cursorTexture);
+        Assert.Equal(new Vector2(3f, 4f), manager.crosshairCursor.hotSpot);
+        Assert.Null(manager.UIcursor.cursorTexture);
+        Assert.Equal(new Vector2(0f, 0f), manager.UIcursor.hotSpot);
+        Assert.True(manager.logVerbose);
     }
 }
