@@ -184,9 +184,9 @@ namespace UnityEngine
             Propagate(go, wasActive);
         }
 
+        // Children switched off themselves keep their state.
         static void Propagate(GameObject go, bool wasActive)
         {
-            if (!go.m_ActiveSelf) return;
             foreach (MonoBehaviour mb in go.m_Components.OfType<MonoBehaviour>().ToArray())
             {
                 if (!Live(mb)) continue;
@@ -198,7 +198,8 @@ namespace UnityEngine
                 }
             }
             if (go.m_Transform is not null)
-                foreach (Transform child in go.m_Transform.m_Children.ToArray()) Propagate(child.gameObject, wasActive);
+                foreach (Transform child in go.m_Transform.m_Children.ToArray())
+                    if (child.gameObject.m_ActiveSelf) Propagate(child.gameObject, wasActive);
         }
 
         internal static void EnabledChanged(Behaviour behaviour)

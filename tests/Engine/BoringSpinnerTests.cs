@@ -46,4 +46,21 @@ public class BoringSpinnerTests
 
         Assert.Equal(Quaternion.identity, spinner.transform.rotation);
     }
+
+    [Fact]
+    public void StopsWhileItsParentIsInactiveAndGoesOnAfter()
+    {
+        var parent = new GameObject("parent");
+        var spinner = new GameObject("spinner").AddComponent<BoringSpinner>();
+        spinner.transform.parent = parent.transform;
+        spinner.speed = 90f;
+
+        parent.SetActive(false);
+        EngineLoop.Step(30);
+        Assert.Equal(Quaternion.identity, spinner.transform.localRotation);
+
+        parent.SetActive(true);
+        EngineLoop.Step(30);
+        Assert.Equal(45f, spinner.transform.localRotation.eulerAngles.y, 2);
+    }
 }
