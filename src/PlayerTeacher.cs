@@ -3,16 +3,13 @@ using UnityEngine;
 using UnityEngine.UI;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Steamworks;
 using Mirror;
 using Epic.OnlineServices;
-using Epic.OnlineServices.Lobby;
 
 /// <summary>
 /// Managed wrapper over a native PlayerTeacher object. Every method forwards to the native method

@@ -3,11 +3,9 @@ using System.Collections.Generic;
 using System.Runtime.Versioning;
 using UnityEngine;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
-using AOT;
 using Il2CppInterop.Runtime.Runtime;
 
 /// <summary>
