@@ -31,8 +31,7 @@ namespace UnityEngine
             Vector3 point = transform.TransformPoint(localPoint);
             float distance = Vector3.Distance(ray.origin, point);
             if (distance > maxDistance) return false;
-            Vector3 normal = FaceNormal(localPoint - center, size * 0.5f);
-            hit = new RaycastHit { m_Collider = m_InstanceID, point = point, normal = transform.TransformDirection(normal), distance = distance };
+            hit = new RaycastHit { m_Collider = m_InstanceID, point = point, distance = distance };
             return true;
         }
     }

@@ -25,24 +25,8 @@ namespace UnityEngine
             hit = default;
             Bounds b = bounds;
             if (b.Contains(ray.origin) || !b.IntersectRay(ray, out float distance) || distance > maxDistance) return false;
-            Vector3 point = ray.GetPoint(distance);
-            hit = new RaycastHit { m_Collider = m_InstanceID, point = point, normal = FaceNormal(point - b.center, b.extents), distance = distance };
+            hit = new RaycastHit { m_Collider = m_InstanceID, point = ray.GetPoint(distance), distance = distance };
             return true;
-        }
-
-        // The normal of the box face a point (relative to the box's center) lies on.
-        internal static Vector3 FaceNormal(Vector3 local, Vector3 extents)
-        {
-            int axis = 0;
-            float best = -1f;
-            for (int i = 0; i < 3; i++)
-            {
-                float e = extents[i] > 0f ? Math.Abs(local[i]) / extents[i] : 1f;
-                if (e > best) { best = e; axis = i; }
-            }
-            Vector3 normal = Vector3.zero;
-            normal[axis] = Math.Sign(local[axis]);
-            return normal;
         }
 
         // The world box around a local box of size at center.

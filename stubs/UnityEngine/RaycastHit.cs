@@ -9,7 +9,6 @@ namespace UnityEngine
         internal int m_Collider;
 
         public Vector3 point { get; set; }
-        public Vector3 normal { get; set; }
         public float distance { get; set; }
         public Collider collider
         {
@@ -19,7 +18,5 @@ namespace UnityEngine
                 return id == 0 ? null : EngineLoop.s_Objects.OfType<Collider>().FirstOrDefault(c => c.m_InstanceID == id);
             }
         }
-
-        public Transform transform => collider?.transform;
     }
 }
