@@ -39,5 +39,13 @@ namespace UnityEngine
         public void Apply()
         {
         }
+
+        // A readable copy with the same pixels.
+        public Texture2D Copy()
+        {
+            Texture2D copy = new Texture2D(width, height);
+            Array.Copy(pixels, copy.pixels, pixels.Length);
+            return copy;
+        }
     }
 }
