@@ -36,14 +36,18 @@ namespace TMPro
 
         public SubmitEvent onSubmit { get; set; } = new SubmitEvent();
 
-        public SubmitEvent onEndEdit { get; set; } = new SubmitEvent();
-
-        public bool isFocused { get; private set; }
-
         public string text
         {
             get => current;
-            set => SetText(value, true);
+            set
+            {
+                value ??= "";
+                if (value == current) return;
+                current = value;
+                caret = Math.Min(caret, current.Length);
+                if (textComponent != null) textComponent.text = current;
+                onValueChanged.Invoke(current);
+            }
         }
 
         // Clamped to the text, so a large value puts the caret at the end.
@@ -53,60 +57,20 @@ namespace TMPro
             set => caret = Math.Clamp(value, 0, current.Length);
         }
 
-        public void SetTextWithoutNotify(string input)
-        {
-            SetText(input, false);
-        }
-
-        private void SetText(string input, bool notify)
-        {
-            input ??= "";
-            if (input == current) return;
-            current = input;
-            caret = Math.Min(caret, current.Length);
-            if (textComponent != null) textComponent.text = current;
-            if (notify) onValueChanged.Invoke(current);
-        }
-
-        public void ActivateInputField()
-        {
-            isFocused = true;
-        }
-
-        public void DeactivateInputField()
-        {
-            if (!isFocused) return;
-            isFocused = false;
-            onEndEdit.Invoke(current);
-        }
-
+        // A left click selects the field for editing.
         public virtual void OnPointerClick(PointerEventData eventData)
         {
-            if (eventData.button == PointerEventData.InputButton.Left) ActivateInputField();
+            if (eventData.button == PointerEventData.InputButton.Left) Select();
         }
 
-        // Submitting ends the edit and hands the text to onSubmit.
+        // Submitting hands the text to onSubmit.
         public virtual void OnSubmit(BaseEventData eventData)
         {
-            if (!IsInteractable()) return;
-            if (!isFocused)
-            {
-                ActivateInputField();
-                return;
-            }
-            DeactivateInputField();
-            onSubmit.Invoke(current);
+            if (IsInteractable()) onSubmit.Invoke(current);
         }
 
         public virtual void OnCancel(BaseEventData eventData)
         {
-            DeactivateInputField();
-        }
-
-        public override void OnDeselect(BaseEventData eventData)
-        {
-            DeactivateInputField();
-            base.OnDeselect(eventData);
         }
     }
 }

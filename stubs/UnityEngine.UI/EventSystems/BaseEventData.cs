@@ -15,12 +15,5 @@ namespace UnityEngine.EventSystems
         }
 
         public EventSystem eventSystem { get; }
-
-        public bool used { get; private set; }
-
-        public void Use()
-        {
-            used = true;
-        }
     }
 }

@@ -21,7 +21,5 @@ namespace UnityEngine.EventSystems
         }
 
         public InputButton button { get; set; }
-
-        public Vector2 position { get; set; }
     }
 }

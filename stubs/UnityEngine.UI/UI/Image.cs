@@ -12,9 +12,5 @@ namespace UnityEngine.UI
         public Image(IntPtr pointer) : base(pointer)
         {
         }
-
-        public Sprite sprite { get; set; }
-
-        public float fillAmount { get; set; } = 1f;
     }
 }

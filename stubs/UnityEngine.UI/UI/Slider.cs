@@ -24,34 +24,18 @@ namespace UnityEngine.UI
 
         public float maxValue { get; set; } = 1f;
 
-        public bool wholeNumbers { get; set; }
-
         public SliderEvent onValueChanged { get; set; } = new SliderEvent();
 
         public float value
         {
             get => current;
-            set => Set(value, true);
-        }
-
-        public float normalizedValue
-        {
-            get => maxValue == minValue ? 0f : (current - minValue) / (maxValue - minValue);
-            set => this.value = minValue + (maxValue - minValue) * Math.Clamp(value, 0f, 1f);
-        }
-
-        public void SetValueWithoutNotify(float input)
-        {
-            Set(input, false);
-        }
-
-        private void Set(float input, bool notify)
-        {
-            float clamped = Math.Clamp(input, Math.Min(minValue, maxValue), Math.Max(minValue, maxValue));
-            if (wholeNumbers) clamped = MathF.Round(clamped);
-            if (current == clamped) return;
-            current = clamped;
-            if (notify) onValueChanged.Invoke(clamped);
+            set
+            {
+                float clamped = Math.Clamp(value, Math.Min(minValue, maxValue), Math.Max(minValue, maxValue));
+                if (current == clamped) return;
+                current = clamped;
+                onValueChanged.Invoke(clamped);
+            }
         }
     }
 }

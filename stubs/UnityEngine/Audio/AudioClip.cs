@@ -48,14 +48,5 @@ namespace UnityEngine
             Array.Copy(this.data, start, data, 0, count);
             return true;
         }
-
-        public bool SetData(float[] data, int offsetSamples)
-        {
-            if (channels == 0) return false;
-            int start = offsetSamples * channels;
-            int count = Math.Max(0, Math.Min(data.Length, this.data.Length - start));
-            Array.Copy(data, 0, this.data, start, count);
-            return true;
-        }
     }
 }

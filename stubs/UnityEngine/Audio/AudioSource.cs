@@ -23,17 +23,15 @@ namespace UnityEngine
 
         public AudioRolloffMode rolloffMode { get; set; }
 
-        public float pitch { get; set; } = 1f;
-
         private bool playing;
         private float startTime;
 
-        // A clip that does not loop stops playing once its length (at this pitch) has passed.
+        // A clip that does not loop stops playing once its length has passed.
         public bool isPlaying
         {
             get
             {
-                if (playing && !loop && clip != null && pitch > 0f && Time.time - startTime >= clip.length / pitch) playing = false;
+                if (playing && !loop && clip != null && Time.time - startTime >= clip.length) playing = false;
                 return playing;
             }
         }

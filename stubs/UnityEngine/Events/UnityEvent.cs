@@ -13,32 +13,16 @@ namespace UnityEngine.Events
         {
         }
 
-        public void AddListener(UnityAction call)
-        {
-            listeners.Add(call);
-        }
-
         public void AddListener(Action call)
         {
             listeners.Add(call);
         }
 
-        public void RemoveListener(UnityAction call)
-        {
-            listeners.Remove(call);
-        }
-
-        public void RemoveListener(Action call)
-        {
-            listeners.Remove(call);
-        }
-
         public void Invoke()
         {
-            foreach (object listener in Snapshot())
+            foreach (Delegate listener in Snapshot())
             {
-                if (listener is UnityAction action) action.Invoke();
-                else ((Action)listener)();
+                ((Action)listener)();
             }
         }
     }

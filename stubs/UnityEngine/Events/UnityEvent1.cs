@@ -13,32 +13,16 @@ namespace UnityEngine.Events
         {
         }
 
-        public void AddListener(UnityAction<T0> call)
-        {
-            listeners.Add(call);
-        }
-
         public void AddListener(Action<T0> call)
         {
             listeners.Add(call);
         }
 
-        public void RemoveListener(UnityAction<T0> call)
-        {
-            listeners.Remove(call);
-        }
-
-        public void RemoveListener(Action<T0> call)
-        {
-            listeners.Remove(call);
-        }
-
         public void Invoke(T0 arg0)
         {
-            foreach (object listener in Snapshot())
+            foreach (Delegate listener in Snapshot())
             {
-                if (listener is UnityAction<T0> action) action.Invoke(arg0);
-                else ((Action<T0>)listener)(arg0);
+                ((Action<T0>)listener)(arg0);
             }
         }
     }

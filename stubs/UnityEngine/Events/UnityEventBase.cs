@@ -6,7 +6,7 @@ namespace UnityEngine.Events
 {
     public abstract class UnityEventBase : Il2CppSystem.Object
     {
-        protected readonly List<object> listeners = new List<object>();
+        protected readonly List<Delegate> listeners = new List<Delegate>();
 
         protected UnityEventBase()
         {
@@ -21,13 +21,8 @@ namespace UnityEngine.Events
             listeners.Clear();
         }
 
-        public int GetListenerCount()
-        {
-            return listeners.Count;
-        }
-
         // A listener removed or added while the event runs takes effect from the next Invoke, as in Unity.
-        protected object[] Snapshot()
+        protected Delegate[] Snapshot()
         {
             return listeners.ToArray();
         }

@@ -20,8 +20,6 @@ namespace UnityEngine
 
         public bool isPlaying { get; private set; }
 
-        public int particleCount => live.Length;
-
         public void Play()
         {
             isPlaying = true;

@@ -13,13 +13,9 @@ namespace UnityEngine.Rendering
         {
         }
 
-        public string name { get; set; }
-
-        public bool released { get; private set; }
-
+        // Frees the buffer's native commands; the stand-in holds none.
         public void Release()
         {
-            released = true;
         }
     }
 }

@@ -13,12 +13,6 @@ namespace UnityEngine
         {
         }
 
-        public Mesh sharedMesh { get; set; }
-
-        public Mesh mesh
-        {
-            get => sharedMesh;
-            set => sharedMesh = value;
-        }
+        public Mesh mesh { get; set; }
     }
 }

@@ -16,18 +16,11 @@ namespace UnityEngine
             values = new Dictionary<int, object>(source.values);
         }
 
-        public int Count => values.Count;
-
         public IEnumerable<KeyValuePair<int, object>> Entries => values;
 
         public void Set(int id, object value)
         {
             values[id] = value;
-        }
-
-        public bool Has(int id)
-        {
-            return values.ContainsKey(id);
         }
 
         public T Get<T>(int id)

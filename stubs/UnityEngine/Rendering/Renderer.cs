@@ -8,6 +8,7 @@ namespace UnityEngine
         private Material[] shared = new Material[0];
         private bool instanced;
         private readonly MaterialPropertyBlock block = new MaterialPropertyBlock();
+        private Bounds? boundsOverride;
 
         public Renderer()
         {
@@ -17,21 +18,11 @@ namespace UnityEngine
         {
         }
 
-        public bool enabled { get; set; } = true;
-
-        private Bounds? boundsOverride;
-
         // The world bounds: as set, else a point at the renderer's position (no mesh data is held).
         public Bounds bounds
         {
             get => boundsOverride ?? new Bounds(transform.position, Vector3.zero);
             set => boundsOverride = value;
-        }
-
-        public Material sharedMaterial
-        {
-            get => shared.Length > 0 ? shared[0] : null;
-            set => sharedMaterials = new[] { value };
         }
 
         // A copy of the array: changing its slots changes nothing until it is assigned back.

@@ -31,13 +31,7 @@ namespace UnityEngine
             }
         }
 
-        public static void SetGlobalFloat(string name, float value) => SetGlobalFloat(PropertyToID(name), value);
-        public static void SetGlobalFloat(int nameID, float value) => globals.Set(nameID, value);
-        public static float GetGlobalFloat(string name) => GetGlobalFloat(PropertyToID(name));
-        public static float GetGlobalFloat(int nameID) => globals.Get<float>(nameID);
-        public static void SetGlobalVector(string name, Vector4 value) => SetGlobalVector(PropertyToID(name), value);
-        public static void SetGlobalVector(int nameID, Vector4 value) => globals.Set(nameID, value);
-        public static Vector4 GetGlobalVector(string name) => GetGlobalVector(PropertyToID(name));
-        public static Vector4 GetGlobalVector(int nameID) => globals.Get<Vector4>(nameID);
+        public static void SetGlobalFloat(string name, float value) => globals.Set(PropertyToID(name), value);
+        public static float GetGlobalFloat(string name) => globals.Get<float>(PropertyToID(name));
     }
 }

@@ -36,10 +36,6 @@ namespace UnityEngine
             pixels[y * width + x] = color;
         }
 
-        public void Apply()
-        {
-        }
-
         // A readable copy with the same pixels.
         public Texture2D Copy()
         {

@@ -19,8 +19,6 @@ namespace UnityEngine
             for (int i = 0; i < depth; i++) slices[i] = new Color[width * height];
         }
 
-        public int depth => slices.Length;
-
         // Coordinates outside the texture clamp to its edge, as with the default wrap mode.
         public Color GetPixel(int x, int y, int arrayElement, int mipLevel = 0)
         {
