@@ -10,8 +10,15 @@ namespace Il2CppSystem
         {
         }
 
-        public Object() : base(IntPtr.Zero)
+        /// <summary>Made on the managed side: a native object of this runtime type's class stands behind it.</summary>
+        public Object()
         {
+        }
+
+        /// <summary>The native Object.Equals: the same native object.</summary>
+        public virtual bool Equals(Object obj)
+        {
+            return obj != null && obj.Pointer == Pointer;
         }
     }
 }
