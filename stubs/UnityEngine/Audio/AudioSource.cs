@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.AudioSource: holds its settings; Play and Stop set isPlaying.
+// Stand-in for the Unity engine's UnityEngine.AudioSource: holds its settings; Play sets isPlaying.
 using System;
 
 namespace UnityEngine
@@ -40,11 +40,6 @@ namespace UnityEngine
         {
             playing = true;
             startTime = Time.time;
-        }
-
-        public void Stop()
-        {
-            playing = false;
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.ParticleSystem: its main module, play state and live particles.
+// Stand-in for the Unity engine's UnityEngine.ParticleSystem: its main module and live particles.
 using System;
 
 namespace UnityEngine
@@ -18,18 +18,6 @@ namespace UnityEngine
 
         public MainModule main => new MainModule(this);
 
-        public bool isPlaying { get; private set; }
-
-        public void Play()
-        {
-            isPlaying = true;
-        }
-
-        public void Stop()
-        {
-            isPlaying = false;
-        }
-
         // Copies the live particles into the array and returns how many were copied.
         public int GetParticles(Particle[] particles)
         {
@@ -41,12 +29,7 @@ namespace UnityEngine
         // The live particles become the given ones, up to the main module's maximum.
         public void SetParticles(Particle[] particles)
         {
-            SetParticles(particles, particles.Length);
-        }
-
-        public void SetParticles(Particle[] particles, int size)
-        {
-            int count = Math.Min(Math.Min(size, particles.Length), maxParticles);
+            int count = Math.Min(particles.Length, maxParticles);
             live = new Particle[count];
             Array.Copy(particles, live, count);
         }
