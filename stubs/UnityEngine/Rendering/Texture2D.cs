@@ -36,8 +36,12 @@ namespace UnityEngine
             pixels[y * width + x] = color;
         }
 
-        public void Apply()
+        // A readable copy with the same pixels.
+        public Texture2D Copy()
         {
+            Texture2D copy = new Texture2D(width, height);
+            Array.Copy(pixels, copy.pixels, pixels.Length);
+            return copy;
         }
     }
 }
