@@ -6,6 +6,125 @@ using UnityEngine;
 
 public partial class PlayerNetworking : NetworkBehaviour
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkcontrolsVelocity_Public_get_Vector3_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkepicUserId_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkhasMenuEyes_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkheadState_Public_get_Vector2_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkheldSwitch_Public_get_ShellReferenceWithActionNumber_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkidentifier_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkis2DVoice_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkisAudioGhost_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkisGhost_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkisHost_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkisMuted_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkisSitting_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkisSleeping_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkleftArmPointing_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkleftArmWaving_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworklookIdLegs_Public_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkmoderationName_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkplayerHeldInformation_Public_get_PlayerHeldInformation_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkposeReference_Public_get_ShellReferenceWithActionNumber_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkrightArmPointing_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkrightArmWaving_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworktrueCrouchness_Public_get_Single_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkuserPlatformId_Public_get_UInt64_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Networkusername_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_NetworkwindUpStartTime_Public_get_Double_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_NetworkepicUserId_Public_set_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Networkidentifier_Public_set_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_NetworkmoderationName_Public_set_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_NetworkplayerHeldInformation_Public_set_Void_PlayerHeldInformation_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_set_Networkusername_Public_set_Void_String_0;
+
+    /// <summary>
+    /// Resolves the native class and the methods this proxy forwards to, here and in the other
+    /// pieces of the class, before any of them is used.
+    /// </summary>
+    static PlayerNetworking()
+    {
+        Il2CppClassPointerStore<PlayerNetworking>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerNetworking");
+        System.IntPtr classPtr = Il2CppClassPointerStore<PlayerNetworking>.NativeClassPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_get_NetworkcontrolsVelocity_Public_get_Vector3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkcontrolsVelocity", "UnityEngine.Vector3");
+        NativeMethodInfoPtr_get_NetworkepicUserId_Public_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkepicUserId", "System.String");
+        NativeMethodInfoPtr_get_NetworkhasMenuEyes_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkhasMenuEyes", "System.Boolean");
+        NativeMethodInfoPtr_get_NetworkheadState_Public_get_Vector2_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkheadState", "UnityEngine.Vector2");
+        NativeMethodInfoPtr_get_NetworkheldSwitch_Public_get_ShellReferenceWithActionNumber_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkheldSwitch", "ShellReferenceWithActionNumber");
+        NativeMethodInfoPtr_get_Networkidentifier_Public_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Networkidentifier", "System.String");
+        NativeMethodInfoPtr_get_Networkis2DVoice_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Networkis2DVoice", "System.Boolean");
+        NativeMethodInfoPtr_get_NetworkisAudioGhost_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkisAudioGhost", "System.Boolean");
+        NativeMethodInfoPtr_get_NetworkisGhost_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkisGhost", "System.Boolean");
+        NativeMethodInfoPtr_get_NetworkisHost_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkisHost", "System.Boolean");
+        NativeMethodInfoPtr_get_NetworkisMuted_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkisMuted", "System.Boolean");
+        NativeMethodInfoPtr_get_NetworkisSitting_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkisSitting", "System.Boolean");
+        NativeMethodInfoPtr_get_NetworkisSleeping_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkisSleeping", "System.Boolean");
+        NativeMethodInfoPtr_get_NetworkleftArmPointing_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkleftArmPointing", "System.Boolean");
+        NativeMethodInfoPtr_get_NetworkleftArmWaving_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkleftArmWaving", "System.Boolean");
+        NativeMethodInfoPtr_get_NetworklookIdLegs_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworklookIdLegs", "System.Int32");
+        NativeMethodInfoPtr_get_NetworkmoderationName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkmoderationName", "System.String");
+        NativeMethodInfoPtr_get_NetworkplayerHeldInformation_Public_get_PlayerHeldInformation_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkplayerHeldInformation", "PlayerHeldInformation");
+        NativeMethodInfoPtr_get_NetworkposeReference_Public_get_ShellReferenceWithActionNumber_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkposeReference", "ShellReferenceWithActionNumber");
+        NativeMethodInfoPtr_get_NetworkrightArmPointing_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkrightArmPointing", "System.Boolean");
+        NativeMethodInfoPtr_get_NetworkrightArmWaving_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkrightArmWaving", "System.Boolean");
+        NativeMethodInfoPtr_get_NetworktrueCrouchness_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworktrueCrouchness", "System.Single");
+        NativeMethodInfoPtr_get_NetworkuserPlatformId_Public_get_UInt64_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkuserPlatformId", "System.UInt64");
+        NativeMethodInfoPtr_get_Networkusername_Public_get_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_Networkusername", "System.String");
+        NativeMethodInfoPtr_get_NetworkwindUpStartTime_Public_get_Double_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_NetworkwindUpStartTime", "System.Double");
+        NativeMethodInfoPtr_set_NetworkepicUserId_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_NetworkepicUserId", "System.Void", "System.String");
+        NativeMethodInfoPtr_set_Networkidentifier_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_Networkidentifier", "System.Void", "System.String");
+        NativeMethodInfoPtr_set_NetworkmoderationName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_NetworkmoderationName", "System.Void", "System.String");
+        NativeMethodInfoPtr_set_NetworkplayerHeldInformation_Public_set_Void_PlayerHeldInformation_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_NetworkplayerHeldInformation", "System.Void", "PlayerHeldInformation");
+        NativeMethodInfoPtr_set_Networkusername_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "set_Networkusername", "System.Void", "System.String");
+        NativeMethodInfoPtr_InvokeUserCode_CmdDudUseHeld_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeUserCode_CmdDudUseHeld", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_CmdFellToFar_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeUserCode_CmdFellToFar", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_CmdPlaceInHome__Prop__ShellReference_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeUserCode_CmdPlaceInHome__Prop__ShellReference", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_CmdSendTextChatMessage__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeUserCode_CmdSendTextChatMessage__String", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_CmdSet2DVoice__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeUserCode_CmdSet2DVoice__Boolean", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_CmdSetMenuEyes__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeUserCode_CmdSetMenuEyes__Boolean", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_CmdSetMute__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeUserCode_CmdSetMute__Boolean", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_CmdSetSitting__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeUserCode_CmdSetSitting__Boolean", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_CmdSetSleeping__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeUserCode_CmdSetSleeping__Boolean", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_CmdSetWindUpStartTime__Double_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeUserCode_CmdSetWindUpStartTime__Double", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_RpcDudUseHeld_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeUserCode_RpcDudUseHeld", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_RpcFellTooFar_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeUserCode_RpcFellTooFar", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_InvokeUserCode_RpcTextChatMessage__String_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "InvokeUserCode_RpcTextChatMessage__String", "System.Void", "Mirror.NetworkBehaviour", "Mirror.NetworkReader", "Mirror.NetworkConnectionToClient");
+        NativeMethodInfoPtr_UserCode_CmdDudUseHeld_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UserCode_CmdDudUseHeld", "System.Void");
+        NativeMethodInfoPtr_UserCode_CmdFellToFar_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UserCode_CmdFellToFar", "System.Void");
+        NativeMethodInfoPtr_UserCode_CmdSendTextChatMessage__String_Protected_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UserCode_CmdSendTextChatMessage__String", "System.Void", "System.String");
+        NativeMethodInfoPtr_UserCode_RpcDudUseHeld_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UserCode_RpcDudUseHeld", "System.Void");
+        NativeMethodInfoPtr_UserCode_RpcFellTooFar_Protected_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UserCode_RpcFellTooFar", "System.Void");
+        NativeMethodInfoPtr_UserCode_RpcTextChatMessage__String_Protected_Void_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "UserCode_RpcTextChatMessage__String", "System.Void", "System.String");
+        NativeMethodInfoPtr_OnSetLookHead_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetLookHead", "System.Void", "System.Int32", "System.Int32");
+        NativeMethodInfoPtr_OnSetLookTorso_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetLookTorso", "System.Void", "System.Int32", "System.Int32");
+        NativeMethodInfoPtr_OnSetLookLegs_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetLookLegs", "System.Void", "System.Int32", "System.Int32");
+        NativeMethodInfoPtr_OnSetHeld_Private_Void_PlayerHeldInformation_PlayerHeldInformation_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetHeld", "System.Void", "PlayerHeldInformation", "PlayerHeldInformation");
+        NativeMethodInfoPtr_OnSetPose_Private_Void_ShellReferenceWithActionNumber_ShellReferenceWithActionNumber_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetPose", "System.Void", "ShellReferenceWithActionNumber", "ShellReferenceWithActionNumber");
+        NativeMethodInfoPtr_OnSetGhost_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetGhost", "System.Void", "System.Boolean", "System.Boolean");
+        NativeMethodInfoPtr_OnSetAudioGhost_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetAudioGhost", "System.Void", "System.Boolean", "System.Boolean");
+        NativeMethodInfoPtr_OnSet2DVoice_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSet2DVoice", "System.Void", "System.Boolean", "System.Boolean");
+        NativeMethodInfoPtr_OnSetUsername_Private_Void_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetUsername", "System.Void", "System.String", "System.String");
+        NativeMethodInfoPtr_OnSetIdentifier_Private_Void_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetIdentifier", "System.Void", "System.String", "System.String");
+        NativeMethodInfoPtr_OnModerationNameChanged_Private_Void_String_String_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnModerationNameChanged", "System.Void", "System.String", "System.String");
+        NativeMethodInfoPtr_OnPlatformUserIdSet_Private_Void_UInt64_UInt64_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnPlatformUserIdSet", "System.Void", "System.UInt64", "System.UInt64");
+        NativeMethodInfoPtr_OnChangeIsPending_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnChangeIsPending", "System.Void", "System.Boolean", "System.Boolean");
+        NativeMethodInfoPtr_OnSetHeldSwitch_Private_Void_ShellReferenceWithActionNumber_ShellReferenceWithActionNumber_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetHeldSwitch", "System.Void", "ShellReferenceWithActionNumber", "ShellReferenceWithActionNumber");
+        NativeMethodInfoPtr_OnSetSleeping_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetSleeping", "System.Void", "System.Boolean", "System.Boolean");
+        NativeMethodInfoPtr_OnSetMenuEyes_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetMenuEyes", "System.Void", "System.Boolean", "System.Boolean");
+        NativeMethodInfoPtr_OnSetMute_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetMute", "System.Void", "System.Boolean", "System.Boolean");
+        NativeMethodInfoPtr_OnSetSitting_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetSitting", "System.Void", "System.Boolean", "System.Boolean");
+        NativeMethodInfoPtr_OnSetTextChatting_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetTextChatting", "System.Void", "System.Boolean", "System.Boolean");
+        NativeMethodInfoPtr_OnSetEchoAmount_Private_Void_Single_Single_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "OnSetEchoAmount", "System.Void", "System.Single", "System.Single");
+    }
+
+    public PlayerNetworking(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public PlayerNetworking()
+    {
+    }
+
     /// <summary>
     /// This integer is read-only here. It is copied out of the boxed result.
     /// </summary>

@@ -1,15 +1,32 @@
 using System;
 using System.Collections.Generic;
 using Mirror;
-using Cysharp.Threading.Tasks;
-using Rewired;
-using Michsky.UI.ModernUIPack;
+using Il2CppInterop.Runtime;
 
 public partial class PlayerNetworking : Mirror.NetworkBehaviour
 {
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetLookHead_Private_Void_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetLookTorso_Private_Void_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetLookLegs_Private_Void_Int32_Int32_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetHeld_Private_Void_PlayerHeldInformation_PlayerHeldInformation_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetPose_Private_Void_ShellReferenceWithActionNumber_ShellReferenceWithActionNumber_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetGhost_Private_Void_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetAudioGhost_Private_Void_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSet2DVoice_Private_Void_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetUsername_Private_Void_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetIdentifier_Private_Void_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnModerationNameChanged_Private_Void_String_String_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnPlatformUserIdSet_Private_Void_UInt64_UInt64_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnChangeIsPending_Private_Void_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetHeldSwitch_Private_Void_ShellReferenceWithActionNumber_ShellReferenceWithActionNumber_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetSleeping_Private_Void_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetMenuEyes_Private_Void_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetMute_Private_Void_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetSitting_Private_Void_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetTextChatting_Private_Void_Boolean_Boolean_0;
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSetEchoAmount_Private_Void_Single_Single_0;
 	/// <summary>
-	/// Raised from outside the SyncVar system; subscribers only see changes that code routes
-	/// through this event.
+	/// Raised by the userPlatformId hook with the new id.
 	/// </summary>
 	public event System.Action<System.UInt64> PlatformUserIdChanged;
 	public PlayerCharacter playerCharacter;
@@ -67,4 +84,118 @@ public partial class PlayerNetworking : Mirror.NetworkBehaviour
 	/// Local only; each peer holds its own value.
 	/// </summary>
 	private string _moderationNameSanitized;
+
+	/// <summary>
+	/// The SyncVar hooks: Mirror runs each with the old and the new value when its field changes.
+	/// Each forwards to the native hook of that name.
+	/// </summary>
+	private unsafe void OnSetLookHead(int oldValue, int newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetLookHead_Private_Void_Int32_Int32_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSetLookTorso(int oldValue, int newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetLookTorso_Private_Void_Int32_Int32_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSetLookLegs(int oldValue, int newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetLookLegs_Private_Void_Int32_Int32_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSetHeld(PlayerHeldInformation oldValue, PlayerHeldInformation newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetHeld_Private_Void_PlayerHeldInformation_PlayerHeldInformation_0, oldValue == null ? System.IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(oldValue)), newValue == null ? System.IntPtr.Zero : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(newValue)));
+	}
+
+	private unsafe void OnSetPose(ShellReferenceWithActionNumber oldValue, ShellReferenceWithActionNumber newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetPose_Private_Void_ShellReferenceWithActionNumber_ShellReferenceWithActionNumber_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSetGhost(bool oldValue, bool newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetGhost_Private_Void_Boolean_Boolean_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSetAudioGhost(bool oldValue, bool newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetAudioGhost_Private_Void_Boolean_Boolean_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSet2DVoice(bool oldValue, bool newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSet2DVoice_Private_Void_Boolean_Boolean_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSetUsername(string oldValue, string newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetUsername_Private_Void_String_String_0, IL2CPP.ManagedStringToIl2Cpp(oldValue), IL2CPP.ManagedStringToIl2Cpp(newValue));
+	}
+
+	private unsafe void OnSetIdentifier(string oldValue, string newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetIdentifier_Private_Void_String_String_0, IL2CPP.ManagedStringToIl2Cpp(oldValue), IL2CPP.ManagedStringToIl2Cpp(newValue));
+	}
+
+	private unsafe void OnModerationNameChanged(string oldValue, string newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnModerationNameChanged_Private_Void_String_String_0, IL2CPP.ManagedStringToIl2Cpp(oldValue), IL2CPP.ManagedStringToIl2Cpp(newValue));
+	}
+
+	private unsafe void OnPlatformUserIdSet(ulong oldValue, ulong newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnPlatformUserIdSet_Private_Void_UInt64_UInt64_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+		PlatformUserIdChanged?.Invoke(newValue);
+	}
+
+	private unsafe void OnChangeIsPending(bool oldValue, bool newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnChangeIsPending_Private_Void_Boolean_Boolean_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSetHeldSwitch(ShellReferenceWithActionNumber oldValue, ShellReferenceWithActionNumber newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetHeldSwitch_Private_Void_ShellReferenceWithActionNumber_ShellReferenceWithActionNumber_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSetSleeping(bool oldValue, bool newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetSleeping_Private_Void_Boolean_Boolean_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSetMenuEyes(bool oldValue, bool newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetMenuEyes_Private_Void_Boolean_Boolean_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSetMute(bool oldValue, bool newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetMute_Private_Void_Boolean_Boolean_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSetSitting(bool oldValue, bool newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetSitting_Private_Void_Boolean_Boolean_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSetTextChatting(bool oldValue, bool newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetTextChatting_Private_Void_Boolean_Boolean_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void OnSetEchoAmount(float oldValue, float newValue)
+	{
+		InvokeHook(NativeMethodInfoPtr_OnSetEchoAmount_Private_Void_Single_Single_0, (System.IntPtr)(&oldValue), (System.IntPtr)(&newValue));
+	}
+
+	private unsafe void InvokeHook(System.IntPtr method, System.IntPtr oldValue, System.IntPtr newValue)
+	{
+		System.IntPtr* arguments = stackalloc System.IntPtr[2];
+		arguments[0] = oldValue;
+		arguments[1] = newValue;
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out System.IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
 }
