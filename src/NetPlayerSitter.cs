@@ -1,0 +1,25 @@
+using Mirror;
+
+/// <summary>
+/// Shares the local player's sitting state over the network.
+/// </summary>
+public class NetPlayerSitter : NetworkBehaviour
+{
+	public static NetPlayerSitter Instance;
+
+	[SyncVar]
+	public bool SittingNetworked;
+
+	private void Awake()
+	{
+		NetPlayerSitter.Instance = this;
+	}
+
+	/// <summary>
+	/// Sent to the server, which sets the shared state.
+	/// </summary>
+	public void CmdSetSittingState(bool sitting)
+	{
+		this.SittingNetworked = sitting;
+	}
+}
