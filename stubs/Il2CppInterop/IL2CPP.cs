@@ -40,6 +40,12 @@ namespace Il2CppInterop.Runtime
             return GetIl2CppMethodByToken(clazz, (int)token);
         }
 
+        /// <summary>A method found by name and signature: the same name and signature in a class, the same handle.</summary>
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
+        {
+            return NativeMethod.Handle(clazz.ToString("x") + ":" + methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
+        }
+
         public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj)
         {
             return obj?.Pointer ?? IntPtr.Zero;
