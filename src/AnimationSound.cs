@@ -1,6 +1,7 @@
 using Animancer;
 using UnityEngine;
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -20,6 +21,16 @@ public class AnimationSound : MonoBehaviour
     public float LoopDuration;
     public AnimationSoundControls[] Controls;
     public Dictionary<AudioAsset, AnimationSoundControls> ControlLookup { get; private set; }
+
+    public AnimationSound()
+    {
+    }
+
+    /// <summary>Wraps an existing native object, for the native subclasses.</summary>
+    public AnimationSound(IntPtr pointer) : base(pointer)
+    {
+    }
+
     private void Awake()
     {
         var controls = Controls.Distinct();
@@ -43,7 +54,7 @@ public class AnimationSound : MonoBehaviour
         // Lookup is null until Awake runs; assets without a control play nothing.
         if (ControlLookup is not null && ControlLookup.TryGetValue(audioAsset, out var control))
         {
-            bool playSwap = AudioManager.Instance is null || AudioManager.Instance.ReplacementThreshold > 0 || AudioManager.Instance.ReplacementThreshold < UnityEngine.Random.Range(0, 1f);
+            bool playSwap = control.AssetSwap && AudioManager.Instance is not null && UnityEngine.Random.Range(0, 1f) < AudioManager.Instance.ReplacementThreshold;
 
             var asc = BasicAudioSystem.PlayAudioAtTransform(playSwap ? control.AssetSwap : control.Asset, CustomTransform);
 
@@ -57,5 +68,19 @@ public class AnimationSound : MonoBehaviour
             if (LoopDuration > 0f)
                 this.InMyLifetime(LoopDuration, _ => { if (asc is not null) UnityEngine.Object.Destroy(asc.gameObject); });
         }
+    }
+
+    /// <summary>Runs the action once the seconds have passed, unless this component is gone by then.</summary>
+    public Coroutine InMyLifetime(float seconds, Action<AnimationSound> action)
+    {
+        return StartCoroutine(AfterSeconds(seconds, action));
+    }
+
+    private IEnumerator AfterSeconds(float seconds, Action<AnimationSound> action)
+    {
+        float end = Time.time + seconds;
+        while (Time.time < end)
+            yield return null;
+        action(this);
     }
 }

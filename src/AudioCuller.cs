@@ -27,6 +27,7 @@ public class AudioCuller : MonoBehaviour
     {
         _cullingGroup = new CustomCullingGroup();
         _cullingGroup.ApplySettingsToGroup();
+        _jobScheduler = new AudioCullingJobScheduler();
     }
 
     void OnDestroy()

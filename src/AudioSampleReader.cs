@@ -4,8 +4,17 @@ using UnityEngine;
 
 public class AudioSampleReader : UnityEngine.MonoBehaviour
 {
+    /// <summary>The format of the samples the reader plays back.</summary>
+    [System.Serializable]
+    public struct DemoMetadata
+    {
+        public int sampleRate;
+        public int channelCount;
+    }
+
     public AudioSampleSaver saver;
     public int delay;
+    public DemoMetadata demoMetadata;
 
     
     public void Awake()

@@ -57,14 +57,13 @@ public static partial class AudioUtility
                 s_detailMapLookup[terrain.terrainData] = detailMap;
             }
 
-            // No clamp is applied, so at uv 1 x equals alphaMap.width, one past the last pixel.
-            int x = Mathf.FloorToInt(uv.x * alphaMap.width);
-            int y = Mathf.FloorToInt(uv.y * alphaMap.height);
+            int x = Mathf.FloorToInt(uv.x * (alphaMap.width - 1));
+            int y = Mathf.FloorToInt(uv.y * (alphaMap.height - 1));
 
             // Slices 0 and 1 each hold four splat weights in RGBA, which gives eight textures in
             // total.
-            Color color0 = alphaMap.GetPixel(0, x, y, 0);
-            Color color1 = alphaMap.GetPixel(0, x, y, 1);
+            Color color0 = alphaMap.GetPixel(x, y, 0);
+            Color color1 = alphaMap.GetPixel(x, y, 1);
 
             int textureIndex = 0;
             float prevValue = 0;
@@ -171,5 +170,46 @@ public static partial class AudioUtility
         var color = texture.GetPixel(pX,pZ);
         o_color = color;
         return true;
+    }
+
+    /// <summary>The splat layer with the greatest weight at uv (0..1 over the terrain); the first on ties.</summary>
+    public static int GetTerrainTextureIndex(Terrain terrain, Vector2 uv)
+    {
+        TerrainData data = terrain.terrainData;
+        int x = Mathf.FloorToInt(uv.x * (data.alphamapWidth - 1));
+        int y = Mathf.FloorToInt(uv.y * (data.alphamapHeight - 1));
+        float[,,] weights = data.GetAlphamaps(x, y, 1, 1);
+
+        int textureIndex = 0;
+        for (var i = 1; i < weights.GetLength(2); ++i)
+        {
+            if (weights[0, 0, textureIndex] < weights[0, 0, i])
+                textureIndex = i;
+        }
+        return textureIndex;
+    }
+
+    /// <summary>
+    /// The density of a detail layer at a point of the detail map, its x and y running 0..1 over the
+    /// terrain; -1 where the terrain has no such layer.
+    /// </summary>
+    public static int GetDetailDensity(this TerrainData terrainData, Vector3 position, int prototypeIndex)
+    {
+        if (prototypeIndex < 0 || prototypeIndex >= terrainData.detailPrototypes.Length)
+            return -1;
+        int x = Mathf.FloorToInt(Mathf.Clamp01(position.x) * (terrainData.detailWidth - 1));
+        int y = Mathf.FloorToInt(Mathf.Clamp01(position.y) * (terrainData.detailHeight - 1));
+        return terrainData.GetDetailLayer(x, y, 1, 1, prototypeIndex)[0, 0];
+    }
+
+    /// <summary>A readable copy of the texture, for reading its pixels at runtime.</summary>
+    public static Texture2D Copy(this Texture2D texture)
+    {
+        var copy = new Texture2D(texture.width, texture.height);
+        for (int y = 0; y < texture.height; y++)
+            for (int x = 0; x < texture.width; x++)
+                copy.SetPixel(x, y, texture.GetPixel(x, y));
+        copy.Apply();
+        return copy;
     }
 }

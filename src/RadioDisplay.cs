@@ -1,5 +1,4 @@
 using System;
-using Shipmate;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.Splines;
@@ -17,6 +16,24 @@ public partial class RadioDisplay : MonoBehaviour
 	}
 	public void Update()
 	{
+	}
+	/// <summary>
+	/// Shows the things and effects of the state (in a dead zone, broadcasting, receiving) and hides
+	/// the others, then tells onChange.
+	/// </summary>
+	public void SetDisplayState(RadioDisplay.RadioDisplayState state)
+	{
+		this.displayState = state;
+		bool deadzone = state == RadioDisplay.RadioDisplayState.Deadzone || state == RadioDisplay.RadioDisplayState.BroadcastInDeadzone;
+		bool broadcasting = state == RadioDisplay.RadioDisplayState.Broadcasting || state == RadioDisplay.RadioDisplayState.BroadcastInDeadzone;
+		bool receiving = state == RadioDisplay.RadioDisplayState.Receiving;
+		if (this.deadZoneThing) this.deadZoneThing.gameObject.SetActive(deadzone);
+		if (this.broadcastingThing) this.broadcastingThing.gameObject.SetActive(broadcasting);
+		if (this.receivingThing) this.receivingThing.gameObject.SetActive(receiving);
+		this.deadZonePropertyEffect.SetOn(deadzone);
+		this.broadcastPropertyEffect.SetOn(broadcasting);
+		this.receivingPropertyEffect.SetOn(receiving);
+		this.onChange(state);
 	}
 	public float downTime = 0.1f;
 	public float upTime = 0.5f;

@@ -30,6 +30,11 @@ namespace Il2CppInterop.Runtime
             return NativeClass.Of(clazz).Field(fieldName).Pointer;
         }
 
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
+        {
+            return NativeMethod.Handle(clazz.ToString("x") + "#" + methodName + "(" + string.Join(",", argTypes) + ")");
+        }
+
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
         {
             return NativeMethod.Handle(clazz.ToString("x") + "#" + (uint)token);
@@ -38,12 +43,6 @@ namespace Il2CppInterop.Runtime
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token)
         {
             return GetIl2CppMethodByToken(clazz, (int)token);
-        }
-
-        /// <summary>A method found by name and signature: the same name and signature in a class, the same handle.</summary>
-        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
-        {
-            return NativeMethod.Handle(clazz.ToString("x") + ":" + methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
         }
 
         public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj)
