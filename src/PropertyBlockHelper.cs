@@ -102,6 +102,33 @@ public class PropertyBlockHelper : MonoBehaviour
 	{
 	}
 
+	public unsafe static PropertyBlockHelper instance
+	{
+		get
+		{
+			IntPtr value = default(IntPtr);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_instance, &value);
+			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<PropertyBlockHelper>(value) : null;
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe void SetFloat(string propertyName, float value)
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(propertyName);
+		ptr[1] = (IntPtr)(&value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFloat, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_instance;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetFloat;
+
 	private static readonly IntPtr NativeFieldInfoPtr__replacementMaterial;
 
 	public unsafe Material _replacementMaterial
@@ -276,6 +303,8 @@ public class PropertyBlockHelper : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PropertyBlockHelper>.NativeClassPtr);
 		// Lookups are by the native field name string. Renaming a C# property does not change the
 		// name looked up, and the string must match the native field exactly.
+		NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PropertyBlockHelper>.NativeClassPtr, "instance");
+		NativeMethodInfoPtr_SetFloat = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PropertyBlockHelper>.NativeClassPtr, false, "SetFloat", "System.Void", "System.String", "System.Single");
 		NativeFieldInfoPtr__replacementMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PropertyBlockHelper>.NativeClassPtr, "_replacementMaterial");
 		NativeFieldInfoPtr_targetRenderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PropertyBlockHelper>.NativeClassPtr, "targetRenderer");
 		NativeFieldInfoPtr_additonalRenderers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PropertyBlockHelper>.NativeClassPtr, "additonalRenderers");
