@@ -1,13 +1,7 @@
 using System;
 using Animancer;
-using ControlsDisplay;
-using HouseSimulation;
 using Mirror;
-using Recipes;
-using Shipmate.Addons.Recipe;
-using Shipmate.Porting;
 using Fenrotro;
-using Fenrotro.PathFinding;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;

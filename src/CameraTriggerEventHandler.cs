@@ -5,6 +5,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
+public partial class CameraTrigger
+{
 /// <summary>
 /// Managed wrapper for a native delegate type; listeners run in the game runtime and each call here
 /// crosses into it through il2cpp_runtime_invoke.
@@ -106,7 +108,7 @@ public sealed class CameraTriggerEventHandler : Il2CppSystem.MulticastDelegate
 	/// </summary>
 	static CameraTriggerEventHandler()
 	{
-		Il2CppClassPointerStore<CameraTriggerEventHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CameraTriggerEventHandler");
+		Il2CppClassPointerStore<CameraTriggerEventHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CameraTrigger>.NativeClassPtr, "CameraTriggerEventHandler");
 		// Method tokens must match the loaded game assembly exactly; a mismatch gives a wrong or
 		// missing method handle.
 		NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraTriggerEventHandler>.NativeClassPtr, 100664480);
@@ -122,4 +124,5 @@ public sealed class CameraTriggerEventHandler : Il2CppSystem.MulticastDelegate
 	private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_CameraTriggerController_AsyncCallback_Object_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+}
 }

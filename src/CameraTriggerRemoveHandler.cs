@@ -5,6 +5,8 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 
+public partial class CameraTrigger
+{
 /// <summary>
 /// Same wrapper pattern as the event handler, but listeners receive the trigger being removed.
 /// </summary>
@@ -98,7 +100,7 @@ public sealed class CameraTriggerRemoveHandler : Il2CppSystem.MulticastDelegate
 	{
 		// Looks up the native class by assembly and type name with an empty namespace; a mismatch
 		// leaves the pointers unusable.
-		Il2CppClassPointerStore<CameraTriggerRemoveHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CameraTriggerRemoveHandler");
+		Il2CppClassPointerStore<CameraTriggerRemoveHandler>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CameraTrigger>.NativeClassPtr, "CameraTriggerRemoveHandler");
 		// These tokens follow right after the event handler's; each has to match the game
 		// assembly's metadata.
 		NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CameraTriggerRemoveHandler>.NativeClassPtr, 100664484);
@@ -114,4 +116,5 @@ public sealed class CameraTriggerRemoveHandler : Il2CppSystem.MulticastDelegate
 	private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_CameraTrigger_AsyncCallback_Object_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+}
 }

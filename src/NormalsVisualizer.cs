@@ -1,4 +1,4 @@
-using Il2CppInterop.Common;
+using Attributes = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using System;
 using UnityEngine;

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Boot component that orders the connected controllers.
+/// </summary>
+public class ControllerSorter : MonoBehaviour
+{
+}

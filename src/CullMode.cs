@@ -1,0 +1,8 @@
+/// <summary>
+/// How a far object is culled: switched off whole, or left visible with its colliders off.
+/// </summary>
+public enum CullMode
+{
+	Disable,
+	RemoveCollider
+}

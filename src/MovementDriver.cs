@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// The movement that a driven animator follows.
+/// </summary>
+public class MovementDriver : MonoBehaviour
+{
+}
