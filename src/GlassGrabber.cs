@@ -58,4 +58,9 @@ public partial class GlassGrabber : MonoBehaviour
         }
         activeCameras.Clear();
     }
+
+    private CommandBuffer CreateCameraBuffer()
+    {
+        return new CommandBuffer { name = "Glass Grabber" };
+    }
 }

@@ -19,6 +19,21 @@ public partial class LightingZone : MonoBehaviour
         Gizmos.DrawSphere(this.transform.position, 0.25f);
     }
 
+    /// <summary>
+    /// Sets the zone's strength from where the position lies between the outside and inside
+    /// samples: none at the outside sample, maxStrength at the inside one and beyond.
+    /// </summary>
+    public void UpdateOnExit(Vector3 position)
+    {
+        Vector3 axis = this.samplePositionInside - this.samplePositionOutside;
+        this.strength = Mathf.Clamp01(Vector3.Dot(position - this.samplePositionOutside, axis) / axis.sqrMagnitude) * this.maxStrength;
+        if (this.logVerbose)
+        {
+            Debug.Log(this.name + " strength " + this.strength);
+        }
+    }
+
+    public float strength;
     public Vector3 samplePositionOutside;
     public Vector3 samplePositionInside;
     public AreaType areaType;
