@@ -45,12 +45,6 @@ namespace Il2CppInterop.Runtime
             return GetIl2CppMethodByToken(clazz, (int)token);
         }
 
-        /// <summary>A method found by name and signature: each one a handle of its own.</summary>
-        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
-        {
-            return NativeMethod.Handle(clazz.ToString("x") + "." + methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
-        }
-
         public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj)
         {
             return obj?.Pointer ?? IntPtr.Zero;
