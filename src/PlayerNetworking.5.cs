@@ -200,8 +200,8 @@ public partial class PlayerNetworking : Mirror.NetworkBehaviour
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::PlayerNetworking._AsyncKickUser_d__94.NativeFieldInfoPtr___4__this));
-                nint ptr = *(nint*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::PlayerNetworking._AsyncKickUser_d__94.NativeFieldInfoPtr___4__this));
+                nint ptr = *(nint*)@field;
                 // A zero reference maps to null, so a state machine whose owner was never set
                 // yields null here.
                 return (ptr == 0) ? (global::PlayerNetworking)null : Il2CppObjectPool.Get<global::PlayerNetworking>(ptr);
@@ -317,8 +317,8 @@ public partial class PlayerNetworking : Mirror.NetworkBehaviour
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::PlayerNetworking._InitCounterBlockWatch_d__61.NativeFieldInfoPtr___4__this));
-                nint ptr = *(nint*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(global::PlayerNetworking._InitCounterBlockWatch_d__61.NativeFieldInfoPtr___4__this));
+                nint ptr = *(nint*)@field;
                 // A zero reference maps to null rather than a pool lookup, the same as the kick
                 // routine's owner getter.
                 return (ptr == 0) ? (global::PlayerNetworking)null : Il2CppObjectPool.Get<global::PlayerNetworking>(ptr);
