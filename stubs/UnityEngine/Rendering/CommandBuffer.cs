@@ -13,6 +13,8 @@ namespace UnityEngine.Rendering
         {
         }
 
+        public string name { get; set; }
+
         // Frees the buffer's native commands; the stand-in holds none.
         public void Release()
         {

@@ -36,12 +36,9 @@ namespace UnityEngine
             pixels[y * width + x] = color;
         }
 
-        // A readable copy with the same pixels.
-        public Texture2D Copy()
+        // Uploads the pixels to the GPU; the stand-in reads them from memory already.
+        public void Apply()
         {
-            Texture2D copy = new Texture2D(width, height);
-            Array.Copy(pixels, copy.pixels, pixels.Length);
-            return copy;
         }
     }
 }
