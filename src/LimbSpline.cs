@@ -1,11 +1,14 @@
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
+using UnityEngine.Splines;
 
 public class LimbSpline : MonoBehaviour
 {
     public Transform startTransform;
     public Transform handleTransform;
     public Transform endTransform;
+
+    public SplineContainer splineContainer;
 
     public string startName;
     public string handleName;

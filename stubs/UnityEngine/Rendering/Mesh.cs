@@ -12,5 +12,7 @@ namespace UnityEngine
         public Mesh(IntPtr pointer) : base(pointer)
         {
         }
+
+        public Vector3[] vertices { get; set; }
     }
 }
