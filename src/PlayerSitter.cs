@@ -1,14 +1,9 @@
 using System;
-using System.Diagnostics;
-using System.Linq;
-using Mirror;
-using Rewired;
-using Fenrotro.Scripts;
 using UnityEngine;
 using Vector3 = UnityEngine.Vector3;
 
 [Serializable]
-public partial class PlayerSitter
+public partial class PlayerSitter : MonoBehaviour
 {
     public bool isSittingCorrected
     {
@@ -69,6 +64,8 @@ public partial class PlayerSitter
     {
         // Returning early means a network command is sent only when the state actually flips.
         if (isSittingLocal == this.isSittingLocal) return;
+        // While SetNoSitActionTime's ban lasts, sitting down is refused.
+        if (isSittingLocal && Time.time < banExpiredTime) return;
 
         this.isSittingLocal = isSittingLocal;
         NetPlayerSitter.Instance.CmdSetSittingState(isSittingLocal);
@@ -101,6 +98,13 @@ public partial class PlayerSitter
             cachedKernalPosition = localTransform.position;
             _movingVelocity = worldVelocity.magnitude;
         }
+    }
+
+    // The sitting sounds follow smoothSittingness, eased toward the networked state (0 or 1).
+    private void UpdateAudio(float height, int sitting)
+    {
+        _prevSittingness = smoothSittingness;
+        smoothSittingness = Mathf.SmoothDamp(smoothSittingness, sitting, ref sittingnessVel, 0.2f);
     }
 
     private void UpdateDangleness()
