@@ -1,20 +1,8 @@
 using System;
-using AudioSystem;
-using Enviro.Seasons;
-using FMODUnity;
-using JuicyFMODs;
-using Mirror;
-using Ralvabex.Rewind;
-using Rewired;
-using Fenrotro.Portraits;
-using Fenrotro.Portraits.Cosmetics;
-using Fenrotro.Screens;
-using Fenrotro.Utility;
-using Unity.Mathematics;
 using UnityEngine;
 
 [Serializable]
-public partial class PlayerArms
+public partial class PlayerArms : MonoBehaviour
 {
 	public void Initialize(PlayerCharacter playerCharacter)
 	{
@@ -118,7 +106,7 @@ public partial class PlayerArms
 	{
 		int num = playerCharacter.playerMotor.animatorUpperBodyController[0].layerIndex;
 		var currentAnimancer = playerCharacter.playerFirstPerson.currentAnimancer;
-		return currentAnimancer.Layers.Count > num && currentAnimancer.Layers[num].IsActive && currentAnimancer.Layers[1].IsActive;
+		return currentAnimancer.Layers.Count > num && currentAnimancer.Layers[num].IsActive;
 	}
 
 	private void ProcessRetraction(Collider bodyCollider, Transform bone)
@@ -152,6 +140,36 @@ public partial class PlayerArms
 		// Turns the bone 60% of the way toward its forward reflected about the push.
 		bone.forward = Vector3.Lerp(bone.forward, Vector3.Reflect(bone.forward, vector2), 0.6f);
 	}
+
+	/// <summary>
+	/// Whether the bone's collider runs into something in the mask: if so, where, and the push
+	/// (the surface normal, as long as the depth) that would take it out.
+	/// </summary>
+	public static bool BoneNeedsRetracting(Collider bodyCollider, out Vector3 contactPoint, out Vector3 push, LayerMask mask)
+	{
+		Bounds bounds = bodyCollider.bounds;
+		float reach = bounds.extents.magnitude;
+		RaycastHit hit;
+		if (Physics.Raycast(new Ray(bounds.center, bodyCollider.transform.forward), out hit, reach, mask))
+		{
+			contactPoint = hit.point;
+			push = hit.normal * (reach - hit.distance);
+			return true;
+		}
+		contactPoint = Vector3.zero;
+		push = Vector3.zero;
+		return false;
+	}
+
+	public float windup;
+
+	public Transform conePoint;
+
+	public Transform screenHand;
+
+	public Transform lefySpaceArm;
+
+	public Transform righySpaceArm;
 
 	public Transform leftHand;
 
