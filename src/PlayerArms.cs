@@ -142,18 +142,19 @@ public partial class PlayerArms : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Whether the bone's collider runs into something in the mask: if so, where, and the push
-	/// (the surface normal, as long as the depth) that would take it out.
+	/// Whether the bone's collider reaches into something in the mask along its forward: if so,
+	/// where, and the push back (as long as the depth) that would take it out.
 	/// </summary>
 	public static bool BoneNeedsRetracting(Collider bodyCollider, out Vector3 contactPoint, out Vector3 push, LayerMask mask)
 	{
 		Bounds bounds = bodyCollider.bounds;
 		float reach = bounds.extents.magnitude;
+		Vector3 forward = bodyCollider.transform.forward;
 		RaycastHit hit;
-		if (Physics.Raycast(new Ray(bounds.center, bodyCollider.transform.forward), out hit, reach, mask))
+		if (Physics.Raycast(new Ray(bounds.center, forward), out hit, reach, mask))
 		{
 			contactPoint = hit.point;
-			push = hit.normal * (reach - hit.distance);
+			push = -forward * (reach - hit.distance);
 			return true;
 		}
 		contactPoint = Vector3.zero;
