@@ -1,17 +1,12 @@
 using System;
 using Animancer;
-using FinalCharacterController;
-using I2.Loc;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 using MA.Flora;
 using Mirror;
-using PlayerHandling;
-using PortableEdition;
 using Rewired;
-using Shipmate.Porting.Base;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Agents.Pecking;
-using Integrations;
-using Interactables.Interfaces;
 using Mirror;
 using UnityEngine;
 
@@ -114,13 +111,17 @@ public class PlayerZone : MonoBehaviour
 					this.overlapCounts.Count.ToString()
 				}));
 			}
-			if (this.onNotEmptySwitch != null)
+			// The empty state is switched only after the last player is gone.
+			if (this.playersInZone.Count < 1)
 			{
-				this.onNotEmptySwitch.Switch(false);
-			}
-			if (this.onEmptySwitch != null)
-			{
-				this.onEmptySwitch.Switch(true);
+				if (this.onNotEmptySwitch != null)
+				{
+					this.onNotEmptySwitch.Switch(false);
+				}
+				if (this.onEmptySwitch != null)
+				{
+					this.onEmptySwitch.Switch(true);
+				}
 			}
 			Action<PlayerCharacter> action = this.onExitZone;
 			if (action != null)
