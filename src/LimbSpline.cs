@@ -82,12 +82,12 @@ public class LimbSpline : MonoBehaviour
         meshRenderer = FindAnyObjectByType<SplineObject>()?.armMesh?.GetComponent<MeshRenderer>();
         meshFilter = FindAnyObjectByType<SplineObject>()?.armMesh?.GetComponent<MeshFilter>();
 
+        RefreshShaderMode();
+
         if (meshRenderer != null)
         {
             meshRenderer.material = materialInstance;
         }
-
-        RefreshShaderMode();
 
         if (meshFilter != null)
         {
