@@ -7,14 +7,9 @@ namespace Il2CppSystem
 {
     public sealed unsafe class Nullable<T> : ValueType where T : unmanaged
     {
-        private static readonly IntPtr NativeFieldInfoPtr_hasValue;
-        private static readonly IntPtr NativeFieldInfoPtr_value;
-
-        static Nullable()
-        {
-            NativeFieldInfoPtr_hasValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr, nameof(hasValue));
-            NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr, nameof(value));
-        }
+        // Found on use: the class is made for this type while its static constructor runs, so it can't ask then.
+        private static IntPtr NativeFieldInfoPtr_hasValue => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr, nameof(hasValue));
+        private static IntPtr NativeFieldInfoPtr_value => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr, nameof(value));
 
         public Nullable(IntPtr pointer) : base(pointer)
         {
