@@ -10,11 +10,12 @@ public class ModerationMenuTests
     public void KickConfirmCancelButtonGoesBack()
     {
         var menu = new GameObject("kick confirm").AddComponent<ModerationKickConfirmMenu>();
-        Player player = ReInput.players.GetPlayer(0);
+        var player = new Player(0);
+        ReInput.players.Players.Add(player);
         player.SetButtonDown("UINavigationCancel", true);
 
         // Update reads the press and goes back through GoBack and ActionBack.
         menu.Update();
-        player.SetButtonDown("UINavigationCancel", false);
+        ReInput.players.Players.Remove(player);
     }
 }
