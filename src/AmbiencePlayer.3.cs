@@ -1,9 +1,5 @@
-using BOCE;
-using Boxophobic.StyledGUI;
-using OpenAssets;
 using UnityEngine.Events;
 using Random = System.Random;
-using TimeManager = DaySystem.TimeManager;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -11,8 +7,17 @@ using WaveHarmonic.Crest;
 
 public partial class AmbiencePlayer : MonoBehaviour
 {
-	public partial class ScatterAmbienceRuntime
+	public partial class ScatterAmbienceRuntime : Il2CppSystem.Object
 	{
+		public ScatterAmbienceRuntime()
+		{
+		}
+
+		/// <summary>Wraps an existing native object, as the elements of the scatter runtimes array are.</summary>
+		public ScatterAmbienceRuntime(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Holds one scatter group's runtime state: its playing sounds, owner, current cue, timing
 		/// and low-pass minimum.

@@ -63,6 +63,111 @@ public partial class AmbiencePlayer : MonoBehaviour
     }
 
     /// <summary>
+    /// Resolves the class and the field and method handles every member of the pieces of this class
+    /// uses, before any of them runs. The methods are found by name, as no tokens are known for them.
+    /// </summary>
+    static AmbiencePlayer()
+    {
+        Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "AmbiencePlayer");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr);
+        NativeFieldInfoPtr__Instance_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_Instance_k__BackingField");
+        NativeFieldInfoPtr_SoundData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "SoundData");
+        NativeFieldInfoPtr_SampleData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "SampleData");
+        NativeFieldInfoPtr_RaycastPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "RaycastPos");
+        NativeFieldInfoPtr_RaycastLayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "RaycastLayer");
+        NativeFieldInfoPtr_MinHPLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "MinHPLevel");
+        NativeFieldInfoPtr_MinLPLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "MinLPLevel");
+        NativeFieldInfoPtr_MinVegeVol = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "MinVegeVol");
+        NativeFieldInfoPtr_DebugWaves = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "DebugWaves");
+        NativeFieldInfoPtr_DebugScatter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "DebugScatter");
+        NativeFieldInfoPtr_DebugEmitters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "DebugEmitters");
+        NativeFieldInfoPtr_DebugFills = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "DebugFills");
+        NativeFieldInfoPtr_EnableOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "EnableOffset");
+        NativeFieldInfoPtr__EmitterLookup_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_EmitterLookup_k__BackingField");
+        NativeFieldInfoPtr__toRemove = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_toRemove");
+        NativeFieldInfoPtr__emptyList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_emptyList");
+        NativeFieldInfoPtr__beachCloseASCs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_beachCloseASCs");
+        NativeFieldInfoPtr__beachSurroundedASCs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_beachSurroundedASCs");
+        NativeFieldInfoPtr__beachFarASCs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_beachFarASCs");
+        NativeFieldInfoPtr__beachRumbleASC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_beachRumbleASC");
+        NativeFieldInfoPtr__beachCloseTransforms = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_beachCloseTransforms");
+        NativeFieldInfoPtr__mixer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_mixer");
+        NativeFieldInfoPtr__indoorness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_indoorness");
+        NativeFieldInfoPtr__interiorASC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_interiorASC");
+        NativeFieldInfoPtr__interiorWindASC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_interiorWindASC");
+        NativeFieldInfoPtr__windHighASCs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_windHighASCs");
+        NativeFieldInfoPtr__windLowASCs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_windLowASCs");
+        NativeFieldInfoPtr__windOccVols = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_windOccVols");
+        NativeFieldInfoPtr__distanceToGround = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_distanceToGround");
+        NativeFieldInfoPtr__speechlessness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_speechlessness");
+        NativeFieldInfoPtr__windTransforms = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_windTransforms");
+        NativeFieldInfoPtr__windHighIntensity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_windHighIntensity");
+        NativeFieldInfoPtr__windLowIntensity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_windLowIntensity");
+        NativeFieldInfoPtr__windCompensation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_windCompensation");
+        NativeFieldInfoPtr__elevationNormalized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_elevationNormalized");
+        NativeFieldInfoPtr__scatterRuntimes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_scatterRuntimes");
+        NativeFieldInfoPtr__scatterCullingGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_scatterCullingGroup");
+        NativeFieldInfoPtr__scatterSpheres = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_scatterSpheres");
+        NativeFieldInfoPtr__inRangeScatterPositions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_inRangeScatterPositions");
+        NativeFieldInfoPtr__scatterResults = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_scatterResults");
+        NativeFieldInfoPtr__nextWindyTimes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_nextWindyTimes");
+        NativeFieldInfoPtr__CachedTransform_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_CachedTransform_k__BackingField");
+        NativeFieldInfoPtr__guiDebugTextStyle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_guiDebugTextStyle");
+        NativeFieldInfoPtr__GUIScatterLog_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, "_GUIScatterLog_k__BackingField");
+        NativeMethodInfoPtr_Method_Internal_Static_Void_AmbiencePlayer_AudioSourceController_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, false, "Method_Internal_Static_Void_AmbiencePlayer_AudioSourceController_PDM_0", "System.Void", "AmbiencePlayer", "AudioSourceController");
+        NativeMethodInfoPtr_Method_Internal_Static_Void_AmbiencePlayer_AudioSourceController_PDM_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, false, "Method_Internal_Static_Void_AmbiencePlayer_AudioSourceController_PDM_1", "System.Void", "AmbiencePlayer", "AudioSourceController");
+        NativeMethodInfoPtr_Method_Internal_Static_Void_AmbiencePlayer_AudioSourceController_PDM_2 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AmbiencePlayer>.NativeClassPtr, false, "Method_Internal_Static_Void_AmbiencePlayer_AudioSourceController_PDM_2", "System.Void", "AmbiencePlayer", "AudioSourceController");
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr__Instance_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr_SoundData;
+    private static readonly IntPtr NativeFieldInfoPtr_SampleData;
+    private static readonly IntPtr NativeFieldInfoPtr_RaycastPos;
+    private static readonly IntPtr NativeFieldInfoPtr_RaycastLayer;
+    private static readonly IntPtr NativeFieldInfoPtr_MinHPLevel;
+    private static readonly IntPtr NativeFieldInfoPtr_MinLPLevel;
+    private static readonly IntPtr NativeFieldInfoPtr_MinVegeVol;
+    private static readonly IntPtr NativeFieldInfoPtr_DebugWaves;
+    private static readonly IntPtr NativeFieldInfoPtr_DebugScatter;
+    private static readonly IntPtr NativeFieldInfoPtr_DebugEmitters;
+    private static readonly IntPtr NativeFieldInfoPtr_DebugFills;
+    private static readonly IntPtr NativeFieldInfoPtr_EnableOffset;
+    private static readonly IntPtr NativeFieldInfoPtr__EmitterLookup_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__toRemove;
+    private static readonly IntPtr NativeFieldInfoPtr__emptyList;
+    private static readonly IntPtr NativeFieldInfoPtr__beachCloseASCs;
+    private static readonly IntPtr NativeFieldInfoPtr__beachSurroundedASCs;
+    private static readonly IntPtr NativeFieldInfoPtr__beachFarASCs;
+    private static readonly IntPtr NativeFieldInfoPtr__beachRumbleASC;
+    private static readonly IntPtr NativeFieldInfoPtr__beachCloseTransforms;
+    private static readonly IntPtr NativeFieldInfoPtr__mixer;
+    private static readonly IntPtr NativeFieldInfoPtr__indoorness;
+    private static readonly IntPtr NativeFieldInfoPtr__interiorASC;
+    private static readonly IntPtr NativeFieldInfoPtr__interiorWindASC;
+    private static readonly IntPtr NativeFieldInfoPtr__windHighASCs;
+    private static readonly IntPtr NativeFieldInfoPtr__windLowASCs;
+    private static readonly IntPtr NativeFieldInfoPtr__windOccVols;
+    private static readonly IntPtr NativeFieldInfoPtr__distanceToGround;
+    private static readonly IntPtr NativeFieldInfoPtr__speechlessness;
+    private static readonly IntPtr NativeFieldInfoPtr__windTransforms;
+    private static readonly IntPtr NativeFieldInfoPtr__windHighIntensity;
+    private static readonly IntPtr NativeFieldInfoPtr__windLowIntensity;
+    private static readonly IntPtr NativeFieldInfoPtr__windCompensation;
+    private static readonly IntPtr NativeFieldInfoPtr__elevationNormalized;
+    private static readonly IntPtr NativeFieldInfoPtr__scatterRuntimes;
+    private static readonly IntPtr NativeFieldInfoPtr__scatterCullingGroup;
+    private static readonly IntPtr NativeFieldInfoPtr__scatterSpheres;
+    private static readonly IntPtr NativeFieldInfoPtr__inRangeScatterPositions;
+    private static readonly IntPtr NativeFieldInfoPtr__scatterResults;
+    private static readonly IntPtr NativeFieldInfoPtr__nextWindyTimes;
+    private static readonly IntPtr NativeFieldInfoPtr__CachedTransform_k__BackingField;
+    private static readonly IntPtr NativeFieldInfoPtr__guiDebugTextStyle;
+    private static readonly IntPtr NativeFieldInfoPtr__GUIScatterLog_k__BackingField;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_AmbiencePlayer_AudioSourceController_PDM_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_AmbiencePlayer_AudioSourceController_PDM_1;
+    private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_AmbiencePlayer_AudioSourceController_PDM_2;
+
+    /// <summary>
     /// Wraps an existing native object; the pointer is handed to the base wrapper unchanged.
     /// </summary>
     public AmbiencePlayer(IntPtr pointer) : base(pointer) { }

@@ -3,8 +3,6 @@ using Mirror;
 using UnityEngine;
 using Rewired;
 
-namespace Fenrotro
-{
     public partial class AmbiencePlayer : MonoBehaviour
     {
         public Transform[] _beachSurroundedTransforms;
@@ -46,4 +44,3 @@ namespace Fenrotro
 
         public AudioDynamicReverb _reverb;
     }
-}
