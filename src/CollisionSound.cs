@@ -1,5 +1,4 @@
 using UnityEngine;
-using AudioSystem;
 using WaveHarmonic.Crest;
 
 public class CollisionSound : MonoBehaviour
