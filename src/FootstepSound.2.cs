@@ -514,6 +514,71 @@ public partial class FootstepSound : UnityEngine.MonoBehaviour
 	}
 
 	/// <summary>
+	/// Resolves the class and the field and method handles the native members of the pieces of this
+	/// class use, before any of them runs. The methods are found by name, as no tokens are known for them.
+	/// </summary>
+	static FootstepSound()
+	{
+		Il2CppClassPointerStore<FootstepSound>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FootstepSound");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr);
+		NativeFieldInfoPtr_PlayerCharacter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "PlayerCharacter");
+		NativeFieldInfoPtr_Root = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "Root");
+		NativeFieldInfoPtr_Bum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "Bum");
+		NativeFieldInfoPtr_LeftFoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "LeftFoot");
+		NativeFieldInfoPtr_RightFoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "RightFoot");
+		NativeFieldInfoPtr_Bob = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "Bob");
+		NativeFieldInfoPtr_LeftHand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "LeftHand");
+		NativeFieldInfoPtr_RightHand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "RightHand");
+		NativeFieldInfoPtr_AssetReferences = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "AssetReferences");
+		NativeFieldInfoPtr_RootWorldPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "RootWorldPos");
+		NativeFieldInfoPtr__lastRootWorldPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "_lastRootWorldPos");
+		NativeFieldInfoPtr__lastLeftMax = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "_lastLeftMax");
+		NativeFieldInfoPtr__lastRightMax = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "_lastRightMax");
+		NativeFieldInfoPtr__inAir = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "_inAir");
+		NativeFieldInfoPtr__landing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "_landing");
+		NativeFieldInfoPtr__sitting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "_sitting");
+		NativeFieldInfoPtr__standing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "_standing");
+		NativeFieldInfoPtr__grounded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "_grounded");
+		NativeFieldInfoPtr__wasWalkingOrRunning = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "_wasWalkingOrRunning");
+		NativeFieldInfoPtr_OnJump = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "OnJump");
+		NativeFieldInfoPtr_OnSit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "OnSit");
+		NativeFieldInfoPtr_OnStand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "OnStand");
+		NativeFieldInfoPtr_OnLand = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "OnLand");
+		NativeFieldInfoPtr__cachedSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "_cachedSpeed");
+		NativeFieldInfoPtr__movingVelocity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "_movingVelocity");
+		NativeMethodInfoPtr_Method_Internal_Static_Void_FootstepSound_AudioSourceController_PDM_7 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, false, "Method_Internal_Static_Void_FootstepSound_AudioSourceController_PDM_7", "System.Void", "FootstepSound", "AudioSourceController");
+		NativeMethodInfoPtr_Method_Internal_Static_Void_FootstepSound_AudioSourceController_PDM_8 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, false, "Method_Internal_Static_Void_FootstepSound_AudioSourceController_PDM_8", "System.Void", "FootstepSound", "AudioSourceController");
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_PlayerCharacter;
+	private static readonly IntPtr NativeFieldInfoPtr_Root;
+	private static readonly IntPtr NativeFieldInfoPtr_Bum;
+	private static readonly IntPtr NativeFieldInfoPtr_LeftFoot;
+	private static readonly IntPtr NativeFieldInfoPtr_RightFoot;
+	private static readonly IntPtr NativeFieldInfoPtr_Bob;
+	private static readonly IntPtr NativeFieldInfoPtr_LeftHand;
+	private static readonly IntPtr NativeFieldInfoPtr_RightHand;
+	private static readonly IntPtr NativeFieldInfoPtr_AssetReferences;
+	private static readonly IntPtr NativeFieldInfoPtr_RootWorldPos;
+	private static readonly IntPtr NativeFieldInfoPtr__lastRootWorldPos;
+	private static readonly IntPtr NativeFieldInfoPtr__lastLeftMax;
+	private static readonly IntPtr NativeFieldInfoPtr__lastRightMax;
+	private static readonly IntPtr NativeFieldInfoPtr__inAir;
+	private static readonly IntPtr NativeFieldInfoPtr__landing;
+	private static readonly IntPtr NativeFieldInfoPtr__sitting;
+	private static readonly IntPtr NativeFieldInfoPtr__standing;
+	private static readonly IntPtr NativeFieldInfoPtr__grounded;
+	private static readonly IntPtr NativeFieldInfoPtr__wasWalkingOrRunning;
+	private static readonly IntPtr NativeFieldInfoPtr_OnJump;
+	private static readonly IntPtr NativeFieldInfoPtr_OnSit;
+	private static readonly IntPtr NativeFieldInfoPtr_OnStand;
+	private static readonly IntPtr NativeFieldInfoPtr_OnLand;
+	private static readonly IntPtr NativeFieldInfoPtr__cachedSpeed;
+	private static readonly IntPtr NativeFieldInfoPtr__movingVelocity;
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_FootstepSound_AudioSourceController_PDM_7;
+	private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_FootstepSound_AudioSourceController_PDM_8;
+
+	/// <summary>
 	/// The pointer must refer to a live native FootstepSound; base(pointer) wraps it without
 	/// creating a new native object.
 	/// </summary>

@@ -7,6 +7,23 @@ public partial class FootstepSound : MonoBehaviour
     public partial class LogCullingGroupComparer : Il2CppSystem.Object
     {
         /// <summary>
+        /// Resolves the nested class and its handles before any member runs. The methods are found by
+        /// name, as no tokens are known for them.
+        /// </summary>
+        static LogCullingGroupComparer()
+        {
+            Il2CppClassPointerStore<LogCullingGroupComparer>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FootstepSound>.NativeClassPtr, "LogCullingGroupComparer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LogCullingGroupComparer>.NativeClassPtr);
+            NativeFieldInfoPtr__logDataLookup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LogCullingGroupComparer>.NativeClassPtr, "_logDataLookup");
+            NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_GameObject_TerrainDetailSoundData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogCullingGroupComparer>.NativeClassPtr, false, ".ctor", "System.Void", "System.Collections.Generic.Dictionary<UnityEngine.GameObject,FootstepAudioReferences.TerrainDetailSoundData>");
+            NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_VegetationSoundCullingGroup_VegetationSoundCullingGroup_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogCullingGroupComparer>.NativeClassPtr, false, "Compare", "System.Int32", "VegetationSoundCullingGroup", "VegetationSoundCullingGroup");
+        }
+
+        private static readonly nint NativeFieldInfoPtr__logDataLookup;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_GameObject_TerrainDetailSoundData_0;
+        private static readonly nint NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_VegetationSoundCullingGroup_VegetationSoundCullingGroup_0;
+
+        /// <summary>
         /// Allocates the native object first via the pointer constructor, then runs the native
         /// constructor on it so the dictionary is stored on the native side.
         /// </summary>

@@ -8,4 +8,11 @@ public class GameManager : BaseManager<GameManager>
 	public DissonanceComms dissonance;
 
 	public PostProcessingManager postProcessing;
+
+	public GameState gameState;
+
+	public GameState GetGameState()
+	{
+		return this.gameState;
+	}
 }

@@ -1,4 +1,5 @@
 using System.Collections;
+using Mirror;
 using UnityEngine;
 using UnityEngine.Events;
 
@@ -47,6 +48,12 @@ public partial class NetworkSyncAudioPlayer : MonoBehaviour
 
 	private void OnFinish()
 	{
+	}
+
+	/// <summary>Notes the network time the sound started at, which the server's playback is measured from.</summary>
+	private void SyncSongWithServer(AudioSourceController controller)
+	{
+		this._startNetworkTime = (float)NetworkTime.time;
 	}
 
 	private void Update()
