@@ -48,6 +48,26 @@ public class LocalVoiceProvider : global::UnityEngine.MonoBehaviour
         }
     }
 
+    public unsafe bool IsMuted
+    {
+        get {
+            return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsMuted));
+        }
+        set {
+            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsMuted)) = value;
+        }
+    }
+
+    public unsafe bool IsPushToTalkOnly
+    {
+        get {
+            return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPushToTalkOnly));
+        }
+        set {
+            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPushToTalkOnly)) = value;
+        }
+    }
+
     public unsafe int _channelCount
     {
         get {
@@ -232,6 +252,8 @@ public class LocalVoiceProvider : global::UnityEngine.MonoBehaviour
     private static readonly IntPtr NativeFieldInfoPtr__format;
 
     private static readonly IntPtr NativeFieldInfoPtr__reset;
+    private static readonly IntPtr NativeFieldInfoPtr_IsMuted;
+    private static readonly IntPtr NativeFieldInfoPtr_IsPushToTalkOnly;
 
     private static readonly IntPtr NativeFieldInfoPtr__channelCount;
 
@@ -295,6 +317,8 @@ public class LocalVoiceProvider : global::UnityEngine.MonoBehaviour
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LocalVoiceProvider>.NativeClassPtr);
         NativeFieldInfoPtr__format = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalVoiceProvider>.NativeClassPtr, "_format");
         NativeFieldInfoPtr__reset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalVoiceProvider>.NativeClassPtr, "_reset");
+        NativeFieldInfoPtr_IsMuted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalVoiceProvider>.NativeClassPtr, "IsMuted");
+        NativeFieldInfoPtr_IsPushToTalkOnly = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalVoiceProvider>.NativeClassPtr, "IsPushToTalkOnly");
         NativeFieldInfoPtr__channelCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalVoiceProvider>.NativeClassPtr, "_channelCount");
         NativeFieldInfoPtr__bufferLength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalVoiceProvider>.NativeClassPtr, "_bufferLength");
         NativeFieldInfoPtr__buferrNum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LocalVoiceProvider>.NativeClassPtr, "_buferrNum");

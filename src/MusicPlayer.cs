@@ -10,6 +10,7 @@ public class MusicPlayer : UnityEngine.MonoBehaviour
     public float OcclusionFiltering;
     public float FilterDistance;
     public bool Delay;
+    public float localPreviewDelay;
     private MusicGroup _musicConfig;
     private AudioAsset _asset;
     private float _duration;

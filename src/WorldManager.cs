@@ -41,7 +41,7 @@ public class WorldManager : MonoBehaviour
 			this.dissonanceComms = GameManager.instance.dissonance;
 			this.postProcessingManager = GameManager.instance.postProcessing;
 		}
-		this.fmRadioManager = FmRadioManager.Instance;
+		this.fmRadioManager = FmRadioManager.instance;
 		if (this.inputPlayer == null)
 		{
 			InputSource inputSource = InputSource.Instance;
