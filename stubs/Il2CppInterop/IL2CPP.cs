@@ -30,11 +30,6 @@ namespace Il2CppInterop.Runtime
             return NativeClass.Of(clazz).Field(fieldName).Pointer;
         }
 
-        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
-        {
-            return NativeMethod.Handle(clazz.ToString("x") + "#" + methodName + "(" + string.Join(",", argTypes) + ")");
-        }
-
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
         {
             return NativeMethod.Handle(clazz.ToString("x") + "#" + (uint)token);
@@ -43,6 +38,12 @@ namespace Il2CppInterop.Runtime
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token)
         {
             return GetIl2CppMethodByToken(clazz, (int)token);
+        }
+
+        /// <summary>A method found by name and signature: each one a handle of its own.</summary>
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
+        {
+            return NativeMethod.Handle(clazz.ToString("x") + "." + methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName);
         }
 
         public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj)
