@@ -61,6 +61,6 @@ public partial class GlassGrabber : MonoBehaviour
 
     private CommandBuffer CreateCameraBuffer()
     {
-        return new CommandBuffer { name = "Glass Grabber" };
+        return new CommandBuffer();
     }
 }

@@ -34,7 +34,8 @@ public class TrainCar : MonoBehaviour
 	{
 		get
 		{
-			return this._colliders;
+			// Filled on first use with every collider of the car, inactive ones too.
+			return this._colliders ?? (this._colliders = new List<Collider>(base.GetComponentsInChildren<Collider>(true)));
 		}
 	}
 
@@ -101,7 +102,11 @@ public class TrainCar : MonoBehaviour
 				}
 			}
 		}
-		train.cullState = cull;
+		// Only the Disable mode keeps the flag, so the RemoveCollider call after it can't clear it.
+		if (cullingMode == CullMode.Disable)
+		{
+			train.cullState = cull;
+		}
 	}
 }
 public struct TrainCarPositioner
