@@ -30,6 +30,11 @@ namespace Il2CppInterop.Runtime
             return NativeClass.Of(clazz).Field(fieldName).Pointer;
         }
 
+        public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
+        {
+            return NativeMethod.Handle(clazz.ToString("x") + "#" + methodName + "(" + string.Join(",", argTypes) + ")");
+        }
+
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
         {
             return NativeMethod.Handle(clazz.ToString("x") + "#" + (uint)token);
