@@ -102,8 +102,8 @@ public class WorldManager : MonoBehaviour
 		int framesAboveBoard = 0;
 		int framesBelowBoard = 0;
 		// Waits for 90 consecutive PreUpdate frames in which PlayerManager no longer reports this
-		// object as waiting on spawn. Any frame that is still waiting resets the count to zero, so
-		// a brief gap does not release the player early.
+		// object as waiting on spawn. Any frame that is still waiting resets the count to zero and
+		// counts as a frame below the board; after more than three of those the wait ends early.
 		while (framesAboveBoard < 90)
 		{
 			if (character == null)
@@ -130,6 +130,7 @@ public class WorldManager : MonoBehaviour
 			else
 			{
 				framesAboveBoard = 0;
+				framesBelowBoard++;
 			}
 			await UniTask.Yield(PlayerLoopTiming.PreUpdate);
 		}
