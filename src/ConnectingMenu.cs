@@ -1,5 +1,6 @@
 using Cysharp.Threading.Tasks;
 using JetBrains.Annotations;
+using Rewired;
 using Fenrotro;
 using Fenrotro.Events;
 using UnityEngine;
@@ -10,7 +11,10 @@ public partial class ConnectingMenu : MonoBehaviour
 
 	private void Update()
 	{
-		this.CancelTask().Forget();
+		if (ReInput.players.GetPlayer(0).GetButtonDown("UINavigationCancel"))
+		{
+			this.CancelTask().Forget();
+		}
 	}
 
 	/// <summary>
@@ -45,13 +49,29 @@ public partial class ConnectingMenu : MonoBehaviour
 
 	private UniTask OnRemoteConnectionClosed(RemoteConnectionClosedEvent arg)
 	{
+		this.GoToJoinMenu();
 		return default(UniTask);
 	}
 
 	private UniTask OnNotCancellableAnymore(JoinLobbyNoLongerCancellableEvent arg)
 	{
+		this.GoToLoading();
 		return default(UniTask);
 	}
+
+	/// <summary>
+	/// Leaves the lobby join and goes back to the join menu.
+	/// </summary>
+	private UniTaskVoid CancelTask()
+	{
+		this.GoToJoinMenu();
+		return default(UniTaskVoid);
+	}
+
+	/// <summary>
+	/// What the loading menu says while the joined lobby loads.
+	/// </summary>
+	public string loading_state;
 
 	private void OnDisable()
 	{

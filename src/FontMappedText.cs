@@ -62,13 +62,13 @@ public partial class FontMappedText : MonoBehaviour
 		}
 		// With no matching entry the default is kept, and a None language leaves the fonts
 		// unchanged.
-		if (fontMapping.language == SupportedLanguages.None)
+		if (fontMapping.language == LocalizationLanguage.None)
 		{
 			return;
 		}
 		if (this._textElement != null)
 		{
-			foreach (FontMappedText.FontMapping.FontMap fontMap in fontMapping.fontMaps)
+			foreach (FontMappingTransfer fontMap in fontMapping.fontMaps)
 			{
 				// This compares with the font captured once, not the current one, so later
 				// refreshes still match. The last matching entry wins.
@@ -81,7 +81,7 @@ public partial class FontMappedText : MonoBehaviour
 		}
 		if (this._inputField != null)
 		{
-			foreach (FontMappedText.FontMapping.FontMap fontMap2 in fontMapping.fontMaps)
+			foreach (FontMappingTransfer fontMap2 in fontMapping.fontMaps)
 			{
 				if (this._originalFont == fontMap2.originalFont)
 				{
@@ -101,4 +101,19 @@ public partial class FontMappedText : MonoBehaviour
 	public TMP_FontAsset _originalFont;
 
 	public bool _initialized;
+
+	/// <summary>
+	/// The languages whose text is drawn in other fonts, each with its fonts' replacements.
+	/// </summary>
+	public static FontMappedText.FontMapping[] MappedFonts = new FontMappedText.FontMapping[0];
+
+	public static LocalizationLanguage _currentLanguage;
+
+	[System.Serializable]
+	public struct FontMapping
+	{
+		public LocalizationLanguage language;
+
+		public FontMappingTransfer[] fontMaps;
+	}
 }

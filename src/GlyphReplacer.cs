@@ -10,7 +10,7 @@ public abstract partial class GlyphReplacer
 	/// Replaces every &lt;glyph="Action"/&gt; tag with the glyph for player 0's keyboard binding of
 	/// that action. Unknown actions surface as ArgumentException with the source text prepended.
 	/// </summary>
-	public static string ReplaceGlyphTags(string value, string glyphStyleSheet = "GlyphStyleSheet", GlyphReplacer.MaterialType materialType = GlyphReplacer.MaterialType.GlyphMaterial)
+	public static string ReplaceGlyphTags(string value, string glyphStyleSheet = "GlyphStyleSheet", LocalizedText.MaterialType materialType = LocalizedText.MaterialType.Transparent)
 	{
 		string result = value;
 		try
@@ -63,7 +63,7 @@ public abstract partial class GlyphReplacer
 		return bestMap;
 	}
 
-	private static string GetGlyph(string action, GlyphReplacer.MaterialType materialType, Player player, Controller controller, int controllerId, AxisRange axisRange = AxisRange.Full)
+	private static string GetGlyph(string action, LocalizedText.MaterialType materialType, Player player, Controller controller, int controllerId, AxisRange axisRange = AxisRange.Full)
 	{
 		int actionId = 0;
 		try
@@ -101,33 +101,54 @@ public abstract partial class GlyphReplacer
 	{
 		if (controller.type == ControllerType.Keyboard)
 		{
-			return GlyphControllerType.Keyboard;
+			return GlyphControllerType.KeyboardMouse;
 		}
 		// Joystick 0 is drawn with keyboard glyphs.
 		if (GlyphReplacer.IsJoyStick0(controller))
 		{
-			return GlyphControllerType.Keyboard;
+			return GlyphControllerType.KeyboardMouse;
 		}
 		string templateId = controller.templateId;
-		// Xbox and DualShock 4 templates both fall through to Playstation glyphs.
-		if (!(templateId == ReInput.templates.GetTemplate<IXboxController>().typeGuid.ToString()))
+		if (templateId == ReInput.templates.GetTemplate<IXboxController>().typeGuid.ToString())
 		{
-			Guid typeGuid = ReInput.templates.GetTemplate<IDualShock4Extension>().typeGuid;
-			if (!(templateId == typeGuid.ToString()))
-			{
-				typeGuid = ReInput.templates.GetTemplate<ISwitchProControllerExtension>().typeGuid;
-				if (templateId == typeGuid.ToString())
-				{
-					return GlyphControllerType.Switch;
-				}
-				if (!GlyphReplacer.IsJoyStick0(controller))
-				{
-					return GlyphControllerType.Generic;
-				}
-				return GlyphControllerType.Keyboard;
-			}
+			return GlyphControllerType.XboxOne;
 		}
-		return GlyphControllerType.Playstation;
+		Guid typeGuid = ReInput.templates.GetTemplate<IDualShock4Extension>().typeGuid;
+		if (templateId == typeGuid.ToString())
+		{
+			return GlyphControllerType.PS4;
+		}
+		typeGuid = ReInput.templates.GetTemplate<ISwitchProControllerExtension>().typeGuid;
+		if (templateId == typeGuid.ToString())
+		{
+			return GlyphControllerType.Switch;
+		}
+		// Any other gamepad has no glyph set of its own.
+		return GlyphControllerType.NotSet;
+	}
+
+	/// <summary>
+	/// The first joystick Rewired reports.
+	/// </summary>
+	private static bool IsJoyStick0(Controller controller)
+	{
+		return controller.type == ControllerType.Joystick && controller.id == 0;
+	}
+
+	/// <summary>
+	/// A full range takes any map; a half range only a map that contributes in its direction.
+	/// </summary>
+	private static bool MapMatchesAxisRange(ActionElementMap map, AxisRange axisRange)
+	{
+		return axisRange == AxisRange.Full || map.axisContribution == ((axisRange == AxisRange.Positive) ? Pole.Positive : Pole.Negative);
+	}
+
+	/// <summary>
+	/// A binding without modifier keys reads better than one with them.
+	/// </summary>
+	private static bool MapIsBetter(ActionElementMap map, ActionElementMap bestMap)
+	{
+		return !map.hasModifiers && bestMap.hasModifiers;
 	}
 
 	public static List<ActionElementMap> results = new List<ActionElementMap>();
@@ -135,6 +156,16 @@ public abstract partial class GlyphReplacer
 
 public struct GlyphText
 {
+	/// <summary>
+	/// Copies a native GlyphText out of its box: the string, then the font type.
+	/// </summary>
+	public unsafe GlyphText(IntPtr boxed)
+	{
+		IntPtr data = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(boxed);
+		glyphString = Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)data);
+		fontType = *(GlyphText.FontType*)(data + IntPtr.Size);
+	}
+
 	public string glyphString;
 
 	public GlyphText.FontType fontType;

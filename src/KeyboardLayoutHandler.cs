@@ -5,7 +5,31 @@ using UnityEngine;
 
 public abstract partial class KeyboardLayoutHandler
 {
-	public static Dictionary<KeyboardLayoutHandler.KeyboardLayout, Dictionary<KeyboardKeyCode, KeyboardLayoutHandler.KeyCodeOrFallback>> LayoutMappings;
+	/// <summary>
+	/// For each layout, the keys whose label differs from the QWERTY key in the same place: the key
+	/// of that label, or the label itself where no key code names it.
+	/// </summary>
+	public static Dictionary<KeyboardLayoutHandler.KeyboardLayout, Dictionary<KeyboardKeyCode, KeyboardLayoutHandler.KeyCodeOrFallback>> LayoutMappings = new Dictionary<KeyboardLayoutHandler.KeyboardLayout, Dictionary<KeyboardKeyCode, KeyboardLayoutHandler.KeyCodeOrFallback>>
+	{
+		[KeyboardLayoutHandler.KeyboardLayout.Qwerty] = new Dictionary<KeyboardKeyCode, KeyboardLayoutHandler.KeyCodeOrFallback>(),
+		[KeyboardLayoutHandler.KeyboardLayout.Azerty] = new Dictionary<KeyboardKeyCode, KeyboardLayoutHandler.KeyCodeOrFallback>
+		{
+			[KeyboardKeyCode.A] = KeyboardKeyCode.Q,
+			[KeyboardKeyCode.Q] = KeyboardKeyCode.A,
+			[KeyboardKeyCode.W] = KeyboardKeyCode.Z,
+			[KeyboardKeyCode.Z] = KeyboardKeyCode.W,
+			[KeyboardKeyCode.Semicolon] = KeyboardKeyCode.M,
+			[KeyboardKeyCode.M] = KeyboardKeyCode.Comma,
+		},
+		[KeyboardLayoutHandler.KeyboardLayout.Qwertz] = new Dictionary<KeyboardKeyCode, KeyboardLayoutHandler.KeyCodeOrFallback>
+		{
+			[KeyboardKeyCode.Y] = KeyboardKeyCode.Z,
+			[KeyboardKeyCode.Z] = KeyboardKeyCode.Y,
+			[KeyboardKeyCode.Semicolon] = "Ö",
+			[KeyboardKeyCode.Quote] = "Ä",
+			[KeyboardKeyCode.LeftBracket] = "Ü",
+		},
+	};
 
 	/// <summary>
 	/// Keys absent from the layout's table map to themselves; a layout with no table throws
@@ -48,6 +72,12 @@ public abstract partial class KeyboardLayoutHandler
 		public static implicit operator KeyboardLayoutHandler.KeyCodeOrFallback(string str)
 		{
 			return new KeyboardLayoutHandler.KeyCodeOrFallback(str);
+		}
+
+		public KeyCodeOrFallback(KeyboardKeyCode keyCode)
+		{
+			this.KeyCode = keyCode;
+			this.String = null;
 		}
 
 		public KeyCodeOrFallback(string str)

@@ -1,5 +1,6 @@
 public enum LocalizationLanguage
 {
+	None = 0,
 	English = 1,
 	French = 2,
 	Italian = 3,

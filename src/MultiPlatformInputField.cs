@@ -1,7 +1,6 @@
 using UnityEngine;
 using Cysharp.Threading.Tasks;
 using TMPro;
-using Shipmate.Porting;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
@@ -41,10 +40,19 @@ public partial class MultiPlatformInputField : TMP_InputField
 
     public override void OnSubmit(BaseEventData eventData)
     {
+        OnSubmitConsole(eventData);
     }
 
     public override void OnCancel(BaseEventData eventData)
     {
+        OnCancelConsole(eventData);
+    }
+
+    // Selected a frame later, once the click or submit that opened it is over.
+    private async UniTaskVoid SelectNextFrame()
+    {
+        await UniTask.Yield();
+        Select();
     }
 
     private void OnSubmitConsole(BaseEventData eventData)

@@ -57,6 +57,14 @@ public partial class NmouseSliderHandler : MonoBehaviour
         }
     }
 
+    // The slider takes the value where the cursor stands along its rect, from left to right.
+    void UpdateSliderValue(Vector2 screenPosition)
+    {
+        RectTransformUtility.ScreenPointToLocalPointInRectangle(sliderRect, screenPosition, null, out Vector2 localPoint);
+        Rect rect = sliderRect.rect;
+        slider.normalizedValue = Mathf.InverseLerp(rect.xMin, rect.xMax, localPoint.x);
+    }
+
     void UpdateNMouseStatus()
     {
         if (playerMouse == null)

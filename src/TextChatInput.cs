@@ -240,6 +240,38 @@ public partial class TextChatInput : MonoBehaviour
     }
 
 
+    // Keeps the output fully visible for a while after the last change, then fades it out while
+    // the input is closed.
+    public System.Collections.IEnumerator _MoveOutput()
+    {
+        yield return new WaitForSeconds(OUTPUT_VISIBLE_SECONDS);
+        while (!this.inputIsOpen && this.output.color.a > 0f)
+        {
+            Color color = this.output.color;
+            color.a = Mathf.Max(0f, color.a - Time.deltaTime / OUTPUT_FADE_SECONDS);
+            this.output.color = color;
+            yield return null;
+        }
+    }
+
+    // Undoes a fade the stopped output move left behind: the output is fully visible again.
+    public void Clear()
+    {
+        Color color = this.output.color;
+        color.a = 1f;
+        this.output.color = color;
+    }
+
+    // Puts newText in the input in place of what was typed, with the caret at its end.
+    public void ReplaceTextInput(string newText)
+    {
+        this.inputField.text = newText;
+        this.inputField.caretPosition = newText.Length;
+    }
+
+    const float OUTPUT_VISIBLE_SECONDS = 5f;
+    const float OUTPUT_FADE_SECONDS = 1f;
+
     public static TextChatInput instance
     {
         get

@@ -13,6 +13,10 @@ namespace Rewired
 
         public KeyboardKeyCode keyboardKeyCode;
 
+        public Pole axisContribution;
+
+        public bool hasModifiers;
+
         public ActionElementMap(ControllerMap controllerMap, int actionId)
         {
             this.controllerMap = controllerMap;

@@ -3,6 +3,8 @@ namespace Rewired
 {
     public enum AxisRange
     {
-        Full = 0
+        Full = 0,
+        Positive = 1,
+        Negative = 2
     }
 }

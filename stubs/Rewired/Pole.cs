@@ -3,6 +3,7 @@ namespace Rewired
 {
     public enum Pole
     {
-        Positive = 0
+        Positive = 0,
+        Negative = 1
     }
 }

@@ -7,52 +7,62 @@ namespace Cysharp.Threading.Tasks
 {
     public readonly struct UniTask
     {
-        // Null for a task that is already complete (default(UniTask)).
-        readonly Func<bool> m_Ready;
+        // The engine time at which the task is complete: zero for one that already is (default(UniTask)).
+        readonly float m_End;
 
-        UniTask(Func<bool> ready)
+        /// <summary>The boxed native task a proxy got back from a native call.</summary>
+        public readonly IntPtr Pointer;
+
+        public UniTask(IntPtr pointer)
         {
-            m_Ready = ready;
+            m_End = 0f;
+            Pointer = pointer;
+        }
+
+        UniTask(float end)
+        {
+            m_End = end;
+            Pointer = IntPtr.Zero;
         }
 
         public static YieldAwaitable Yield() => default;
 
         public static YieldAwaitable Yield(PlayerLoopTiming timing) => default;
 
-        public static UniTask Delay(TimeSpan delayTimeSpan)
-        {
-            float end = Time.time + (float)delayTimeSpan.TotalSeconds;
-            return new UniTask(() => Time.time >= end);
-        }
+        public static UniTask Delay(TimeSpan delayTimeSpan) => new UniTask(Time.time + (float)delayTimeSpan.TotalSeconds);
 
-        public Awaiter GetAwaiter() => new Awaiter(m_Ready);
+        public Awaiter GetAwaiter() => new Awaiter(m_End);
 
         public struct Awaiter : ICriticalNotifyCompletion
         {
-            readonly Func<bool> m_Ready;
+            readonly float m_End;
 
             /// <summary>The boxed native awaiter a proxy reads from a state machine's field.</summary>
             public readonly IntPtr Pointer;
 
             public Awaiter(IntPtr pointer)
             {
-                m_Ready = null;
+                m_End = 0f;
                 Pointer = pointer;
             }
 
-            internal Awaiter(Func<bool> ready)
+            internal Awaiter(float end)
             {
-                m_Ready = ready;
+                m_End = end;
                 Pointer = IntPtr.Zero;
             }
 
-            public bool IsCompleted => m_Ready == null || m_Ready();
+            public bool IsCompleted => Time.time >= m_End;
 
             public void GetResult()
             {
             }
 
-            public void OnCompleted(Action continuation) => UniTaskLoop.Add(m_Ready ?? (() => true), continuation);
+            public void OnCompleted(Action continuation)
+            {
+                float end = m_End;
+                UniTaskLoop.Add(() => Time.time >= end, continuation);
+            }
 
             public void UnsafeOnCompleted(Action continuation) => OnCompleted(continuation);
         }
