@@ -1,9 +1,9 @@
-// Stand-in for Cysharp UniTask's PlayerLoopTiming: the point of the engine's frame where a continuation runs.
+// Stand-in for UniTask's PlayerLoopTiming: the point of the frame a continuation runs at.
 namespace Cysharp.Threading.Tasks
 {
     public enum PlayerLoopTiming
     {
-        PreUpdate = 4,
-        Update = 6,
+        PreUpdate = 6,
+        Update = 8
     }
 }

@@ -1,67 +1,69 @@
-// Stand-in for Cysharp UniTask's UniTask: an awaitable that completes on a later engine frame.
+// Stand-in for UniTask's UniTask: an awaitable that completes on the engine stand-in's frames. One the
+// native side hands back has no body here to wait for, so it stands completed.
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 
 namespace Cysharp.Threading.Tasks
 {
-    public readonly struct UniTask
+    public class UniTask : Il2CppSystem.ValueType
     {
-        // The engine time at which the task is complete: zero for one that already is (default(UniTask)).
-        readonly float m_End;
+        readonly UniTaskCompletionSource source;
 
-        /// <summary>The boxed native task a proxy got back from a native call.</summary>
-        public readonly IntPtr Pointer;
-
-        public UniTask(IntPtr pointer)
+        public UniTask(IntPtr pointer) : base(pointer)
         {
-            m_End = 0f;
-            Pointer = pointer;
         }
 
-        UniTask(float end)
+        internal UniTask(UniTaskCompletionSource source)
         {
-            m_End = end;
-            Pointer = IntPtr.Zero;
+            this.source = source;
         }
 
-        public static YieldAwaitable Yield() => default;
+        public Awaiter GetAwaiter() => new Awaiter(this);
 
-        public static YieldAwaitable Yield(PlayerLoopTiming timing) => default;
+        public static YieldAwaitable Yield() => new YieldAwaitable(PlayerLoopTiming.Update);
 
-        public static UniTask Delay(TimeSpan delayTimeSpan) => new UniTask(Time.time + (float)delayTimeSpan.TotalSeconds);
+        public static YieldAwaitable Yield(PlayerLoopTiming timing) => new YieldAwaitable(timing);
 
-        public Awaiter GetAwaiter() => new Awaiter(m_End);
-
-        public struct Awaiter : ICriticalNotifyCompletion
+        // Counts the frames' delta time from the frame after the call, like UniTask's delay.
+        public static UniTask Delay(TimeSpan delayTimeSpan)
         {
-            readonly float m_End;
-
-            /// <summary>The boxed native awaiter a proxy reads from a state machine's field.</summary>
-            public readonly IntPtr Pointer;
-
-            public Awaiter(IntPtr pointer)
+            var source = new UniTaskCompletionSource();
+            float elapsed = 0f;
+            PlayerLoopRunner.Add(PlayerLoopTiming.Update, () =>
             {
-                m_End = 0f;
-                Pointer = pointer;
-            }
+                elapsed += Time.deltaTime;
+                if (elapsed < delayTimeSpan.TotalSeconds)
+                    return true;
+                source.TrySetResult();
+                return false;
+            });
+            return new UniTask(source);
+        }
 
-            internal Awaiter(float end)
-            {
-                m_End = end;
-                Pointer = IntPtr.Zero;
-            }
+        public class Awaiter : Il2CppSystem.ValueType, ICriticalNotifyCompletion
+        {
+            readonly UniTask task;
 
-            public bool IsCompleted => Time.time >= m_End;
-
-            public void GetResult()
+            public Awaiter(IntPtr pointer) : base(pointer)
             {
             }
+
+            internal Awaiter(UniTask task)
+            {
+                this.task = task;
+            }
+
+            public bool IsCompleted => task.source == null || task.source.IsCompleted;
+
+            public void GetResult() => task.source?.GetResult();
 
             public void OnCompleted(Action continuation)
             {
-                float end = m_End;
-                UniTaskLoop.Add(() => Time.time >= end, continuation);
+                if (task.source == null)
+                    continuation();
+                else
+                    task.source.OnCompleted(continuation);
             }
 
             public void UnsafeOnCompleted(Action continuation) => OnCompleted(continuation);

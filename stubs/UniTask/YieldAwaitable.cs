@@ -1,23 +1,43 @@
-// Stand-in for Cysharp UniTask's YieldAwaitable: awaiting it resumes on the next engine frame (the frame loop
-// stand-in has one update phase, so PreUpdate and Update resume at the same point).
+// Stand-in for UniTask's YieldAwaitable: awaiting it continues on the next frame at the given timing.
 using System;
 using System.Runtime.CompilerServices;
 
 namespace Cysharp.Threading.Tasks
 {
-    public readonly struct YieldAwaitable
+    public struct YieldAwaitable
     {
-        public Awaiter GetAwaiter() => default;
+        readonly PlayerLoopTiming timing;
 
-        public readonly struct Awaiter : ICriticalNotifyCompletion
+        public YieldAwaitable(PlayerLoopTiming timing)
         {
+            this.timing = timing;
+        }
+
+        public Awaiter GetAwaiter() => new Awaiter(timing);
+
+        public struct Awaiter : ICriticalNotifyCompletion
+        {
+            readonly PlayerLoopTiming timing;
+
+            public Awaiter(PlayerLoopTiming timing)
+            {
+                this.timing = timing;
+            }
+
             public bool IsCompleted => false;
 
             public void GetResult()
             {
             }
 
-            public void OnCompleted(Action continuation) => UniTaskLoop.Add(() => true, continuation);
+            public void OnCompleted(Action continuation)
+            {
+                PlayerLoopRunner.Add(timing, () =>
+                {
+                    continuation();
+                    return false;
+                });
+            }
 
             public void UnsafeOnCompleted(Action continuation) => OnCompleted(continuation);
         }

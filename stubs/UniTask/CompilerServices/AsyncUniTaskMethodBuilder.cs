@@ -1,16 +1,12 @@
-// Stand-in for Cysharp UniTask's AsyncUniTaskMethodBuilder: only the boxed native builder the proxies read.
+// Stand-in for UniTask's AsyncUniTaskMethodBuilder: reached through the proxies as a boxed native value.
 using System;
 
 namespace Cysharp.Threading.Tasks.CompilerServices
 {
-    public struct AsyncUniTaskMethodBuilder
+    public class AsyncUniTaskMethodBuilder : Il2CppSystem.ValueType
     {
-        /// <summary>The boxed native builder a proxy reads from a state machine's field.</summary>
-        public readonly IntPtr Pointer;
-
-        public AsyncUniTaskMethodBuilder(IntPtr pointer)
+        public AsyncUniTaskMethodBuilder(IntPtr pointer) : base(pointer)
         {
-            Pointer = pointer;
         }
     }
 }

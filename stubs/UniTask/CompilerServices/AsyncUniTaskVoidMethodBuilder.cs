@@ -1,24 +1,24 @@
-// Stand-in for Cysharp UniTask's AsyncUniTaskVoidMethodBuilder: runs an `async UniTaskVoid` method.
+// Stand-in for UniTask's AsyncUniTaskVoidMethodBuilder: runs an async UniTaskVoid method, resuming it where
+// its awaits complete; an exception it throws is logged, as nobody awaits it.
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 
 namespace Cysharp.Threading.Tasks.CompilerServices
 {
-    public struct AsyncUniTaskVoidMethodBuilder
+    public class AsyncUniTaskVoidMethodBuilder : Il2CppSystem.ValueType
     {
-        Action m_MoveNext;
+        IAsyncStateMachine boxed;
 
-        /// <summary>The boxed native builder a proxy reads from a state machine's field.</summary>
-        public readonly IntPtr Pointer;
-
-        public AsyncUniTaskVoidMethodBuilder(IntPtr pointer)
+        public AsyncUniTaskVoidMethodBuilder(IntPtr pointer) : base(pointer)
         {
-            m_MoveNext = null;
-            Pointer = pointer;
         }
 
-        public static AsyncUniTaskVoidMethodBuilder Create() => default;
+        AsyncUniTaskVoidMethodBuilder()
+        {
+        }
+
+        public static AsyncUniTaskVoidMethodBuilder Create() => new AsyncUniTaskVoidMethodBuilder();
 
         public UniTaskVoid Task => default;
 
@@ -35,31 +35,23 @@ namespace Cysharp.Threading.Tasks.CompilerServices
         {
         }
 
-        // Nothing awaits a UniTaskVoid, so its fault is reported as an unobserved one.
-        public void SetException(Exception exception) => Debug.LogException(exception);
+        public void SetException(Exception exception)
+        {
+            Debug.LogException(exception);
+        }
 
         public void AwaitOnCompleted<TAwaiter, TStateMachine>(ref TAwaiter awaiter, ref TStateMachine stateMachine)
             where TAwaiter : INotifyCompletion where TStateMachine : IAsyncStateMachine
         {
-            awaiter.OnCompleted(Runner(ref stateMachine));
+            boxed ??= stateMachine;
+            awaiter.OnCompleted(boxed.MoveNext);
         }
 
         public void AwaitUnsafeOnCompleted<TAwaiter, TStateMachine>(ref TAwaiter awaiter, ref TStateMachine stateMachine)
             where TAwaiter : ICriticalNotifyCompletion where TStateMachine : IAsyncStateMachine
         {
-            awaiter.UnsafeOnCompleted(Runner(ref stateMachine));
-        }
-
-        // The state machine is boxed once, after this builder knows its runner, so the box's copy does too.
-        Action Runner<TStateMachine>(ref TStateMachine stateMachine) where TStateMachine : IAsyncStateMachine
-        {
-            if (m_MoveNext == null)
-            {
-                IAsyncStateMachine box = null;
-                m_MoveNext = () => box.MoveNext();
-                box = stateMachine;
-            }
-            return m_MoveNext;
+            boxed ??= stateMachine;
+            awaiter.UnsafeOnCompleted(boxed.MoveNext);
         }
     }
 }
