@@ -1,31 +1,11 @@
 using AudioSystem;
 using Mirror;
-using MO.LobbyInformationClient;
-using MO.PerformanceEvaluation;
 using Rewired;
-using Fenrotro.Data;
-using Fenrotro.Editor;
-using Fenrotro.Effects.OcclusionTechnique;
-using Fenrotro.Effects.OcclusionTechnique.Solvers;
-using Fenrotro.Effects.OcclusionTechnique.Solvers.MicroSplat;
-using Fenrotro.Extensions;
-using Fenrotro.JIP;
-using Fenrotro.JIP.Data;
-using Fenrotro.NetworkingMirror;
-using Fenrotro.PlatformServices;
-using Fenrotro.ScriptedSequences;
 using Fenrotro.Utilities.Singletons;
 using Fenrotro.VoiceChat;
-using Fenrotro.World;
-using Fenrotro.WorldMenu;
-using Fenrotro.WorldMenu.Controlling;
-using Fenrotro.WorldMenu.Controlling.Keyboard;
-using Fenrotro.WorldMenu.Controlling.Navigators;
-using Fenrotro.WorldMenu.Controlling.Strategies;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using VoiceChat.Oculus;
 
 [DisallowMultipleComponent]
 [RequireComponent(typeof(WorldMenus))]
@@ -190,8 +170,7 @@ public partial class WorldMenuManager : MonoBehaviour
 
 	public void OpenMenu()
 	{
-		// Differs from CloseMenu only in which sound is played.
-		WorldMenus.instance.CloseCurrentMenu(true, true);
+		WorldMenus.instance.OpenMenu(pauseMenuForCurrentMode);
 		IDataSingleton<AudioSingleton>.instance.Play(pauseMenuOpenSound);
 	}
 
@@ -199,6 +178,35 @@ public partial class WorldMenuManager : MonoBehaviour
 	{
 		WorldMenus.instance.CloseCurrentMenu(true, true);
 		IDataSingleton<AudioSingleton>.instance.Play(pauseMenuCloseSound);
+	}
+
+	/// <summary>
+	/// The details overlay may be toggled while no text is being typed.
+	/// </summary>
+	private bool CanAllowDetails()
+	{
+		return (textChatInput == null || !textChatInput.inputIsOpen) && (signTextInput == null || !signTextInput.gameObject.activeInHierarchy);
+	}
+
+	/// <summary>
+	/// The pause menu needs the world's menus and, unless a long load is ignored, no fade of an
+	/// ending or a dream on the screen.
+	/// </summary>
+	private bool IsPrerequesteForMenuAbscent(bool ignoreLongLoad)
+	{
+		if (WorldMenus.instance == null || pauseMenuForCurrentMode == null)
+		{
+			return true;
+		}
+		return !ignoreLongLoad && ((endingFadeGroup != null && endingFadeGroup.alpha > 0f) || (dreamFadeGroup != null && dreamFadeGroup.alpha > 0f));
+	}
+
+	/// <summary>
+	/// The HUD is hidden while the player has cleared the details from the screen.
+	/// </summary>
+	public static bool IsHudHidden()
+	{
+		return instance != null && instance.detailsCleared;
 	}
 
 	public static void RefreshHidableHud()
