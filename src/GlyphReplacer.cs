@@ -22,9 +22,8 @@ public abstract partial class GlyphReplacer
 				string tagAction = m.Groups["action"].Value;
 				try
 				{
-					// An enum name is normalised through PlayerActions; any other text is passed
-					// on unchanged as the action name.
-					string actionName = (Enum.TryParse<PlayerActions>(tagAction, out PlayerActions parsedAction) ? parsedAction.ToString() : tagAction);
+					// The tag's text is the action name.
+					string actionName = tagAction;
 					Player player = ReInput.players.GetPlayer(0);
 					return GlyphReplacer.GetGlyph(actionName, materialType, player, player.controllers.Keyboard, 0, AxisRange.Full);
 				}

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using TMPro;
+using UnityEngine.UI;
 using Il2CppInterop.Runtime.Injection;
 using Time = UnityEngine.Time;
 

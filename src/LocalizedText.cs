@@ -437,6 +437,72 @@ public class LocalizedText : MonoBehaviour
 	/// A zero native pointer comes back as null. Any other pointer is returned through the interop
 	/// object pool.
 	/// </summary>
+	public unsafe LocalizedText.LocTemplate locTemplate
+	{
+		get
+		{
+			IntPtr num = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_locTemplate));
+			return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<LocalizedText.LocTemplate>(num);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_locTemplate)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	/// <summary>
+	/// The template the text is built from: the localized string and the arguments put into it.
+	/// </summary>
+	public sealed class LocTemplate : Il2CppSystem.Object
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_AddOrRemoveModifier;
+
+		static LocTemplate()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText.LocTemplate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, "LocTemplate");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText.LocTemplate>.NativeClassPtr);
+			NativeMethodInfoPtr_AddOrRemoveModifier = IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText.LocTemplate>.NativeClassPtr, false, "AddOrRemoveModifier", "System.Void", "LocalizedText.Modifier.type", "System.String");
+		}
+
+		public LocTemplate(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		/// <summary>
+		/// Sets the argument of that type to value; a null value removes it.
+		/// </summary>
+		public unsafe void AddOrRemoveModifier(LocalizedText.Modifier.type modifierType, string value)
+		{
+			IntPtr* args = stackalloc IntPtr[2];
+			args[0] = (IntPtr)(&modifierType);
+			args[1] = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddOrRemoveModifier, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+	}
+
+	/// <summary>
+	/// One argument of a template.
+	/// </summary>
+	public sealed class Modifier : Il2CppSystem.ValueType
+	{
+		static Modifier()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText.Modifier>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, "Modifier");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText.Modifier>.NativeClassPtr);
+		}
+
+		public Modifier(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public enum type
+		{
+			Arg1
+		}
+	}
+
 	public unsafe TMP_Text textElement
 	{
 		get
@@ -540,6 +606,8 @@ public class LocalizedText : MonoBehaviour
 
 	private static readonly IntPtr NativeFieldInfoPtr_textElement;
 
+	private static readonly IntPtr NativeFieldInfoPtr_locTemplate;
+
 	private static readonly IntPtr NativeFieldInfoPtr_initialized;
 
 	private static readonly IntPtr NativeFieldInfoPtr_onRefresh;
@@ -586,6 +654,7 @@ public class LocalizedText : MonoBehaviour
 		NativeFieldInfoPtr_delaySetBounds = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, "delaySetBounds");
 		NativeFieldInfoPtr_noGlyphs = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, "noGlyphs");
 		NativeFieldInfoPtr_textElement = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, "textElement");
+		NativeFieldInfoPtr_locTemplate = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, "locTemplate");
 		NativeFieldInfoPtr_initialized = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, "initialized");
 		NativeFieldInfoPtr_onRefresh = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, "onRefresh");
 		NativeFieldInfoPtr_onChange = IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LocalizedText>.NativeClassPtr, "onChange");

@@ -52,6 +52,10 @@ public class SaveData : Il2CppSystem.Object
 
 	private static readonly nint NativeMethodInfoPtr_SetName_Public_Void_String_0;
 
+	private static readonly nint NativeFieldInfoPtr_Settings;
+
+	private static readonly nint NativeMethodInfoPtr_GetInt;
+
 	private static readonly nint NativeMethodInfoPtr_SetInventory_Public_Void_0;
 
 	public unsafe string slotName
@@ -227,6 +231,32 @@ public class SaveData : Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// The save data that holds the game's settings.
+	/// </summary>
+	public static unsafe SaveData Settings
+	{
+		get
+		{
+			IntPtr value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Settings, &value);
+			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<SaveData>(value) : null;
+		}
+		set
+		{
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Settings, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe int GetInt(string key)
+	{
+		void** intPtrs = stackalloc void*[1];
+		intPtrs[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInt, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtrs, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	/// <summary>
 	/// Runs the game's SetName with the name converted to a native string.
 	/// </summary>
 	[CallerCount(0)]
@@ -282,6 +312,8 @@ public class SaveData : Il2CppSystem.Object
 		NativeFieldInfoPtr_entries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveData>.NativeClassPtr, "entries");
 		NativeFieldInfoPtr_stringEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveData>.NativeClassPtr, "stringEntries");
 		NativeFieldInfoPtr_inventory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveData>.NativeClassPtr, "inventory");
+		NativeFieldInfoPtr_Settings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SaveData>.NativeClassPtr, "Settings");
+		NativeMethodInfoPtr_GetInt = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SaveData>.NativeClassPtr, false, "GetInt", "System.Int32", "System.String");
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveData>.NativeClassPtr, 100667843);
 		NativeMethodInfoPtr_get_lastPlayedTime_Public_get_DateTime_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveData>.NativeClassPtr, 100667844);
 		NativeMethodInfoPtr_set_lastPlayedTime_Public_set_Void_DateTime_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SaveData>.NativeClassPtr, 100667845);

@@ -29,6 +29,8 @@ public class SettingsRow : MonoBehaviour {
 	private static readonly nint NativeFieldInfoPtr_boringButton;
 	private static readonly nint NativeFieldInfoPtr_switchSound;
 	private static readonly nint NativeFieldInfoPtr_logVerbose;
+	private static readonly nint NativeFieldInfoPtr_hasToggle;
+	private static readonly nint NativeFieldInfoPtr_hasSlider;
 	private static readonly nint NativeFieldInfoPtr_hanger;
 	private static readonly nint NativeFieldInfoPtr_settingsMenu;
 	private static readonly nint NativeMethodInfoPtr_get_firstSelectable;
@@ -72,6 +74,8 @@ public class SettingsRow : MonoBehaviour {
 		NativeFieldInfoPtr_boringButton = IL2CPP.GetIl2CppField(classPtr, "boringButton");
 		NativeFieldInfoPtr_switchSound = IL2CPP.GetIl2CppField(classPtr, "switchSound");
 		NativeFieldInfoPtr_logVerbose = IL2CPP.GetIl2CppField(classPtr, "logVerbose");
+		NativeFieldInfoPtr_hasToggle = IL2CPP.GetIl2CppField(classPtr, "hasToggle");
+		NativeFieldInfoPtr_hasSlider = IL2CPP.GetIl2CppField(classPtr, "hasSlider");
 		NativeFieldInfoPtr_hanger = IL2CPP.GetIl2CppField(classPtr, "hanger");
 		NativeFieldInfoPtr_settingsMenu = IL2CPP.GetIl2CppField(classPtr, "settingsMenu");
 		NativeMethodInfoPtr_get_firstSelectable = IL2CPP.GetIl2CppMethodByToken(classPtr, 100666147);
@@ -275,6 +279,14 @@ public class SettingsRow : MonoBehaviour {
 	public bool saveSelf {
 		get => GetValueField<bool>(NativeFieldInfoPtr_saveSelf);
 		set => SetValueField(NativeFieldInfoPtr_saveSelf, value);
+	}
+	public bool hasToggle {
+		get => GetValueField<bool>(NativeFieldInfoPtr_hasToggle);
+		set => SetValueField(NativeFieldInfoPtr_hasToggle, value);
+	}
+	public bool hasSlider {
+		get => GetValueField<bool>(NativeFieldInfoPtr_hasSlider);
+		set => SetValueField(NativeFieldInfoPtr_hasSlider, value);
 	}
 	public LocalizedText title {
 		get => GetReferenceField<LocalizedText>(NativeFieldInfoPtr_title);

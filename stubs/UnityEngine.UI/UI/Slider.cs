@@ -26,6 +26,13 @@ namespace UnityEngine.UI
 
         public SliderEvent onValueChanged { get; set; } = new SliderEvent();
 
+        // The value as a fraction of the way from minValue to maxValue.
+        public float normalizedValue
+        {
+            get => minValue == maxValue ? 0f : (value - minValue) / (maxValue - minValue);
+            set => this.value = minValue + (maxValue - minValue) * value;
+        }
+
         public float value
         {
             get => current;

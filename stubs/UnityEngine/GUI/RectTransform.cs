@@ -16,5 +16,8 @@ namespace UnityEngine
         public Vector2 sizeDelta { get; set; } = new Vector2(100f, 100f);
 
         public Vector2 pivot { get; set; } = new Vector2(0.5f, 0.5f);
+
+        // The rectangle in the transform's own space, around its pivot.
+        public Rect rect => new Rect(-pivot.x * sizeDelta.x, -pivot.y * sizeDelta.y, sizeDelta.x, sizeDelta.y);
     }
 }

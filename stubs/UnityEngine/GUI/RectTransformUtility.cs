@@ -15,5 +15,14 @@ namespace UnityEngine
             float bottom = origin.y - rect.pivot.y * height;
             return screenPoint.x >= left && screenPoint.x <= left + width && screenPoint.y >= bottom && screenPoint.y <= bottom + height;
         }
+
+        // The screen point in the rectangle's own space (unscaled, from its pivot); with no camera always found.
+        public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint)
+        {
+            Vector3 scale = rect.lossyScale;
+            Vector3 origin = rect.position;
+            localPoint = new Vector2((screenPoint.x - origin.x) / scale.x, (screenPoint.y - origin.y) / scale.y);
+            return true;
+        }
     }
 }
