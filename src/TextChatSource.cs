@@ -13,6 +13,10 @@ public class TextChatSource : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TextChatSource>.NativeClassPtr);
 	}
 
+	public TextChatSource()
+	{
+	}
+
 	public TextChatSource(IntPtr pointer) : base(pointer)
 	{
 	}

@@ -1,0 +1,43 @@
+using TMPro;
+using UnityEngine;
+using Xunit;
+
+public class FontMappedTextTests
+{
+    public FontMappedTextTests() => EngineLoop.Reset();
+
+    [Fact]
+    public void TakesTheMappedFontUnderAMappedLanguageAndGivesTheOriginalBack()
+    {
+        var original = new TMP_FontAsset();
+        var mapped = new TMP_FontAsset();
+        var cutout = new Material((Shader)null);
+        FontMappedText.MappedFonts = new[]
+        {
+            new FontMappedText.FontMapping
+            {
+                language = LocalizationLanguage.Japanese,
+                fontMaps = new[] { new FontMappingTransfer { originalFont = original, mappedFont = mapped, _cutoutMaterial = cutout } },
+            },
+        };
+        FontMappedText._currentLanguage = LocalizationLanguage.Japanese;
+        var go = new GameObject("label");
+        go.SetActive(false);
+        var text = go.AddComponent<TextMeshProUGUI>();
+        text.font = original;
+        var mappedText = go.AddComponent<FontMappedText>();
+        mappedText._textElement = text;
+
+        go.SetActive(true);
+        Assert.Same(mapped, text.font);
+        Assert.Same(cutout, text.fontMaterial);
+
+        go.SetActive(false);
+        Assert.Same(original, text.font);
+
+        FontMappedText._currentLanguage = LocalizationLanguage.English;
+        go.SetActive(true);
+        Assert.Same(original, text.font);
+        FontMappedText.MappedFonts = new FontMappedText.FontMapping[0];
+    }
+}
