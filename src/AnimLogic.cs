@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using PeckSystemReference = PeckSystem;
 public class AnimLogic : MonoBehaviour
 {
     public PeckSystemReference peckSystem;

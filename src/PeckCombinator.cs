@@ -91,7 +91,7 @@ public class PeckCombinator : MonoBehaviour
 			TrackedPeckState[] array = this.bestSystemsList;
 			for (int i = 0; i < array.Length; i++)
 			{
-				if (this.desiredStates.Contains(array[i].State))
+				if (this.desiredStates.Contains(array[i].state))
 				{
 					num++;
 				}

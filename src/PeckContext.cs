@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Mirror;
+using UnityEngine;
 
 public sealed class PeckContext : Il2CppSystem.ValueType
 {
@@ -13,6 +14,20 @@ public sealed class PeckContext : Il2CppSystem.ValueType
 		// lookup below, since those lookups all use this class pointer.
 		Il2CppClassPointerStore<PeckContext>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PeckContext");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PeckContext>.NativeClassPtr);
+		NativeMethodInfoPtr_SendPurchase = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, false, "SendPurchase", "System.Boolean", "System.Boolean");
+		NativeFieldInfoPtr_currentStateID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "currentStateID");
+		NativeFieldInfoPtr_previousStateID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "previousStateID");
+		NativeFieldInfoPtr_toolPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "toolPosition");
+		NativeFieldInfoPtr_toolRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "toolRotation");
+		NativeFieldInfoPtr_playerKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "playerKey");
+		NativeFieldInfoPtr_ShipKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "ShipKey");
+		NativeFieldInfoPtr_peckedObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "peckedObject");
+		NativeFieldInfoPtr_transform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "transform");
+		NativeFieldInfoPtr_company = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "company");
+		NativeFieldInfoPtr_authority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "authority");
+		NativeFieldInfoPtr_identity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "identity");
+		NativeFieldInfoPtr_tagController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "tagController");
+		NativeFieldInfoPtr_itemRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "itemRoot");
 		PeckContext.NativeFieldInfoPtr_playerIdentity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "playerIdentity");
 		PeckContext.NativeFieldInfoPtr_propIdentity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "propIdentity");
 		PeckContext.NativeFieldInfoPtr_compressedState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckContext>.NativeClassPtr, "compressedState");
@@ -200,4 +215,175 @@ public sealed class PeckContext : Il2CppSystem.ValueType
 	private static readonly IntPtr NativeMethodInfoPtr_GetPlayerCharacter_Public_PlayerCharacter_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetProp_Public_Prop_0;
+
+	public unsafe int currentStateID
+	{
+		get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentStateID));
+		set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentStateID)) = value;
+	}
+
+	public unsafe int previousStateID
+	{
+		get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_previousStateID));
+		set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_previousStateID)) = value;
+	}
+
+	public unsafe Vector3 toolPosition
+	{
+		get => *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toolPosition));
+		set => *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toolPosition)) = value;
+	}
+
+	public unsafe Quaternion toolRotation
+	{
+		get => *(Quaternion*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toolRotation));
+		set => *(Quaternion*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_toolRotation)) = value;
+	}
+
+	public unsafe int playerKey
+	{
+		get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerKey));
+		set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerKey)) = value;
+	}
+
+	public unsafe int ShipKey
+	{
+		get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShipKey));
+		set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShipKey)) = value;
+	}
+
+	public unsafe Prop peckedObject
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peckedObject));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Prop>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peckedObject)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Transform transform
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transform));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_transform)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe GameObject company
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_company));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<GameObject>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_company)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe Authority authority
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_authority));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Authority>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_authority)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe NetworkIdentity identity
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_identity));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<NetworkIdentity>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_identity)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe TagController tagController
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tagController));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<TagController>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tagController)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe ItemRoot itemRoot
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemRoot));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ItemRoot>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemRoot)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_currentStateID;
+
+	private static readonly IntPtr NativeFieldInfoPtr_previousStateID;
+
+	private static readonly IntPtr NativeFieldInfoPtr_toolPosition;
+
+	private static readonly IntPtr NativeFieldInfoPtr_toolRotation;
+
+	private static readonly IntPtr NativeFieldInfoPtr_playerKey;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ShipKey;
+
+	private static readonly IntPtr NativeFieldInfoPtr_peckedObject;
+
+	private static readonly IntPtr NativeFieldInfoPtr_transform;
+
+	private static readonly IntPtr NativeFieldInfoPtr_company;
+
+	private static readonly IntPtr NativeFieldInfoPtr_authority;
+
+	private static readonly IntPtr NativeFieldInfoPtr_identity;
+
+	private static readonly IntPtr NativeFieldInfoPtr_tagController;
+
+	private static readonly IntPtr NativeFieldInfoPtr_itemRoot;
+
+	public unsafe bool SendPurchase(bool logVerbose)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&logVerbose);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendPurchase, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_SendPurchase;
 }

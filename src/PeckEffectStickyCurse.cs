@@ -47,11 +47,14 @@ public class PeckEffectStickyCurse : MonoBehaviour
 						peckPlayerSeek.room.OnFlora(decorationHolder);
 						PeckSystem peckSystem;
 						SeekerPropRoomInfo seekerPropRoomInfo;
-						if (this.systemReference.TryGetSystem(out peckSystem) && peckSystem.trackedPeckState.TryGetSeeker(peckContext.player, out seekerPropRoomInfo))
+						if (this.systemReference.TryGetSystem(out peckSystem))
 						{
-							seekerPropRoomInfo.hasEffectFlora = decorationHolder.filterGo;
+							if (peckSystem.trackedPeckState.TryGetSeeker(peckContext.GetPlayerCharacter(), out seekerPropRoomInfo))
+							{
+								seekerPropRoomInfo.hasEffectFlora = decorationHolder.filterGo;
+							}
+							peckSystem.evocationContext.sticksNeedRebuild = true;
 						}
-						peckSystem.evocationContext.sticksNeedRebuild = true;
 					};
 				}
 				// The flora filter is recorded even when canChangeFlora is false.
@@ -72,11 +75,14 @@ public class PeckEffectStickyCurse : MonoBehaviour
 					}
 					PeckSystem peckSystem;
 					SeekerPropRoomInfo seekerPropRoomInfo;
-					if (this.systemReference.TryGetSystem(out peckSystem) && peckSystem.trackedPeckState.TryGetSeeker(peckContext.player, out seekerPropRoomInfo))
+					if (this.systemReference.TryGetSystem(out peckSystem))
 					{
-						seekerPropRoomInfo.hasEffectFlora = decorationHolder.filterGo;
+						if (peckSystem.trackedPeckState.TryGetSeeker(peckContext.GetPlayerCharacter(), out seekerPropRoomInfo))
+						{
+							seekerPropRoomInfo.hasEffectFlora = decorationHolder.filterGo;
+						}
+						peckSystem.evocationContext.sticksNeedRebuild = true;
 					}
-					peckSystem.evocationContext.sticksNeedRebuild = true;
 				};
 				return;
 			}
@@ -123,9 +129,11 @@ public class PeckEffectStickyCurse : MonoBehaviour
 						propSpotInfo2 = peckSystem2.propSpots.FindPropSpot(forestGardenDecoHolder.chestsSeekerShares);
 						if (peckPlayerSeek2.visibleProps.Length < forestGardenDecoHolder.chestsSeekerShares.Count)
 						{
-							// New entries are zero-filled because of ClearMemory.
+							// New entries are zero-filled because of ClearMemory; the loop fills them from
+							// the count revealed before the resize.
+							int revealedCount = peckPlayerSeek2.visibleProps.Length;
 							peckPlayerSeek2.visibleProps.Resize(forestGardenDecoHolder.chestsSeekerShares.Count, NativeArrayOptions.ClearMemory);
-							for (int i = peckPlayerSeek2.visibleProps.Length; i < forestGardenDecoHolder.chestsSeekerShares.Count; i++)
+							for (int i = revealedCount; i < forestGardenDecoHolder.chestsSeekerShares.Count; i++)
 							{
 								if (!peckSystem2.TryUpdateProp(propSpotInfo2, out peckPlayerSeek2.visibleProps))
 								{
@@ -185,8 +193,9 @@ public class PeckEffectStickyCurse : MonoBehaviour
 							propSpotInfo3 = peckSystem3.propSpots.FindPropSpot(forestGardenDecoHolder.chestsSeekerShares);
 							if (shipPlane2.visibleProps.Length < forestGardenDecoHolder.chestsSeekerShares.Count)
 							{
+								int revealedCount = shipPlane2.visibleProps.Length;
 								shipPlane2.visibleProps.Resize(forestGardenDecoHolder.chestsSeekerShares.Count, NativeArrayOptions.ClearMemory);
-								for (int j = shipPlane2.visibleProps.Length; j < forestGardenDecoHolder.chestsSeekerShares.Count; j++)
+								for (int j = revealedCount; j < forestGardenDecoHolder.chestsSeekerShares.Count; j++)
 								{
 									if (!peckSystem3.TryUpdateProp(propSpotInfo3, out shipPlane2.visibleProps))
 									{

@@ -5,7 +5,7 @@ public class PeckEffectTween : MonoBehaviour
 {
     private void Awake()
     {
-        bool flag = this.peckSystemReference == null;
+        bool flag = this.peckSystemReference.peckSystem == null;
         if (flag)
         {
             this.peckSystemReference = SingletonGameObject<PeckSystemReference>.FindSingleInstance(true);

@@ -27,6 +27,8 @@ public sealed class PeckPlayerReference : Il2CppSystem.ValueType
     {
         Il2CppClassPointerStore<PeckPlayerReference>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PeckPlayerReference");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PeckPlayerReference>.NativeClassPtr);
+        NativeFieldInfoPtr_playerAndPropSeekers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckPlayerReference>.NativeClassPtr, "playerAndPropSeekers");
+        NativeFieldInfoPtr_playerAndPropShips = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckPlayerReference>.NativeClassPtr, "playerAndPropShips");
         NativeFieldInfoPtr_referenceType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckPlayerReference>.NativeClassPtr, "referenceType");
         NativeFieldInfoPtr_specificPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckPlayerReference>.NativeClassPtr, "specificPlayer");
         NativeFieldInfoPtr_pose = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckPlayerReference>.NativeClassPtr, "pose");
@@ -148,4 +150,36 @@ public sealed class PeckPlayerReference : Il2CppSystem.ValueType
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pose)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, PeckPlayerSeek> playerAndPropSeekers
+    {
+    	get
+    	{
+    		IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerAndPropSeekers));
+    		return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, PeckPlayerSeek>>(value);
+    	}
+    	set
+    	{
+    		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    		IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerAndPropSeekers)), IL2CPP.Il2CppObjectBaseToPtr(value));
+    	}
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, ShipPlane> playerAndPropShips
+    {
+    	get
+    	{
+    		IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerAndPropShips));
+    		return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, ShipPlane>>(value);
+    	}
+    	set
+    	{
+    		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    		IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_playerAndPropShips)), IL2CPP.Il2CppObjectBaseToPtr(value));
+    	}
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_playerAndPropSeekers;
+
+    private static readonly IntPtr NativeFieldInfoPtr_playerAndPropShips;
 }

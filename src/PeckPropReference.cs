@@ -23,6 +23,7 @@ public sealed class PeckPropReference : Il2CppSystem.ValueType
         // lookup below uses it.
         Il2CppClassPointerStore<PeckPropReference>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PeckPropReference");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PeckPropReference>.NativeClassPtr);
+        NativeFieldInfoPtr_propRegistryRef = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckPropReference>.NativeClassPtr, "propRegistryRef");
         IntPtr classPtr = Il2CppClassPointerStore<PeckPropReference>.NativeClassPtr;
         NativeFieldInfoPtr_referenceType = IL2CPP.GetIl2CppField(classPtr, "referenceType");
         NativeFieldInfoPtr_specificProp = IL2CPP.GetIl2CppField(classPtr, "specificProp");
@@ -157,4 +158,20 @@ public sealed class PeckPropReference : Il2CppSystem.ValueType
         BackpackPocket,
         InBackpack
     }
+
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, PropPlane> propRegistryRef
+    {
+    	get
+    	{
+    		IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_propRegistryRef));
+    		return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, PropPlane>>(value);
+    	}
+    	set
+    	{
+    		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    		IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_propRegistryRef)), IL2CPP.Il2CppObjectBaseToPtr(value));
+    	}
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_propRegistryRef;
 }

@@ -61,6 +61,8 @@ public class PropShepherd : MonoBehaviour
         // that depend on its pointer.
         Il2CppClassPointerStore<PropShepherd>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PropShepherd");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PropShepherd>.NativeClassPtr);
+        NativeFieldInfoPtr_zone = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PropShepherd>.NativeClassPtr, "zone");
+        NativeFieldInfoPtr_propSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PropShepherd>.NativeClassPtr, "propSystem");
         NativeFieldInfoPtr_targetBody = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PropShepherd>.NativeClassPtr, "targetBody");
         NativeFieldInfoPtr_layerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PropShepherd>.NativeClassPtr, "layerMask");
         NativeFieldInfoPtr_logVerbose = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PropShepherd>.NativeClassPtr, "logVerbose");
@@ -138,4 +140,36 @@ public class PropShepherd : MonoBehaviour
             IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__overLapColliders)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    public unsafe TrackedPeckState zone
+    {
+    	get
+    	{
+    		IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zone));
+    		return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<TrackedPeckState>(value);
+    	}
+    	set
+    	{
+    		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    		IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zone)), IL2CPP.Il2CppObjectBaseToPtr(value));
+    	}
+    }
+
+    public unsafe TrackedPeckState propSystem
+    {
+    	get
+    	{
+    		IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_propSystem));
+    		return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<TrackedPeckState>(value);
+    	}
+    	set
+    	{
+    		IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    		IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_propSystem)), IL2CPP.Il2CppObjectBaseToPtr(value));
+    	}
+    }
+
+    private static readonly IntPtr NativeFieldInfoPtr_zone;
+
+    private static readonly IntPtr NativeFieldInfoPtr_propSystem;
 }

@@ -73,7 +73,7 @@ public class SimPressController : MonoBehaviour
                 return;
             }
 
-            peckContext.identity = NetworkServer.connections[peckContext.authority].identity;
+            peckContext.identity = NetworkServer.connections[peckContext.authority.connectionId].identity;
             
             // Tag types other than Power and Popup make no server-side change.
             switch (peckContext.tagController.tagType)
@@ -93,7 +93,7 @@ public class SimPressController : MonoBehaviour
                 case TagType.Popup:
                     
                     // if socializing and smoking
-                    if (peckContext.itemRoot.actionTag == Action.Socialize && (peckContext.tagController.name.ToLower().Contains("smoke") || peckContext.tagController.name.ToLower().Contains("smok")))
+                    if (peckContext.itemRoot.actionTag == ActionTag.Socialize && (peckContext.tagController.name.ToLower().Contains("smoke") || peckContext.tagController.name.ToLower().Contains("smok")))
                     { // Update TrackedPeckState values directly (server only)
                         // The match ignores case, and any tag name containing "smok" qualifies.
                         // The item's check value is copied onto the pressing player before the
@@ -113,7 +113,7 @@ public class SimPressController : MonoBehaviour
             // The values read at indices 5 and 2 are only logged.
             int localstate = pressedSystem.dynamicSystem.Value(pressedSystem.dynamicSYSTEM_propertyDynamicIndex, 5);
             int serverstate = pressedSystem.dynamicSystem.Value(pressedSystem.dynamicSYSTEM_propertyDynamicIndex, 2);
-            pressedSystem.dynamicSystem.ApplyValue(pressedSystem.dynamicSYSTEM_propertyDynamicIndex, pressedSystem.currentState); // Austin = 4 WillPECK = 5
+            pressedSystem.dynamicSystem.ApplyValue(pressedSystem.dynamicSYSTEM_propertyDynamicIndex, pressedSystem.state); // Austin = 4 WillPECK = 5
 
             if (logVerbose || true)
                 Debug.Log($"SimPressController: Restored prior {localstate} to Server {serverstate} for {peckContext.tagController.name}",this);

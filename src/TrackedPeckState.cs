@@ -12,6 +12,12 @@ public class TrackedPeckState : MonoBehaviour
 	{
 		Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TrackedPeckState");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr);
+		NativeMethodInfoPtr_TryGetSeeker = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, false, "TryGetSeeker", "System.Boolean", "PlayerCharacter", "SeekerPropRoomInfo");
+		NativeMethodInfoPtr_UpdateSeekersInv = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, false, "UpdateSeekersInv", "System.Void", "System.Int32", "PeckSystem.PropsQualities");
+		NativeFieldInfoPtr_dynamicSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, "dynamicSystem");
+		NativeFieldInfoPtr_dynamicSYSTEM_propertyDynamicIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, "dynamicSYSTEM_propertyDynamicIndex");
+		NativeFieldInfoPtr_pack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, "pack");
+		NativeFieldInfoPtr_totalInstantInv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, "totalInstantInv");
 		NativeFieldInfoPtr_state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, "state");
 		NativeFieldInfoPtr_peckIdentifier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, "peckIdentifier");
 		NativeFieldInfoPtr_logVerbose = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, "logVerbose");
@@ -100,4 +106,68 @@ public class TrackedPeckState : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_SendExecuteDynamicState;
 	private static readonly IntPtr NativeMethodInfoPtr_add_OnStateChange;
 	private static readonly IntPtr NativeMethodInfoPtr_remove_OnStateChange;
+
+	public unsafe DynamicSystem dynamicSystem
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dynamicSystem));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<DynamicSystem>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dynamicSystem)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe int dynamicSYSTEM_propertyDynamicIndex
+	{
+		get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dynamicSYSTEM_propertyDynamicIndex));
+		set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dynamicSYSTEM_propertyDynamicIndex)) = value;
+	}
+
+	public unsafe int pack
+	{
+		get => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pack));
+		set => *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pack)) = value;
+	}
+
+	public unsafe float totalInstantInv
+	{
+		get => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalInstantInv));
+		set => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_totalInstantInv)) = value;
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_dynamicSystem;
+
+	private static readonly IntPtr NativeFieldInfoPtr_dynamicSYSTEM_propertyDynamicIndex;
+
+	private static readonly IntPtr NativeFieldInfoPtr_pack;
+
+	private static readonly IntPtr NativeFieldInfoPtr_totalInstantInv;
+
+	public unsafe bool TryGetSeeker(PlayerCharacter player, out SeekerPropRoomInfo seeker)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(player);
+		IntPtr seekerPtr = IntPtr.Zero;
+		args[1] = (IntPtr)(&seekerPtr);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetSeeker, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		seeker = seekerPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<SeekerPropRoomInfo>(seekerPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe void UpdateSeekersInv(int seekerId, PeckSystem.PropsQualities propsQualities)
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&seekerId);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(propsQualities);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSeekersInv, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_TryGetSeeker;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateSeekersInv;
 }

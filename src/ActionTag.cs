@@ -1,0 +1,7 @@
+/// <summary>
+/// The action an item is for.
+/// </summary>
+public enum ActionTag
+{
+	Socialize
+}
