@@ -2,6 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// AddBlock appends without checking for duplicates and throws if _blocks was never assigned.
+/// Blocks subscribe while their connection is enabled.
 /// </summary>
 public class PeckBus : ScriptableObject
 {
@@ -13,4 +14,6 @@ public class PeckBus : ScriptableObject
 
     // Methods
     public void AddBlock(PeckSystemBlock peckSystemBlock) { _blocks.Add(peckSystemBlock); }
+    public void Subscribe(PeckSystemBlock peckSystemBlock) { AddBlock(peckSystemBlock); }
+    public void UnSubscribe(PeckSystemBlock peckSystemBlock) { _blocks.Remove(peckSystemBlock); }
 }

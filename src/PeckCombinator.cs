@@ -7,6 +7,14 @@ public class PeckCombinator : MonoBehaviour
 	private void Awake()
 	{
 		this.block = base.GetComponent<PeckSystemBlock>();
+		// Each change of a watched system checks the rules again.
+		foreach (PeckCombinator.PeckRule rule in this.rules)
+		{
+			foreach (TrackedPeckState system in rule.bestSystemsList)
+			{
+				system.OnStateChange += this.OnChange;
+			}
+		}
 	}
 
 	private bool AreAllConditionsMet()
@@ -69,6 +77,8 @@ public class PeckCombinator : MonoBehaviour
 	[HideInInspector]
 	public bool conditionIsMet;
 
+	private PeckSystemBlock block;
+
 	[Serializable]
 	public struct PeckRule
 	{
@@ -79,7 +89,7 @@ public class PeckCombinator : MonoBehaviour
 				// An assigned block overrides the rule's own systems list.
 				if (this.block != null)
 				{
-					return this.block.Systems;
+					return this.block.systems;
 				}
 				return this.systems;
 			}

@@ -34,10 +34,10 @@ public class PeckEffectAnimator : MonoBehaviour
     {
         get
         {
-            nint field = FieldAddress(NativeFieldInfoPtr_systemReference);
+            nint @field = FieldAddress(NativeFieldInfoPtr_systemReference);
             // There is no setter; the getter boxes the value stored in the field using the
             // PeckSystemReference class pointer.
-            return new PeckSystemReference(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<PeckSystemReference>.NativeClassPtr, field));
+            return new PeckSystemReference(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<PeckSystemReference>.NativeClassPtr, @field));
         }
     }
 

@@ -108,4 +108,26 @@ public sealed class PeckOutputRules : Il2CppSystem.ValueType
             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (nint)((byte*)objectPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mapStates)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
+
+    /// <summary>
+    /// Finds where a peck's output goes: the first system, of the block's then the bus's blocks', that is in
+    /// the state these rules give for the peck's state (the specific state, the mapped one, or the same).
+    /// </summary>
+    public (bool socket, TrackedPeckState peckSystem) CheckRules(PeckContext peckContext, PeckBus bus, PeckSystemBlock block)
+    {
+        int state = peckContext.currentStateID;
+        int wanted = stateMode == PeckSwitch.StateMode.Specific ? specificState
+            : stateMode == PeckSwitch.StateMode.Map ? mapStates[state]
+            : state;
+        var candidates = new System.Collections.Generic.List<PeckSystemBlock> { block };
+        if (bus != null)
+            foreach (PeckSystemBlock busBlock in bus.blocks)
+                candidates.Add(busBlock);
+        foreach (PeckSystemBlock candidate in candidates)
+            if (candidate != null)
+                foreach (TrackedPeckState system in candidate.systems)
+                    if (system.state == wanted)
+                        return (true, system);
+        return (false, null);
+    }
 }

@@ -23,6 +23,8 @@ public sealed class PeckStateFilter : Il2CppSystem.ValueType
 	{
 		Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PeckStateFilter");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr);
+		NativeMethodInfoPtr_ApplyState = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr, false, "ApplyState", "System.Void", "PeckContext");
+		NativeMethodInfoPtr_Destroy = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr, false, "Destroy", "System.Void");
 		NativeFieldInfoPtr_filterType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr, "filterType");
 		NativeFieldInfoPtr_specificStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr, "specificStates");
 		NativeMethodInfoPtr_ShouldPeck_Public_Boolean_PeckContext_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr, 100666347);
@@ -84,6 +86,26 @@ public sealed class PeckStateFilter : Il2CppSystem.ValueType
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
+	/// <summary>A filter that lets every state through: a new one, whose zeroed filterType is Always.</summary>
+	public static PeckStateFilter Everything => new PeckStateFilter();
+
+	/// <summary>Whether a peck into this state passes: always, or where specificStates marks the state.</summary>
+	public bool Accepts(int state)
+	{
+		if (filterType == FilterType.Always)
+		{
+			return true;
+		}
+		Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool> states = specificStates;
+		return states != null && state < states.Length && states[state];
+	}
+
+	/// <summary>Whether the state the peck leads to passes.</summary>
+	public bool Check(PeckContext peckContext)
+	{
+		return Accepts(peckContext.currentStateID);
+	}
+
 	public PeckStateFilter(IntPtr pointer)
 		: base(pointer)
 	{
@@ -97,4 +119,21 @@ public sealed class PeckStateFilter : Il2CppSystem.ValueType
 		: base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr))
 	{
 	}
+
+	public unsafe void ApplyState(PeckContext peckContext)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(peckContext));
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyState, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void Destroy()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyState;
+	private static readonly IntPtr NativeMethodInfoPtr_Destroy;
 }

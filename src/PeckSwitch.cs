@@ -457,6 +457,11 @@ public class PeckSwitch : MonoBehaviour
 		// before any field or method lookup so that its static setup has run.
 		Il2CppClassPointerStore<PeckSwitch>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PeckSwitch");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PeckSwitch>.NativeClassPtr);
+		NativeMethodInfoPtr_SwitchOnAll = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeckSwitch>.NativeClassPtr, false, "SwitchOnAll", "System.Void", "System.Boolean", "System.Boolean", "System.Boolean");
+		NativeMethodInfoPtr_Switch = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeckSwitch>.NativeClassPtr, false, "Switch", "System.Void", "System.Boolean");
+		NativeFieldInfoPtr_useTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckSwitch>.NativeClassPtr, "useTimer");
+		NativeFieldInfoPtr_pressSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckSwitch>.NativeClassPtr, "pressSystem");
+		NativeFieldInfoPtr_stateSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckSwitch>.NativeClassPtr, "stateSystem");
 		NativeFieldInfoPtr_trackedStateSystem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckSwitch>.NativeClassPtr, "trackedStateSystem");
 		NativeFieldInfoPtr_customCrosshairPoint = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckSwitch>.NativeClassPtr, "customCrosshairPoint");
 		NativeFieldInfoPtr_showTap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckSwitch>.NativeClassPtr, "showTap");
@@ -488,4 +493,65 @@ public class PeckSwitch : MonoBehaviour
 		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PeckSwitch>.NativeClassPtr, 100666356);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PeckSwitch>.NativeClassPtr, 100666357);
 	}
+
+	public unsafe bool useTimer
+	{
+		get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useTimer));
+		set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useTimer)) = value;
+	}
+
+	public unsafe TrackedPeckState pressSystem
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pressSystem));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<TrackedPeckState>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pressSystem)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe TrackedPeckState stateSystem
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stateSystem));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<TrackedPeckState>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stateSystem)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_useTimer;
+
+	private static readonly IntPtr NativeFieldInfoPtr_pressSystem;
+
+	private static readonly IntPtr NativeFieldInfoPtr_stateSystem;
+
+	public unsafe void SwitchOnAll(bool predict, bool force, bool silent)
+	{
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&predict);
+		args[1] = (IntPtr)(&force);
+		args[2] = (IntPtr)(&silent);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SwitchOnAll, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void Switch(bool on)
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&on);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Switch, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	private static readonly IntPtr NativeMethodInfoPtr_SwitchOnAll;
+	private static readonly IntPtr NativeMethodInfoPtr_Switch;
 }

@@ -27,8 +27,11 @@ public partial class ProgressDisplay : MonoBehaviour
 
     public void Awake()
     {
-        // Per-instance copy, released in OnDestroy.
-        _materialInstance = new Material(targetRenderer.materials[submeshIndex]);
+        // Per-instance copy, released in OnDestroy, shown on the display's submesh.
+        Material[] materials = targetRenderer.materials;
+        _materialInstance = new Material(materials[submeshIndex]);
+        materials[submeshIndex] = _materialInstance;
+        targetRenderer.materials = materials;
     }
 
     public virtual void OccasionalUpdate()

@@ -24,8 +24,7 @@ public class TrackedPeckState : MonoBehaviour
 		NativeMethodInfoPtr_InitSnapshot = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, false, "InitSnapshot", "System.Void");
 		NativeMethodInfoPtr_ExecuteDynamicState = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, false, "ExecuteDynamicState", "System.Void", "System.String", "System.String", "System.String");
 		NativeMethodInfoPtr_SendExecuteDynamicState = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, false, "SendExecuteDynamicState", "System.Void");
-		NativeMethodInfoPtr_add_OnStateChange = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, false, "add_OnStateChange", "System.Void", "System.Action<PeckContext>");
-		NativeMethodInfoPtr_remove_OnStateChange = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, false, "remove_OnStateChange", "System.Void", "System.Action<PeckContext>");
+		NativeFieldInfoPtr_OnStateChange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr, "OnStateChange");
 	}
 
 	public TrackedPeckState() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TrackedPeckState>.NativeClassPtr))
@@ -59,11 +58,28 @@ public class TrackedPeckState : MonoBehaviour
 		set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logVerbose)) = value;
 	}
 
-	/// <summary>Raised natively each time the state changes, with the peck that changed it.</summary>
+	/// <summary>
+	/// Raised natively each time the state changes, with the peck that changed it. The handlers are kept in
+	/// the event's native field, as the event's own add and remove do.
+	/// </summary>
 	public event Action<PeckContext> OnStateChange
 	{
-		add => InvokeWithDelegate(NativeMethodInfoPtr_add_OnStateChange, value);
-		remove => InvokeWithDelegate(NativeMethodInfoPtr_remove_OnStateChange, value);
+		add => onStateChange = Il2CppSystem.Delegate.Combine(onStateChange, (Il2CppSystem.Action<PeckContext>)value).Cast<Il2CppSystem.Action<PeckContext>>();
+		remove => onStateChange = Il2CppSystem.Delegate.Remove(onStateChange, (Il2CppSystem.Action<PeckContext>)value)?.Cast<Il2CppSystem.Action<PeckContext>>();
+	}
+
+	private unsafe Il2CppSystem.Action<PeckContext> onStateChange
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChange));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<PeckContext>>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnStateChange)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
 	}
 
 	/// <summary>Keeps the current state as the one a later press is measured against.</summary>
@@ -90,13 +106,6 @@ public class TrackedPeckState : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	private unsafe void InvokeWithDelegate(IntPtr method, Action<PeckContext> handler)
-	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.Action<PeckContext>>(handler));
-		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
 
 	private static readonly IntPtr NativeFieldInfoPtr_state;
 	private static readonly IntPtr NativeFieldInfoPtr_peckIdentifier;
@@ -104,8 +113,7 @@ public class TrackedPeckState : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_InitSnapshot;
 	private static readonly IntPtr NativeMethodInfoPtr_ExecuteDynamicState;
 	private static readonly IntPtr NativeMethodInfoPtr_SendExecuteDynamicState;
-	private static readonly IntPtr NativeMethodInfoPtr_add_OnStateChange;
-	private static readonly IntPtr NativeMethodInfoPtr_remove_OnStateChange;
+	private static readonly IntPtr NativeFieldInfoPtr_OnStateChange;
 
 	public unsafe DynamicSystem dynamicSystem
 	{

@@ -53,15 +53,15 @@ namespace UnityEngine
 
         public static T FindObjectOfType<T>() where T : Object => FindAnyObjectByType<T>();
 
-        // The loaded objects of the type; components and GameObjects count only on active objects.
-        public static T[] FindObjectsOfType<T>() where T : Object
+        // The loaded objects of the type; components and GameObjects count only on active objects unless inactive ones are asked for.
+        public static T[] FindObjectsOfType<T>(bool includeInactive = false) where T : Object
         {
             var found = new System.Collections.Generic.List<T>();
             foreach (Object o in EngineLoop.s_Objects.ToArray())
             {
                 if (o.m_Destroyed || o is not T t) continue;
                 GameObject go = o as GameObject ?? (o as Component)?.m_GameObject;
-                if (o is Component && go is null || go is not null && !go.activeInHierarchy) continue;
+                if (o is Component && go is null || !includeInactive && go is not null && !go.activeInHierarchy) continue;
                 found.Add(t);
             }
             return found.ToArray();
