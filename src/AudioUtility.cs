@@ -201,4 +201,15 @@ public static partial class AudioUtility
         int y = Mathf.FloorToInt(Mathf.Clamp01(position.y) * (terrainData.detailHeight - 1));
         return terrainData.GetDetailLayer(x, y, 1, 1, prototypeIndex)[0, 0];
     }
+
+    /// <summary>A readable copy of the texture, for reading its pixels at runtime.</summary>
+    public static Texture2D Copy(this Texture2D texture)
+    {
+        var copy = new Texture2D(texture.width, texture.height);
+        for (int y = 0; y < texture.height; y++)
+            for (int x = 0; x < texture.width; x++)
+                copy.SetPixel(x, y, texture.GetPixel(x, y));
+        copy.Apply();
+        return copy;
+    }
 }
