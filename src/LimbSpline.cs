@@ -1,11 +1,14 @@
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
+using UnityEngine.Splines;
 
 public class LimbSpline : MonoBehaviour
 {
     public Transform startTransform;
     public Transform handleTransform;
     public Transform endTransform;
+
+    public SplineContainer splineContainer;
 
     public string startName;
     public string handleName;
@@ -79,12 +82,12 @@ public class LimbSpline : MonoBehaviour
         meshRenderer = FindAnyObjectByType<SplineObject>()?.armMesh?.GetComponent<MeshRenderer>();
         meshFilter = FindAnyObjectByType<SplineObject>()?.armMesh?.GetComponent<MeshFilter>();
 
+        RefreshShaderMode();
+
         if (meshRenderer != null)
         {
             meshRenderer.material = materialInstance;
         }
-
-        RefreshShaderMode();
 
         if (meshFilter != null)
         {
