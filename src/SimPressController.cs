@@ -23,6 +23,9 @@ public class SimPressController : MonoBehaviour
                     // Both systems are snapshotted in Awake, before any press can change them.
                     switchComponent.pressSystem.InitSnapshot();
                     switchComponent.stateSystem.InitSnapshot();
+                    // A change of the press system is a press of this switch.
+                    TrackedPeckState pressSystem = switchComponent.pressSystem;
+                    pressSystem.OnStateChange += peckContext => PressPeck(peckContext, pressSystem);
                     if (switchComponent.stateSystem.logVerbose || true)
                         Debug.Log($"SimPressController Awake: Initialized snapshot for {switchComponent.name}", switchComponent);
                 }

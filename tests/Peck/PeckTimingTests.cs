@@ -1,0 +1,73 @@
+using UnityEngine;
+using Xunit;
+
+public class PeckTimingTests
+{
+    public PeckTimingTests() => EngineLoop.Reset();
+
+    [Fact]
+    public void TimerStartsChangesAndFinishesOnce()
+    {
+        var timer = new GameObject("timer").AddComponent<PeckEffectTimer>();
+        timer.duration = 1f;
+        string events = "";
+        timer.onTimerStart += () => events += "start;";
+        timer.onTimerChange = () => events += "change;";
+        timer.onTimerFinish += () => events += "finish;";
+
+        timer.SetTimerActive(true);
+        timer.OccasionalUpdate();
+        Assert.Equal(1f, timer.GetTimeRemaining(), 3);
+
+        EngineLoop.Step(30);
+        timer.SetTimerActive(true);
+        Assert.Equal(0.5f, timer.GetNormalizedTimeRemaining(), 2);
+
+        EngineLoop.Step(31);
+        timer.OccasionalUpdate();
+        timer.OccasionalUpdate();
+        Assert.Equal("start;change;finish;change;", events);
+        Assert.False(timer.timerActive);
+    }
+
+    [Fact]
+    public void AcceptedPeckTurnsTheObjectHalfwayThenOver()
+    {
+        var go = new GameObject("tween");
+        go.SetActive(false);
+        var tween = go.AddComponent<PeckEffectTween>();
+        var tracked = go.AddComponent<TrackedPeckState>();
+        tween.peckSystemReference.peckSystem = tracked;
+        tween.occasionalPartner = go.AddComponent<OccasionalPartner>();
+        tween.duration = 0.2f;
+        go.SetActive(true);
+
+        tween.occasionalPartner.internalTime = 5f;
+        tween.peckSystemReference.Peck(NativeSide.Context(1), tracked);
+        tween.occasionalPartner.internalTime = 5.1f;
+        tween.UpdateTween(0f);
+        Assert.Equal(90f, tween.transform.localRotation.eulerAngles.x, 1);
+
+        tween.occasionalPartner.internalTime = 5.3f;
+        tween.UpdateTween(0f);
+        Assert.Equal(-1f, tween.transform.up.y, 3);
+    }
+
+    [Fact]
+    public void RejectedPeckLeavesTheTweenWhereItWas()
+    {
+        var go = new GameObject("tween");
+        go.SetActive(false);
+        var tween = go.AddComponent<PeckEffectTween>();
+        var tracked = go.AddComponent<TrackedPeckState>();
+        tween.peckSystemReference.peckSystem = tracked;
+        tween.occasionalPartner = go.AddComponent<OccasionalPartner>();
+        tween.stateFilter = new PeckStateFilter { filterType = PeckStateFilter.FilterType.OnSpecificStates };
+        go.SetActive(true);
+
+        tween.occasionalPartner.internalTime = 5f;
+        tween.peckSystemReference.Peck(NativeSide.Context(1), tracked);
+
+        Assert.Equal(0f, tween.timeAtPeck);
+    }
+}
