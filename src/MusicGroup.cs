@@ -4,6 +4,19 @@ using UnityEngine;
 
 public class MusicGroup : ScriptableObject
 {
+	public MusicGroup()
+	{
+	}
+
+	/// <summary>A group that starts on the given beat and plays in the rooms named (by name hash).</summary>
+	public MusicGroup(int currentBeat, params int[] rooms)
+	{
+		CurrentBeat = currentBeat;
+		Rooms = rooms;
+	}
+
+	public int[] Rooms { get; private set; }
+
 	public float Duration { get; private set; }
 
 	public bool SyncToTimeOfDay;

@@ -40,4 +40,10 @@ public class MusicPlayer : UnityEngine.MonoBehaviour
     /// only this class can assign it.
     /// </summary>
     public static AudioVolume MusicMuteVol { get; private set; }
+
+    /// <summary>The group this player was last asked to play.</summary>
+    public MusicGroup lastQueuedClip;
+
+    /// <summary>Queues the group to play next.</summary>
+    public void Play(MusicGroup group) { lastQueuedClip = group; }
 }

@@ -16,7 +16,7 @@ public class PeckEffectMusicPlayer : MonoBehaviour {
   public MusicGroup[] musicGroupsPerState = new[] {
     new MusicGroup(0, Animator.StringToHash("Room 00")),
     new MusicGroup(0, Animator.StringToHash("Room 01"), Animator.StringToHash("Room 11")),
-    new MusicGroup(0, Animator.StringToHash("Room 02"), Animator.StringToHash("Room 21")),
+    new MusicGroup(0, Animator.StringToHash("Room 02"), Animator.StringToHash("Room 12")),
     new MusicGroup(0, Animator.StringToHash("Room 03")),
     new MusicGroup(0, Animator.StringToHash("Room 04")),
     new MusicGroup(0, Animator.StringToHash("Room 05")),

@@ -34,7 +34,7 @@ public class PegTileMusicConnector : MonoBehaviour
         // The check runs in a scheduled callback rather than at the call, so the queued clip and
         // _playing are read when it fires. The offset is the negated local preview delay: a delay
         // of 0.5 gives -0.5.
-        SceneContext.Instance.TimeDirector.ScheduleAction(-1*musicPlayer.localPreviewDelay, (Il2CppSystem.Action<double>)(_ =>
+        SceneContext.Instance.TimeDirector.ScheduleAction(-1*musicPlayer.localPreviewDelay, (Il2CppSystem.Action<double>)(Action<double>)(_ =>
         {
             // This is read inside the callback, so a clip queued between scheduling and firing is
             // the one tested.

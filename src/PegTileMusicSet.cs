@@ -22,6 +22,15 @@ public class PegTileMusicSet : ScriptableObject
 		Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PegTileMusicSet");
 		// Runs the native static initializer before any field or method of the class is touched.
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr);
+		NativeFieldInfoPtr_peg1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr, "peg1");
+		NativeFieldInfoPtr_peg2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr, "peg2");
+		NativeFieldInfoPtr_peg3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr, "peg3");
+		NativeFieldInfoPtr_peg4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr, "peg4");
+		NativeFieldInfoPtr_peg5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr, "peg5");
+		NativeFieldInfoPtr_peg6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr, "peg6");
+		NativeFieldInfoPtr_peg7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr, "peg7");
+		NativeFieldInfoPtr_peg8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr, "peg8");
+		NativeFieldInfoPtr_peg9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr, "peg9");
 		NativeFieldInfoPtr_musicGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr, "musicGroup");
 		NativeFieldInfoPtr_mappings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr, "mappings");
 		NativeMethodInfoPtr_FindMusicGroupAndIndex_Public_MusicGroup_PropGroup_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr, 100664943);
@@ -126,5 +135,186 @@ public class PegTileMusicSet : ScriptableObject
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mappings));
 			IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
+	}
+
+	public unsafe PegTileMusicSet.PegClips peg1
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg1));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PegTileMusicSet.PegClips>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe PegTileMusicSet.PegClips peg2
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg2));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PegTileMusicSet.PegClips>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe PegTileMusicSet.PegClips peg3
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg3));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PegTileMusicSet.PegClips>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg3)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe PegTileMusicSet.PegClips peg4
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg4));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PegTileMusicSet.PegClips>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg4)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe PegTileMusicSet.PegClips peg5
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg5));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PegTileMusicSet.PegClips>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg5)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe PegTileMusicSet.PegClips peg6
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg6));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PegTileMusicSet.PegClips>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg6)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe PegTileMusicSet.PegClips peg7
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg7));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PegTileMusicSet.PegClips>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg7)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe PegTileMusicSet.PegClips peg8
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg8));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PegTileMusicSet.PegClips>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg8)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	public unsafe PegTileMusicSet.PegClips peg9
+	{
+		get
+		{
+			IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg9));
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<PegTileMusicSet.PegClips>(value);
+		}
+		set
+		{
+			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_peg9)), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_peg1;
+
+	private static readonly IntPtr NativeFieldInfoPtr_peg2;
+
+	private static readonly IntPtr NativeFieldInfoPtr_peg3;
+
+	private static readonly IntPtr NativeFieldInfoPtr_peg4;
+
+	private static readonly IntPtr NativeFieldInfoPtr_peg5;
+
+	private static readonly IntPtr NativeFieldInfoPtr_peg6;
+
+	private static readonly IntPtr NativeFieldInfoPtr_peg7;
+
+	private static readonly IntPtr NativeFieldInfoPtr_peg8;
+
+	private static readonly IntPtr NativeFieldInfoPtr_peg9;
+
+	/// <summary>
+	/// The music groups of one peg tile; a native object the set holds for each of its nine pegs.
+	/// </summary>
+	public class PegClips : Il2CppSystem.Object
+	{
+		static PegClips()
+		{
+			Il2CppClassPointerStore<PegClips>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PegTileMusicSet>.NativeClassPtr, "PegClips");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PegClips>.NativeClassPtr);
+			NativeFieldInfoPtr_clips = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PegClips>.NativeClassPtr, "clips");
+		}
+
+		public PegClips() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PegClips>.NativeClassPtr))
+		{
+		}
+
+		public PegClips(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public unsafe Il2CppReferenceArray<MusicGroup> clips
+		{
+			get
+			{
+				IntPtr value = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clips));
+				return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<MusicGroup>>(value);
+			}
+			set
+			{
+				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clips)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			}
+		}
+
+		private static readonly IntPtr NativeFieldInfoPtr_clips;
 	}
 }

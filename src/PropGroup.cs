@@ -1,6 +1,15 @@
 public enum PropGroup
 {
 	NoPropGroup = 0,
+	One = 1,
+	Two = 2,
+	Three = 3,
+	Four = 4,
+	Five = 5,
+	Six = 6,
+	Seven = 7,
+	Eight = 8,
+	Nine = 9,
 	FmRadioDock = 10,
 	SalonBrush = 15,
 	WallHook = 16,
