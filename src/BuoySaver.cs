@@ -10,7 +10,7 @@ public class BuoySaver : MonoBehaviour
 
     private void Awake()
     {
-
+        propHome.onChangeServer += new System.Action<PropHome, Prop, Prop>(OnChangeServer);
     }
     private void OnChangeServer(PropHome propHome, Prop oldProp, Prop newProp)
     {
