@@ -37,6 +37,20 @@ public class AudioProxyTests
         Assert.NotNull(asc.soundStarted);
         asc.Stop(true);
 
+        var radio = new GameObject("radio").AddComponent<FmRadioPlayer>();
+        var dial = new GameObject("dial").AddComponent<FmRadioDial>();
+        radio.fmRadioDial = dial;
+        radio.transitionSound = loop;
+        Assert.Same(dial, radio.fmRadioDial);
+        Assert.Same(loop, radio.transitionSound);
+        radio.SyncToTimeOfTheDay();
+
+        var train = new GameObject("train").AddComponent<TrainAudio>();
+        train.WhooshSound = loop;
+        train.Parent = train.gameObject;
+        Assert.Same(loop, train.WhooshSound);
+        Assert.Same(train.gameObject, train.Parent);
+
         var music = Native<MusicManager>();
         var log = new Il2CppSystem.Collections.Generic.List<GUIContent>();
         music._guiDebugLog = log;
