@@ -22,11 +22,7 @@ public sealed class Launcher : Il2CppSystem.ValueType
 
 	private static readonly System.IntPtr NativeMethodInfoPtr_Launch_Public_Void_Prop_0;
 
-<<<<<<< HEAD
 	private static readonly System.IntPtr NativeMethodInfoPtr_Use;
-=======
-	private static readonly System.IntPtr NativeMethodInfoPtr_Use_Public_Void_ControllerType_0;
->>>>>>> player
 
 	public unsafe bool justDrop
 	{
@@ -158,18 +154,6 @@ public sealed class Launcher : Il2CppSystem.ValueType
 	/// Returns the address of a field inside this boxed object; it is only valid while the object
 	/// is alive and not moved.
 	/// </summary>
-	/// <summary>
-	/// Launches as used by the given hand, on the unboxed receiver like Launch.
-	/// </summary>
-	public unsafe void Use(interactOnPurpose.ControllerType controllerType)
-	{
-		System.IntPtr native_exception;
-		System.IntPtr* native_method_params = stackalloc System.IntPtr[1];
-		native_method_params[0] = (System.IntPtr)(&controllerType);
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Use_Public_Void_ControllerType_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)native_method_params, out native_exception);
-		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(native_exception);
-	}
-
 	private unsafe System.IntPtr FieldAddress(System.IntPtr fieldInfo)
 	{
 		byte* objectStart = (byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -216,10 +200,6 @@ public sealed class Launcher : Il2CppSystem.ValueType
 		// The method is found by metadata token, not by name, so it stays tied to this exact
 		// overload.
 		NativeMethodInfoPtr_Launch_Public_Void_Prop_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Launcher>.NativeClassPtr, 100666453);
-<<<<<<< HEAD
 		NativeMethodInfoPtr_Use = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Launcher>.NativeClassPtr, false, "Use", "System.Void", "interactOnPurpose.ControllerType");
-=======
-		NativeMethodInfoPtr_Use_Public_Void_ControllerType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Launcher>.NativeClassPtr, false, "Use", "System.Void", "interactOnPurpose.ControllerType");
->>>>>>> player
 	}
 }
