@@ -23,8 +23,8 @@ public class FoldingMapMaterialSetter : MonoBehaviour
         }
     }
 
-    PeckSystemReference peckSystemReference;
-    Renderer[] renderers;
-    Material[] materials;
+    public PeckSystemReference peckSystemReference;
+    public Renderer[] renderers;
+    public Material[] materials;
     public bool logVerbose;
 }

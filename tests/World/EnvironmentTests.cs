@@ -95,4 +95,23 @@ public class EnvironmentTests
         Assert.Equal(8, Gizmos.Drawn.Count(call => call.shape == "Line"));
         Assert.Single(Gizmos.Drawn, call => call.shape == "WireSphere");
     }
+
+    [Fact]
+    public void FoldingMapTakesTheMaterialOfItsFoldedState()
+    {
+        var setter = new GameObject("map").AddComponent<FoldingMapMaterialSetter>();
+        var flat = new Material((Shader)null);
+        var folds = new[] { new Material((Shader)null), new Material((Shader)null), new Material((Shader)null) };
+        var paper = new GameObject("paper").AddComponent<MeshRenderer>();
+        paper.sharedMaterials = new[] { flat, folds[0] };
+        setter.renderers = new Renderer[] { paper };
+        setter.materials = folds;
+        setter.peckSystemReference.peckSystem = setter.gameObject.AddComponent<TrackedPeckState>();
+        setter.peckSystemReference.peckSystem.state = 2;
+
+        setter.UpdateToMatchState();
+
+        Assert.Same(flat, paper.sharedMaterials[0]);
+        Assert.Same(folds[2], paper.sharedMaterials[1]);
+    }
 }
