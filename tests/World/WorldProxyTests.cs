@@ -34,6 +34,22 @@ public class WorldProxyTests
         trigger.EnterTrigger(null);
         Assert.Same(onEnter, trigger.OnEnter);
 
+        var disco = new GameObject("disco").AddComponent<DiscoLighting>();
+        disco.propertyBlockHelper = disco.gameObject.AddComponent<PropertyBlockHelper>();
+        disco.specificColor = Color.red;
+        Assert.Same(disco.propertyBlockHelper, disco.GetComponent<PropertyBlockHelper>());
+        Assert.Equal(Color.red, disco.specificColor);
+
+        var clock = new GameObject("clock").AddComponent<LobbyClock>();
+        clock.hourHand = clock.transform;
+        clock.Update();
+        Assert.Same(clock.transform, clock.hourHand);
+
+        var dream = new GameObject("dream").AddComponent<RentaNex.Dream.Dream>();
+        dream.currentCameraIndex = 2;
+        dream.PlayDreamSound(null);
+        Assert.Equal(2, dream.currentCameraIndex);
+
         var region = new CullingRegion();
         var location = new GameObject("location").AddComponent<CullingLocation>();
         location.region = region;
