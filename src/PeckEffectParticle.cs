@@ -1,4 +1,5 @@
 using System;
+using AudioSystem;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
