@@ -11,16 +11,6 @@ using FishNet.Managing;
 
 using Shipmate;
 
-using Shipmate.Gameplay.Player;
-
-using Shipmate.Multiplayer;
-
-using Shipmate.Player;
-
-using Shipmate.SaveLoad;
-
-using Shipmate.Util;
-
 using TMPro;
 
 using UnityEngine;

@@ -22,6 +22,8 @@ public class RemotePlayerDebugOperationBase : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_RemotePlayerResponse_RemotePlayerRequest_0;
     
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_ALL_OPERATIONS;
     
     static RemotePlayerDebugOperationBase()
     {
@@ -38,6 +40,24 @@ public class RemotePlayerDebugOperationBase : Il2CppSystem.Object
         NativeMethodInfoPtr_get_ResponseName_Public_Virtual_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RemotePlayerDebugOperationBase>.NativeClassPtr, 100669338);
         NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_RemotePlayerResponse_RemotePlayerRequest_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RemotePlayerDebugOperationBase>.NativeClassPtr, 100669339);
         NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RemotePlayerDebugOperationBase>.NativeClassPtr, 100669340);
+        NativeFieldInfoPtr_ALL_OPERATIONS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RemotePlayerDebugOperationBase>.NativeClassPtr, "ALL_OPERATIONS");
+    }
+
+    /// <summary>
+    /// Every operation the player can perform, read from the native static field.
+    /// </summary>
+    public static unsafe Il2CppReferenceArray<RemotePlayerDebugOperationBase> ALL_OPERATIONS
+    {
+        get
+        {
+            IntPtr value;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ALL_OPERATIONS, &value);
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<RemotePlayerDebugOperationBase>>(value);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ALL_OPERATIONS, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
     }
 
     public virtual unsafe string Section

@@ -2,9 +2,6 @@ using System;
 using System.Reflection;
 using Fenrotro;
 using Fenrotro.Utils;
-using Fenrotro.Components;
-using Fenrotro.Networking;
-using Fenrotro.Characters;
 using UnityEngine;
 using UnityEngine.Rendering;
 using Il2CppSystem.Collections.Generic;
@@ -60,7 +57,7 @@ public class RemotePlayerDebugHandler : MonoBehaviour
             {
                 if(opId == op.GetType().GetCustomAttribute<RemotePlayerDebugOperationAttribute>(false).operationName)
                 {
-                    toReturn.responses.Add(op.Perform(req.identifyingGuid, opId, toReturn));
+                    toReturn.responses.Add(op.Execute(req));
                 }
             }
         }
