@@ -10,4 +10,20 @@ public class SaveIdentity : MonoBehaviour
 	/// </summary>
 	[NonSerialized]
 	public string saveGuid;
+
+	/// <summary>
+	/// Names the value this identity keeps in the save.
+	/// </summary>
+	[NonSerialized]
+	public string saveName;
+
+	/// <summary>
+	/// The value saved for this identity under saveName, read back from its JSON; the default when
+	/// nothing is saved.
+	/// </summary>
+	public T GetAndJSONFromUser<T>()
+	{
+		string json = SaveManager.GetStringValue(saveGuid + saveName);
+		return string.IsNullOrEmpty(json) ? default : JsonUtility.FromJson<T>(json);
+	}
 }

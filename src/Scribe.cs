@@ -417,9 +417,9 @@ public class Scribe : MonoBehaviour
 			get
 			{
 				System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_commandMessage);
-				// Boxing copies the struct out of this Scrible. Changes made to the returned
-				// object do not write back here, and this property has no setter.
-				return new ScribeSavableData.SavableCommandMessage(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<ScribeSavableData.SavableCommandMessage>.NativeClassPtr, pointer));
+				// Copies the struct out of this Scrible. Changes made to the returned value do not
+				// write back here, and this property has no setter.
+				return System.Runtime.CompilerServices.Unsafe.Read<ScribeSavableData.SavableCommandMessage>((void*)pointer);
 			}
 		}
 

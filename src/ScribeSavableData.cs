@@ -4,8 +4,19 @@ using System.Linq;
 using Mirror;
 
 [Serializable]
-public class ScribeSavableData
+public class ScribeSavableData : Il2CppSystem.Object
 {
+    public ScribeSavableData()
+    {
+    }
+
+    /// <summary>
+    /// Wraps the native object behind the pointer, as Scribe's native calls hand it back.
+    /// </summary>
+    public ScribeSavableData(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public List<Scribe.Scrible> scribles;
 
     [Serializable]
