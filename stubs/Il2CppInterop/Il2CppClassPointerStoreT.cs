@@ -10,11 +10,11 @@ namespace Il2CppInterop.Runtime
 
         static Il2CppClassPointerStore()
         {
-            // A proxy sets its class in its static constructor; any other type gets a class of its own.
+            // T's own class, there before T's static constructor runs: a proxy sets its class there (the
+            // same one, found by name), and a stand-in registers its fields on it.
+            NativeClassPtr = NativeClass.ForType(typeof(T)).Pointer;
             if (!typeof(T).ContainsGenericParameters)
                 RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
-            if (NativeClassPtr == IntPtr.Zero)
-                NativeClassPtr = NativeClass.ForType(typeof(T)).Pointer;
         }
     }
 }

@@ -5,11 +5,8 @@ namespace Il2CppInterop.Runtime
 {
     public class Il2CppException : Exception
     {
-        public readonly IntPtr NativeException;
-
         public Il2CppException(IntPtr exception) : base("native exception 0x" + exception.ToString("x"))
         {
-            NativeException = exception;
         }
 
         public static void RaiseExceptionIfNecessary(IntPtr returnedException)

@@ -7,9 +7,15 @@ namespace Il2CppSystem
 {
     public sealed unsafe class Nullable<T> : ValueType where T : unmanaged
     {
-        // Found on use: the class is made for this type while its static constructor runs, so it can't ask then.
-        private static IntPtr NativeFieldInfoPtr_hasValue => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr, nameof(hasValue));
-        private static IntPtr NativeFieldInfoPtr_value => IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr, nameof(value));
+        private static readonly IntPtr NativeFieldInfoPtr_hasValue;
+        private static readonly IntPtr NativeFieldInfoPtr_value;
+
+        // Registered before any object holding one inline is laid out, so that it takes the nullable's size.
+        static Nullable()
+        {
+            NativeFieldInfoPtr_hasValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr, nameof(hasValue));
+            NativeFieldInfoPtr_value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr, nameof(value));
+        }
 
         public Nullable(IntPtr pointer) : base(pointer)
         {

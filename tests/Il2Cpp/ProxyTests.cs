@@ -127,4 +127,20 @@ public class ProxyTests
         Assert.Equal(new Vector2(0f, 0f), manager.UIcursor.hotSpot);
         Assert.True(manager.logVerbose);
     }
+
+    [Fact]
+    public unsafe void ANullableStoredInlineTakesItsOwnSlot()
+    {
+        var gestures = new PlayerGestures();
+        gestures._leftHandVelocity = 1.5f;
+        var left = new Il2CppSystem.Nullable<Vector3>(new Vector3(1f, 2f, 3f));
+        // Written as the native side would: the nullable's bytes copied into the field.
+        IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerGestures>.NativeClassPtr, "_leftHandPosition");
+        int size = IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Il2CppSystem.Nullable<Vector3>>.NativeClassPtr, "value")) + sizeof(Vector3) - 16;
+        Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(left.Pointer), (void*)(gestures.Pointer + IL2CPP.il2cpp_field_get_offset(field)), size, size);
+
+        Assert.Equal(new Vector3(1f, 2f, 3f), gestures._leftHandPosition.Value);
+        Assert.False(gestures._rightHandPosition.HasValue);
+        Assert.Equal(1.5f, gestures._leftHandVelocity);
+    }
 }
