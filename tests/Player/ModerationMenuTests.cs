@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime;
 using Rewired;
 using UnityEngine;
 using Xunit;
@@ -17,5 +18,19 @@ public class ModerationMenuTests
         // Update reads the press and goes back through GoBack and ActionBack.
         menu.Update();
         ReInput.players.Players.Remove(player);
+    }
+
+    [Fact]
+    public void ConfirmedMenuHandsThePlayerNameToItsLabel()
+    {
+        var menu = new GameObject("confirmed").AddComponent<ModerationConfirmedMenu>();
+        menu.playerNameText = menu.gameObject.AddComponent<LocalizedText>();
+        var template = new LocalizedText.LocTemplate(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizedText.LocTemplate>.NativeClassPtr));
+        menu.playerNameText.locTemplate = template;
+
+        // The name goes to the label's template as its Arg1 modifier (a native call).
+        menu.playerName = "Sam";
+
+        Assert.Same(template, menu.playerNameText.locTemplate);
     }
 }
