@@ -152,6 +152,7 @@ public class HouseNetworkTransformManager : MonoBehaviour
 
     protected void InitializeCollections()
     {
+        transformDatas = new();
         IndexMap = new();
         // Persistent allocations stay alive until DisposeCollections runs.
         JobData = new(4, Allocator.Persistent);
