@@ -125,7 +125,7 @@ namespace UnityEngine
 
         // Sends one message; a message whose parameter doesn't take the argument is not sent. An exception is
         // logged, as the engine does, and the loop goes on.
-        internal static void Send(MonoBehaviour mb, string message, object argument = null)
+        internal static void Send(Object mb, string message, object argument = null)
         {
             MethodInfo method = FindMessage(mb.GetType(), message);
             if (method is null) return;
@@ -134,7 +134,7 @@ namespace UnityEngine
             try
             {
                 object result = method.Invoke(mb, BindingFlags.DoNotWrapExceptions, null, parameters.Length == 0 ? null : new[] { argument }, null);
-                if (result is IEnumerator routine) StartCoroutine(mb, routine);
+                if (result is IEnumerator routine && mb is MonoBehaviour owner) StartCoroutine(owner, routine);
             }
             catch (Exception e)
             {

@@ -12,5 +12,14 @@ namespace UnityEngine
         public ScriptableObject(IntPtr pointer) : base(pointer)
         {
         }
+
+        // Made as the engine makes one (or loads it): Awake, then OnEnable.
+        public static T CreateInstance<T>() where T : ScriptableObject, new()
+        {
+            var instance = new T();
+            EngineLoop.Send(instance, "Awake");
+            EngineLoop.Send(instance, "OnEnable");
+            return instance;
+        }
     }
 }

@@ -13,8 +13,7 @@ public class AudioSmallJobsTests
     [Fact]
     public void AmbienceSampleDataMakesItsBiomeLookupOnEnableAndClearDataEmptiesIt()
     {
-        var data = new AmbienceSampleData();
-        typeof(AmbienceSampleData).GetMethod("OnEnable", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(data, null);
+        var data = ScriptableObject.CreateInstance<AmbienceSampleData>();
         data.BiomeRegionLookUp.Add("meadow", new BiomeRegion());
         Assert.Equal(1, data.BiomeRegionLookUp.Count);
 
