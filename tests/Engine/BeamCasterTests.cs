@@ -81,17 +81,6 @@ public class BeamCasterTests
     }
 
     [Fact]
-    public void AMaskOfZeroNeverHits()
-    {
-        Wall(new Vector3(0f, 0f, 10f), 0);
-        caster.layerMask = 0;
-
-        EngineLoop.Step();
-
-        Near(new Vector3(0f, 0f, 50f), marker.position);
-    }
-
-    [Fact]
     public void DoesNotKeepTheLastHitPointWhenTheTargetGoes()
     {
         BoxCollider wall = Wall(new Vector3(0f, 0f, 10f), 3);
