@@ -1,11 +1,10 @@
 // Stand-in for Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>: a native dictionary whose entries
 // are really kept.
 using System;
-using System.Collections.Generic;
 
 namespace Il2CppSystem.Collections.Generic
 {
-    public class Dictionary<TKey, TValue> : Object, IEnumerable<System.Collections.Generic.KeyValuePair<TKey, TValue>>
+    public class Dictionary<TKey, TValue> : Object
     {
         private System.Collections.Generic.Dictionary<TKey, TValue> Entries =>
             ManagedSide.Of<System.Collections.Generic.Dictionary<TKey, TValue>>(Pointer);
@@ -36,14 +35,6 @@ namespace Il2CppSystem.Collections.Generic
 
         public bool TryGetValue(TKey key, out TValue value) => Entries.TryGetValue(key, out value);
 
-        public bool ContainsKey(TKey key) => Entries.ContainsKey(key);
-
         public void Clear() => Entries.Clear();
-
-        public System.Collections.Generic.Dictionary<TKey, TValue>.Enumerator GetEnumerator() => Entries.GetEnumerator();
-
-        IEnumerator<System.Collections.Generic.KeyValuePair<TKey, TValue>> IEnumerable<System.Collections.Generic.KeyValuePair<TKey, TValue>>.GetEnumerator() => GetEnumerator();
-
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
     }
 }

@@ -30,13 +30,7 @@ namespace Il2CppSystem.Collections.Generic
 
         public void RemoveAt(int index) => Items.RemoveAt(index);
 
-        public void Insert(int index, T item) => Items.Insert(index, item);
-
-        public void Clear() => Items.Clear();
-
         public bool Contains(T item) => Items.Contains(item);
-
-        public int IndexOf(T item) => Items.IndexOf(item);
 
         public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => Items.GetEnumerator();
 
