@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 {
-    public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IList<T>, IReadOnlyList<T>
+    public abstract class Il2CppArrayBase<T> : Il2CppArrayBase, IEnumerable<T>
     {
         protected Il2CppArrayBase(IntPtr pointer) : base(pointer)
         {
@@ -15,8 +15,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public int Count => Length;
 
-        public bool IsReadOnly => false;
-
         public IEnumerator<T> GetEnumerator()
         {
             for (int i = 0; i < Length; i++)
@@ -25,27 +23,12 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
-        public bool Contains(T item) => IndexOf(item) >= 0;
-
-        public int IndexOf(T item)
-        {
-            for (int i = 0; i < Length; i++)
-                if (EqualityComparer<T>.Default.Equals(this[i], item))
-                    return i;
-            return -1;
-        }
-
         public void CopyTo(T[] array, int arrayIndex)
         {
             for (int i = 0; i < Length; i++)
                 array[arrayIndex + i] = this[i];
         }
 
-        void ICollection<T>.Add(T item) => throw new NotSupportedException();
-        void ICollection<T>.Clear() => throw new NotSupportedException();
-        bool ICollection<T>.Remove(T item) => throw new NotSupportedException();
-        void IList<T>.Insert(int index, T item) => throw new NotSupportedException();
-        void IList<T>.RemoveAt(int index) => throw new NotSupportedException();
 
         /// <summary>The array at pointer, seen through the array kind that holds T (null for 0).</summary>
         public static Il2CppArrayBase<T> WrapNativeGenericArrayPointer(IntPtr pointer)
