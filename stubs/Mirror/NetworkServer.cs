@@ -9,21 +9,17 @@ namespace Mirror
 
         public static readonly Dictionary<int, NetworkConnectionToClient> connections = new Dictionary<int, NetworkConnectionToClient>();
 
-        public static NetworkConnectionToClient localConnection { get; private set; }
-
         // Host mode: the local client's connection is the server's connection 0.
         internal static void Listen()
         {
             active = true;
-            localConnection = new NetworkConnectionToClient(0);
-            connections[0] = localConnection;
+            connections[0] = new NetworkConnectionToClient(0);
         }
 
         public static void Shutdown()
         {
             active = false;
             connections.Clear();
-            localConnection = null;
         }
     }
 }
