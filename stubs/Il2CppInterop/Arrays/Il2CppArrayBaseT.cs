@@ -13,8 +13,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public abstract T this[int index] { get; set; }
 
-        public int Count => Length;
-
         public IEnumerator<T> GetEnumerator()
         {
             for (int i = 0; i < Length; i++)

@@ -32,10 +32,5 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
                 *(IntPtr*)(ArrayStartPointer + index * IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
-
-        public static implicit operator Il2CppStringArray(string[] arr)
-        {
-            return arr == null ? null : new Il2CppStringArray(arr);
-        }
     }
 }
