@@ -56,7 +56,9 @@ namespace Cysharp.Threading.Tasks
 
             public bool IsCompleted => task.source == null || task.source.IsCompleted;
 
-            public void GetResult() => task.source?.GetResult();
+            public void GetResult()
+            {
+            }
 
             public void OnCompleted(Action continuation)
             {
