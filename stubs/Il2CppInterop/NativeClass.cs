@@ -77,24 +77,20 @@ namespace Il2CppInterop.Runtime
         {
             string full = string.IsNullOrEmpty(ns) ? name : ns + "." + name;
             Type type = FindManagedType(assembly, full) ?? FindManagedType(assembly, "Il2Cpp" + full);
-            if (type != null)
-                return ForType(type);
-            lock (Gate)
-            {
-                if (!byName.TryGetValue(full, out NativeClass found))
-                    byName[full] = found = new NativeClass(null, full);
-                return found;
-            }
+            return type != null ? ForType(type) : Named(full);
         }
 
         internal NativeClass Nested(string name)
         {
             Type nested = ManagedType?.GetNestedType(name, BindingFlags.Public | BindingFlags.NonPublic);
-            if (nested != null)
-                return ForType(nested);
+            return nested != null ? ForType(nested) : Named(Name + "/" + name);
+        }
+
+        /// <summary>The class of a name no managed type carries.</summary>
+        private static NativeClass Named(string full)
+        {
             lock (Gate)
             {
-                string full = Name + "/" + name;
                 if (!byName.TryGetValue(full, out NativeClass found))
                     byName[full] = found = new NativeClass(null, full);
                 return found;
