@@ -28,19 +28,15 @@ namespace Il2CppInterop.Runtime.InteropTypes
             Il2CppObjectPool.Register(this);
         }
 
+        /// <summary>This object seen as a T, where its native class is T's class or derives from it.</summary>
         public T Cast<T>() where T : Il2CppObjectBase
-        {
-            return TryCast<T>() ?? throw new InvalidCastException(
-                $"{NativeClass.OfObject(Pointer).Name} is not {typeof(T)}");
-        }
-
-        /// <summary>This object seen as a T, where its native class is T's class or derives from it; else null.</summary>
-        public T TryCast<T>() where T : Il2CppObjectBase
         {
             if (this is T same)
                 return same;
             NativeClass target = NativeClass.Of(Il2CppClassPointerStore<T>.NativeClassPtr);
-            return NativeClass.OfObject(Pointer).IsSubclassOf(target) ? Il2CppObjectPool.Get<T>(Pointer) : null;
+            if (!NativeClass.OfObject(Pointer).IsSubclassOf(target))
+                throw new InvalidCastException($"{NativeClass.OfObject(Pointer).Name} is not {typeof(T)}");
+            return Il2CppObjectPool.Get<T>(Pointer);
         }
     }
 }
