@@ -81,16 +81,15 @@ namespace Il2CppInterop.Runtime
 
         /// <summary>
         /// Reads a T from a field's address or from an object pointer; a value class is read from a box
-        /// (made here where the value is not boxed yet).
+        /// (made here for a value in a field).
         /// </summary>
         public static T PointerToValueGeneric<T>(IntPtr objectPointer, bool isFieldPointer, bool valueTypeWouldBeBoxed)
         {
-            IntPtr klass = Il2CppClassPointerStore<T>.NativeClassPtr;
-            bool valueClass = NativeClass.Of(klass).IsValueType;
             if (isFieldPointer)
-                objectPointer = valueClass ? il2cpp_value_box(klass, objectPointer) : *(IntPtr*)objectPointer;
-            else if (!valueTypeWouldBeBoxed && valueClass)
-                objectPointer = il2cpp_value_box(klass, objectPointer);
+            {
+                IntPtr klass = Il2CppClassPointerStore<T>.NativeClassPtr;
+                objectPointer = NativeClass.Of(klass).IsValueType ? il2cpp_value_box(klass, objectPointer) : *(IntPtr*)objectPointer;
+            }
             if (typeof(T) == typeof(string))
                 return (T)(object)Il2CppStringToManaged(objectPointer);
             if (objectPointer == IntPtr.Zero)
