@@ -43,20 +43,15 @@ namespace Mirror
         }
 
         // A null array is written as size 0; any other as count + 1, then the bytes.
-        public void WriteBytesAndSize(byte[] array, int offset, int count)
+        public void WriteBytesAndSizeSegment(ArraySegment<byte> segment)
         {
-            if (array == null)
+            if (segment.Array == null)
             {
                 WriteUInt(0u);
                 return;
             }
-            WriteUInt(checked((uint)count) + 1u);
-            WriteBytes(array, offset, count);
-        }
-
-        public void WriteBytesAndSizeSegment(ArraySegment<byte> segment)
-        {
-            WriteBytesAndSize(segment.Array, segment.Offset, segment.Count);
+            WriteUInt(checked((uint)segment.Count) + 1u);
+            WriteBytes(segment.Array, segment.Offset, segment.Count);
         }
     }
 }
