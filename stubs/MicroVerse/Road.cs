@@ -6,20 +6,8 @@ namespace JBooth.MicroVerseCore
 {
     public class Road : MonoBehaviour
     {
-        public Road()
-        {
-        }
-
-        public Road(IntPtr pointer) : base(pointer)
-        {
-        }
-
         public class SplineChoiceData : Il2CppSystem.Object
         {
-            public SplineChoiceData()
-            {
-            }
-
             public SplineChoiceData(IntPtr pointer) : base(pointer)
             {
             }
