@@ -1,5 +1,4 @@
-// Stand-in for Animancer's layer list: the layers of an AnimancerComponent; setting Count adds or
-// removes layers, and reaching past the end creates them.
+// Stand-in for Animancer's layer list: the layers of an AnimancerComponent; reaching past the end creates them.
 using System.Collections.Generic;
 
 namespace Animancer
@@ -8,25 +7,15 @@ namespace Animancer
     {
         readonly List<AnimancerLayer> layers = new List<AnimancerLayer>();
 
-        public int Count
-        {
-            get => layers.Count;
-            set
-            {
-                while (layers.Count < value)
-                    layers.Add(new AnimancerLayer());
-                if (layers.Count > value)
-                    layers.RemoveRange(value, layers.Count - value);
-            }
-        }
+        public int Count => layers.Count;
 
         // A layer past the end is created on first use, with those before it.
         public AnimancerLayer this[int index]
         {
             get
             {
-                if (index >= Count)
-                    Count = index + 1;
+                while (layers.Count <= index)
+                    layers.Add(new AnimancerLayer());
                 return layers[index];
             }
         }
