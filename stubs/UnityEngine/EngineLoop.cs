@@ -13,7 +13,6 @@ namespace UnityEngine
         // Raised after the components' own message of that phase (UniTask and others hook these).
         public static event Action UpdateTick;
         public static event Action LateUpdateTick;
-        public static event Action FixedUpdateTick;
 
         internal static readonly List<Object> s_Objects = new List<Object>();
         static readonly List<MonoBehaviour> s_Behaviours = new List<MonoBehaviour>();
@@ -44,7 +43,6 @@ namespace UnityEngine
                 try
                 {
                     SendAll("FixedUpdate");
-                    Raise(FixedUpdateTick);
                     Physics.FixedStep();
                     Resume(Coroutine.Wait.FixedUpdate);
                 }
@@ -194,7 +192,7 @@ namespace UnityEngine
                 else
                 {
                     if (mb.m_Awoken && mb.m_Enabled) Send(mb, "OnDisable");
-                    StopCoroutines(mb, null, null);
+                    StopCoroutines(mb);
                 }
             }
             if (go.m_Transform is not null)
@@ -255,7 +253,7 @@ namespace UnityEngine
 
         static void Finish(MonoBehaviour mb)
         {
-            StopCoroutines(mb, null, null);
+            StopCoroutines(mb);
             if (mb.m_Awoken) Send(mb, "OnDestroy");
             s_Behaviours.Remove(mb);
         }
@@ -281,13 +279,11 @@ namespace UnityEngine
             return coroutine;
         }
 
-        internal static void StopCoroutines(MonoBehaviour owner, Coroutine coroutine, IEnumerator routine)
+        internal static void StopCoroutines(MonoBehaviour owner)
         {
             foreach (Coroutine c in s_Coroutines.ToArray())
             {
                 if (!ReferenceEquals(c.m_Owner, owner)) continue;
-                if (coroutine is not null && !ReferenceEquals(c, coroutine)) continue;
-                if (routine is not null && !ReferenceEquals(c.m_Stack.LastOrDefault(), routine)) continue;
                 c.m_Done = true;
                 s_Coroutines.Remove(c);
             }

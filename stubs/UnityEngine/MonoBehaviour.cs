@@ -18,8 +18,6 @@ namespace UnityEngine
         }
 
         public Coroutine StartCoroutine(IEnumerator routine) => EngineLoop.StartCoroutine(this, routine);
-        public void StopCoroutine(Coroutine routine) => EngineLoop.StopCoroutines(this, routine, null);
-        public void StopCoroutine(IEnumerator routine) => EngineLoop.StopCoroutines(this, null, routine);
-        public void StopAllCoroutines() => EngineLoop.StopCoroutines(this, null, null);
+        public void StopAllCoroutines() => EngineLoop.StopCoroutines(this);
     }
 }

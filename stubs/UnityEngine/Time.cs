@@ -8,7 +8,6 @@ namespace UnityEngine
         internal static double s_Time, s_FixedTime;
 
         public static float time => (float)(s_InFixedStep ? s_FixedTime : s_Time);
-        public static float fixedTime => (float)s_FixedTime;
         public static int frameCount { get; internal set; }
         public static float fixedDeltaTime { get; set; } = FrameDelta;
 
