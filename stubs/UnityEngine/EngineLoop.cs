@@ -148,8 +148,7 @@ namespace UnityEngine
                 go.m_Transform = transform;
             }
             foreach (RequireComponent require in component.GetType().GetCustomAttributes<RequireComponent>(true))
-                foreach (Type needed in new[] { require.m_Type0, require.m_Type1, require.m_Type2 })
-                    if (needed is not null && go.GetComponent(needed) is null) go.AddComponent(needed);
+                if (go.GetComponent(require.m_Type0) is null) go.AddComponent(require.m_Type0);
             component.m_GameObject = go;
             go.m_Components.Add(component);
             if (component is not MonoBehaviour mb) return;
