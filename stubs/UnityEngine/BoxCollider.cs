@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.BoxCollider: a box of size around center, in the transform's space.
+// Stand-in for the Unity engine's UnityEngine.BoxCollider: a box of size around the transform's origin, in its space.
 using System;
 
 namespace UnityEngine
@@ -13,10 +13,20 @@ namespace UnityEngine
         {
         }
 
-        public Vector3 center { get; set; }
         public Vector3 size { get; set; } = Vector3.one;
 
-        public override Bounds bounds => WorldBounds(center, size);
+        // The world box around the corners of the box.
+        public override Bounds bounds
+        {
+            get
+            {
+                Vector3 e = size * 0.5f;
+                var world = new Bounds(transform.position, Vector3.zero);
+                for (int i = 0; i < 8; i++)
+                    world.Encapsulate(transform.TransformPoint(new Vector3((i & 1) == 0 ? -e.x : e.x, (i & 2) == 0 ? -e.y : e.y, (i & 4) == 0 ? -e.z : e.z)));
+                return world;
+            }
+        }
 
         // The ray is taken into the box's own space, so a turned or scaled box is hit where it really is.
         internal override bool Raycast(Ray ray, float maxDistance, out RaycastHit hit)
@@ -24,7 +34,7 @@ namespace UnityEngine
             hit = default;
             Vector3 origin = transform.InverseTransformPoint(ray.origin);
             Vector3 direction = transform.InverseTransformVector(ray.direction);
-            var box = new Bounds(center, size);
+            var box = new Bounds(Vector3.zero, size);
             if (box.Contains(origin) || !box.IntersectRay(new Ray(origin, direction), out float localDistance)) return false;
             // distance along the local ray, measured back in world units
             Vector3 localPoint = origin + direction.normalized * localDistance;

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.CapsuleCollider: raycasts and triggers use its world bounds.
+// Stand-in for the Unity engine's UnityEngine.CapsuleCollider: a collider that proxies refer to.
 using System;
 
 namespace UnityEngine
@@ -11,21 +11,6 @@ namespace UnityEngine
 
         public CapsuleCollider(IntPtr pointer) : base(pointer)
         {
-        }
-
-        public Vector3 center { get; set; }
-        public float radius { get; set; } = 0.5f;
-        public float height { get; set; } = 2f;
-        public int direction { get; set; } = 1;
-
-        public override Bounds bounds
-        {
-            get
-            {
-                Vector3 size = Vector3.one * (radius * 2f);
-                size[direction] = Math.Max(height, radius * 2f);
-                return WorldBounds(center, size);
-            }
         }
     }
 }

@@ -28,15 +28,5 @@ namespace UnityEngine
             hit = new RaycastHit { m_Collider = m_InstanceID, point = ray.GetPoint(distance), distance = distance };
             return true;
         }
-
-        // The world box around a local box of size at center.
-        internal Bounds WorldBounds(Vector3 center, Vector3 size)
-        {
-            Vector3 e = size * 0.5f;
-            var world = new Bounds(transform.TransformPoint(center), Vector3.zero);
-            for (int i = 0; i < 8; i++)
-                world.Encapsulate(transform.TransformPoint(center + new Vector3((i & 1) == 0 ? -e.x : e.x, (i & 2) == 0 ? -e.y : e.y, (i & 4) == 0 ? -e.z : e.z)));
-            return world;
-        }
     }
 }
