@@ -63,10 +63,8 @@ namespace TMPro
             if (eventData.button == PointerEventData.InputButton.Left) Select();
         }
 
-        // Submitting hands the text to onSubmit.
         public virtual void OnSubmit(BaseEventData eventData)
         {
-            if (IsInteractable()) onSubmit.Invoke(current);
         }
 
         public virtual void OnCancel(BaseEventData eventData)

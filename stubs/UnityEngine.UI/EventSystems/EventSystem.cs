@@ -33,13 +33,8 @@ namespace UnityEngine.EventSystems
             base.OnDisable();
         }
 
-        public void SetSelectedGameObject(GameObject selected)
-        {
-            SetSelectedGameObject(selected, new BaseEventData(this));
-        }
-
         // The old selection gets OnDeselect and the new one OnSelect; a call made while they run is ignored.
-        public void SetSelectedGameObject(GameObject selected, BaseEventData pointer)
+        public void SetSelectedGameObject(GameObject selected)
         {
             if (alreadySelecting || selected == currentSelectedGameObject) return;
             alreadySelecting = true;
@@ -47,8 +42,9 @@ namespace UnityEngine.EventSystems
             {
                 GameObject previous = currentSelectedGameObject;
                 currentSelectedGameObject = selected;
-                ExecuteEvents.Execute<IDeselectHandler>(previous, pointer, (handler, data) => handler.OnDeselect(data));
-                ExecuteEvents.Execute<ISelectHandler>(selected, pointer, (handler, data) => handler.OnSelect(data));
+                var eventData = new BaseEventData(this);
+                ExecuteEvents.Execute<IDeselectHandler>(previous, eventData, (handler, data) => handler.OnDeselect(data));
+                ExecuteEvents.Execute<ISelectHandler>(selected, eventData, (handler, data) => handler.OnSelect(data));
             }
             finally
             {
