@@ -3,7 +3,6 @@ namespace Unity.Collections
 {
     public enum NativeArrayOptions
     {
-        UninitializedMemory = 0,
-        ClearMemory = 1,
+        ClearMemory = 1
     }
 }

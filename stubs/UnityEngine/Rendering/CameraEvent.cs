@@ -3,30 +3,6 @@ namespace UnityEngine.Rendering
 {
     public enum CameraEvent
     {
-        BeforeDepthTexture,
-        AfterDepthTexture,
-        BeforeDepthNormalsTexture,
-        AfterDepthNormalsTexture,
-        BeforeGBuffer,
-        AfterGBuffer,
-        BeforeLighting,
-        AfterLighting,
-        BeforeFinalPass,
-        AfterFinalPass,
-        BeforeForwardOpaque,
-        AfterForwardOpaque,
-        BeforeImageEffectsOpaque,
-        AfterImageEffectsOpaque,
-        BeforeSkybox,
-        AfterSkybox,
-        BeforeForwardAlpha,
-        AfterForwardAlpha,
-        BeforeImageEffects,
-        AfterImageEffects,
-        AfterEverything,
-        BeforeReflections,
-        AfterReflections,
-        BeforeHaloAndLensFlares,
-        AfterHaloAndLensFlares
+        AfterEverything = 20
     }
 }
