@@ -6,20 +6,16 @@ namespace UnityEngine
 {
     public class Material : Object
     {
-        private readonly PropertySheet properties;
-        private readonly HashSet<string> keywords;
+        private readonly PropertySheet properties = new PropertySheet();
+        private readonly HashSet<string> keywords = new HashSet<string>();
 
         public Material(IntPtr pointer) : base(pointer)
         {
-            properties = new PropertySheet();
-            keywords = new HashSet<string>();
         }
 
         public Material(Shader shader)
         {
             this.shader = shader;
-            properties = new PropertySheet();
-            keywords = new HashSet<string>();
         }
 
         // A copy of the source's shader, properties and keywords.

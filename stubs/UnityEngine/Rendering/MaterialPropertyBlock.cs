@@ -16,7 +16,6 @@ namespace UnityEngine
         }
 
         public void SetVector(string name, Vector4 value) => properties.Set(Shader.PropertyToID(name), value);
-        public Vector4 GetVector(string name) => properties.Get<Vector4>(Shader.PropertyToID(name));
 
         internal void CopyFrom(MaterialPropertyBlock source)
         {

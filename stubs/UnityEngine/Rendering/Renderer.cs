@@ -72,10 +72,5 @@ namespace UnityEngine
         {
             block.CopyFrom(properties);
         }
-
-        public void GetPropertyBlock(MaterialPropertyBlock dest)
-        {
-            dest.CopyFrom(block);
-        }
     }
 }
