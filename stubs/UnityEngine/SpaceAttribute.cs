@@ -6,10 +6,12 @@ namespace UnityEngine
     [AttributeUsage(AttributeTargets.Field, Inherited = true, AllowMultiple = true)]
     public class SpaceAttribute : PropertyAttribute
     {
-        public readonly float height;
+        public SpaceAttribute()
+        {
+        }
 
-        public SpaceAttribute() => height = 8f;
-
-        public SpaceAttribute(float height) => this.height = height;
+        public SpaceAttribute(float height)
+        {
+        }
     }
 }
