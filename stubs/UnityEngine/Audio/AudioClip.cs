@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.AudioClip: a clip's samples, made by Create and read by GetData.
+// Stand-in for the Unity engine's UnityEngine.AudioClip: a clip's length and layout, made by Create.
 using System;
 
 namespace UnityEngine
@@ -6,8 +6,6 @@ namespace UnityEngine
     public class AudioClip : Object
     {
         public delegate void PCMReaderCallback(float[] data);
-
-        private float[] data = new float[0];
 
         public AudioClip(IntPtr pointer) : base(pointer)
         {
@@ -32,21 +30,11 @@ namespace UnityEngine
             {
                 samples = lengthSamples,
                 channels = channels,
-                frequency = frequency,
-                data = new float[lengthSamples * channels]
+                frequency = frequency
             };
             clip.name = name;
-            if (!stream && pcmreadercallback != null) pcmreadercallback(clip.data);
+            if (!stream && pcmreadercallback != null) pcmreadercallback(new float[lengthSamples * channels]);
             return clip;
-        }
-
-        public bool GetData(float[] data, int offsetSamples)
-        {
-            if (channels == 0) return false;
-            int start = offsetSamples * channels;
-            int count = Math.Max(0, Math.Min(data.Length, this.data.Length - start));
-            Array.Copy(this.data, start, data, 0, count);
-            return true;
         }
     }
 }
