@@ -19,13 +19,13 @@ namespace UnityEngine
 
         public int alphamapHeight => alphamapResolution;
 
-        public int alphamapResolution { get; set; } = 16;
+        public int alphamapResolution => 16;
 
         public int detailWidth => detailResolution;
 
         public int detailHeight => detailResolution;
 
-        public int detailResolution { get; private set; } = 1024;
+        public int detailResolution => 1024;
 
         public DetailPrototype[] detailPrototypes { get; set; } = new DetailPrototype[0];
 
@@ -78,16 +78,11 @@ namespace UnityEngine
 
         public void SetDetailLayer(int xBase, int yBase, int layer, int[,] details)
         {
-            if (!detailLayers.TryGetValue(layer, out int[,] stored) || stored.GetLength(0) != detailResolution)
+            if (!detailLayers.TryGetValue(layer, out int[,] stored))
                 detailLayers[layer] = stored = new int[detailResolution, detailResolution];
             for (int j = 0; j < details.GetLength(0) && yBase + j < detailResolution; j++)
                 for (int i = 0; i < details.GetLength(1) && xBase + i < detailResolution; i++)
                     stored[yBase + j, xBase + i] = details[j, i];
-        }
-
-        public void SetDetailResolution(int detailResolution, int resolutionPerPatch)
-        {
-            this.detailResolution = detailResolution;
         }
     }
 }
