@@ -1,4 +1,4 @@
-// Stand-in for TextMeshPro's TMPro.TMP_InputField: its text and caret; setting the text fires onValueChanged.
+// Stand-in for TextMeshPro's TMPro.TMP_InputField: its text, shown by its text component, and caret.
 using System;
 using UnityEngine;
 using UnityEngine.Events;
@@ -9,10 +9,6 @@ namespace TMPro
 {
     public class TMP_InputField : Selectable, IPointerClickHandler, ISubmitHandler, ICancelHandler
     {
-        public class OnChangeEvent : UnityEvent<string>
-        {
-        }
-
         public class SubmitEvent : UnityEvent<string>
         {
         }
@@ -32,8 +28,6 @@ namespace TMPro
 
         public Graphic placeholder { get; set; }
 
-        public OnChangeEvent onValueChanged { get; set; } = new OnChangeEvent();
-
         public SubmitEvent onSubmit { get; set; } = new SubmitEvent();
 
         public string text
@@ -46,7 +40,6 @@ namespace TMPro
                 current = value;
                 caret = Math.Min(caret, current.Length);
                 if (textComponent != null) textComponent.text = current;
-                onValueChanged.Invoke(current);
             }
         }
 

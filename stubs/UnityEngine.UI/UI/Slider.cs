@@ -1,15 +1,10 @@
-// Stand-in for Unity uGUI's UnityEngine.UI.Slider: a clamped value whose change fires onValueChanged.
+// Stand-in for Unity uGUI's UnityEngine.UI.Slider: a value clamped to its default range, 0 to 1.
 using System;
-using UnityEngine.Events;
 
 namespace UnityEngine.UI
 {
     public class Slider : Selectable
     {
-        public class SliderEvent : UnityEvent<float>
-        {
-        }
-
         private float current;
 
         public Slider()
@@ -20,29 +15,17 @@ namespace UnityEngine.UI
         {
         }
 
-        public float minValue { get; set; }
-
-        public float maxValue { get; set; } = 1f;
-
-        public SliderEvent onValueChanged { get; set; } = new SliderEvent();
-
-        // The value as a fraction of the way from minValue to maxValue.
+        // Over the range 0 to 1 the fraction of the way along is the value itself.
         public float normalizedValue
         {
-            get => minValue == maxValue ? 0f : (value - minValue) / (maxValue - minValue);
-            set => this.value = minValue + (maxValue - minValue) * value;
+            get => value;
+            set => this.value = value;
         }
 
         public float value
         {
             get => current;
-            set
-            {
-                float clamped = Math.Clamp(value, Math.Min(minValue, maxValue), Math.Max(minValue, maxValue));
-                if (current == clamped) return;
-                current = clamped;
-                onValueChanged.Invoke(clamped);
-            }
+            set => current = Math.Clamp(value, 0f, 1f);
         }
     }
 }
