@@ -5,10 +5,6 @@ namespace UnityEngine.Rendering
 {
     public class ContextContainer : Il2CppSystem.Object
     {
-        public ContextContainer()
-        {
-        }
-
         public ContextContainer(IntPtr pointer) : base(pointer)
         {
         }

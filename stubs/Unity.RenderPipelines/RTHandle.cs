@@ -5,10 +5,6 @@ namespace UnityEngine.Rendering
 {
     public class RTHandle : Il2CppSystem.Object
     {
-        public RTHandle()
-        {
-        }
-
         public RTHandle(IntPtr pointer) : base(pointer)
         {
         }

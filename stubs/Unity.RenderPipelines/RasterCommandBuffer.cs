@@ -5,10 +5,6 @@ namespace UnityEngine.Rendering
 {
     public class RasterCommandBuffer : Il2CppSystem.Object
     {
-        public RasterCommandBuffer()
-        {
-        }
-
         public RasterCommandBuffer(IntPtr pointer) : base(pointer)
         {
         }

@@ -5,10 +5,6 @@ namespace UnityEngine.Rendering.RenderGraphModule
 {
     public class RenderGraph : Il2CppSystem.Object
     {
-        public RenderGraph()
-        {
-        }
-
         public RenderGraph(IntPtr pointer) : base(pointer)
         {
         }

@@ -5,10 +5,6 @@ namespace UnityEngine.Rendering
 {
     public class VolumeComponent : UnityEngine.ScriptableObject
     {
-        public VolumeComponent()
-        {
-        }
-
         public VolumeComponent(IntPtr pointer) : base(pointer)
         {
         }

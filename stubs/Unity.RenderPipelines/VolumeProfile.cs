@@ -5,10 +5,6 @@ namespace UnityEngine.Rendering
 {
     public class VolumeProfile : UnityEngine.ScriptableObject
     {
-        public VolumeProfile()
-        {
-        }
-
         public VolumeProfile(IntPtr pointer) : base(pointer)
         {
         }

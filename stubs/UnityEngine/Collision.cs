@@ -5,10 +5,6 @@ namespace UnityEngine
 {
     public class Collision : Il2CppSystem.Object
     {
-        public Collision()
-        {
-        }
-
         public Collision(IntPtr pointer) : base(pointer)
         {
         }

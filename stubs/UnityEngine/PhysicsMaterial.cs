@@ -5,10 +5,6 @@ namespace UnityEngine
 {
     public class PhysicsMaterial : Object
     {
-        public PhysicsMaterial()
-        {
-        }
-
         public PhysicsMaterial(IntPtr pointer) : base(pointer)
         {
         }

@@ -5,10 +5,6 @@ namespace UnityEngine
 {
     public class AnimationClip : Object
     {
-        public AnimationClip()
-        {
-        }
-
         public AnimationClip(IntPtr pointer) : base(pointer)
         {
         }

@@ -5,10 +5,6 @@ namespace UnityEngine
 {
     public class Gradient : Il2CppSystem.Object
     {
-        public Gradient()
-        {
-        }
-
         public Gradient(IntPtr pointer) : base(pointer)
         {
         }

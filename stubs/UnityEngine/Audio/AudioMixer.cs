@@ -8,10 +8,6 @@ namespace UnityEngine.Audio
     {
         private readonly Dictionary<string, float> parameters = new Dictionary<string, float>();
 
-        public AudioMixer()
-        {
-        }
-
         public AudioMixer(IntPtr pointer) : base(pointer)
         {
         }

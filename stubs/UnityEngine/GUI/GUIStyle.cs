@@ -5,10 +5,6 @@ namespace UnityEngine
 {
     public class GUIStyle : Il2CppSystem.Object
     {
-        public GUIStyle()
-        {
-        }
-
         public GUIStyle(IntPtr pointer) : base(pointer)
         {
         }

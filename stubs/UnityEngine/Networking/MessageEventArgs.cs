@@ -5,10 +5,6 @@ namespace UnityEngine.Networking.PlayerConnection
 {
     public class MessageEventArgs : Il2CppSystem.Object
     {
-        public MessageEventArgs()
-        {
-        }
-
         public MessageEventArgs(IntPtr pointer) : base(pointer)
         {
         }

@@ -5,10 +5,6 @@ namespace UnityEngine.Networking
 {
     public class UnityWebRequest : Il2CppSystem.Object
     {
-        public UnityWebRequest()
-        {
-        }
-
         public UnityWebRequest(IntPtr pointer) : base(pointer)
         {
         }

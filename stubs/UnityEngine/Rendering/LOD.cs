@@ -5,10 +5,6 @@ namespace UnityEngine
 {
     public class LOD : Il2CppSystem.Object
     {
-        public LOD()
-        {
-        }
-
         public LOD(IntPtr pointer) : base(pointer)
         {
         }

@@ -5,10 +5,6 @@ namespace UnityEngine
 {
     public class RenderTexture : Texture
     {
-        public RenderTexture()
-        {
-        }
-
         public RenderTexture(IntPtr pointer) : base(pointer)
         {
         }

@@ -5,10 +5,6 @@ namespace UnityEngine
 {
     public class Sprite : Object
     {
-        public Sprite()
-        {
-        }
-
         public Sprite(IntPtr pointer) : base(pointer)
         {
         }
