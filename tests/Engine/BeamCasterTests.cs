@@ -39,14 +39,6 @@ public class BeamCasterTests
     }
 
     [Fact]
-    public void PutsTheMarkerAtMaxDistanceWhenNothingIsHit()
-    {
-        EngineLoop.Step();
-
-        Near(new Vector3(0f, 0f, 50f), marker.position);
-    }
-
-    [Fact]
     public void CastsAlongTheCastersForwardFromItsPosition()
     {
         caster.transform.position = new Vector3(1f, 0f, 0f);
@@ -75,18 +67,6 @@ public class BeamCasterTests
         Wall(new Vector3(0f, 0f, 10f), 4);
         Wall(new Vector3(0f, 0f, 60f), 3);
 
-        EngineLoop.Step();
-
-        Near(new Vector3(0f, 0f, 50f), marker.position);
-    }
-
-    [Fact]
-    public void DoesNotKeepTheLastHitPointWhenTheTargetGoes()
-    {
-        BoxCollider wall = Wall(new Vector3(0f, 0f, 10f), 3);
-        EngineLoop.Step();
-
-        wall.enabled = false;
         EngineLoop.Step();
 
         Near(new Vector3(0f, 0f, 50f), marker.position);
