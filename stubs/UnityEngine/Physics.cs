@@ -11,7 +11,7 @@ namespace UnityEngine
 
         static readonly HashSet<(Collider, Collider)> s_Touching = new HashSet<(Collider, Collider)>();
 
-        static IEnumerable<Collider> Active() => EngineLoop.s_Objects.OfType<Collider>()
+        static Collider[] Active() => EngineLoop.s_Objects.OfType<Collider>()
             .Where(c => c.enabled && !c.m_Destroyed && c.m_GameObject is not null && c.m_GameObject.activeInHierarchy).ToArray();
 
         public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance = Mathf.Infinity, int layerMask = DefaultRaycastLayers)
@@ -33,7 +33,7 @@ namespace UnityEngine
         // Pairs with a trigger among them whose bounds overlap: new ones get OnTriggerEnter, ended ones OnTriggerExit.
         internal static void FixedStep()
         {
-            Collider[] active = Active().ToArray();
+            Collider[] active = Active();
             var now = new HashSet<(Collider, Collider)>();
             for (int i = 0; i < active.Length; i++)
                 for (int j = i + 1; j < active.Length; j++)
