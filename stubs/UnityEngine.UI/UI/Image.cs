@@ -1,4 +1,4 @@
-// Stand-in for Unity uGUI's UnityEngine.UI.Image: its sprite and fill.
+// Stand-in for Unity uGUI's UnityEngine.UI.Image: a graphic that shows a sprite.
 using System;
 
 namespace UnityEngine.UI
