@@ -1,15 +1,9 @@
-// Stand-in for the Unity engine's UnityEngine.BoundingSphere.
+// Stand-in for the Unity engine's UnityEngine.BoundingSphere (held in native arrays by callers).
 namespace UnityEngine
 {
     public struct BoundingSphere
     {
         public Vector3 position;
         public float radius;
-
-        public BoundingSphere(Vector3 pos, float rad)
-        {
-            position = pos;
-            radius = rad;
-        }
     }
 }
