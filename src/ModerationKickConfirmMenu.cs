@@ -33,7 +33,11 @@ public class ModerationKickConfirmMenu : MonoBehaviour
 	{
 	}
 
+	/// <summary>
+	/// Back to the moderation menu the kick was asked from.
+	/// </summary>
 	public void ActionBack()
 	{
+		WorldMenus.instance.OpenMenu(WorldMenuManager.instance.moderationMenu);
 	}
 }

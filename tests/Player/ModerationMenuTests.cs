@@ -10,14 +10,23 @@ public class ModerationMenuTests
     [Fact]
     public void KickConfirmCancelButtonGoesBack()
     {
+        var world = new GameObject("world");
+        var menus = world.AddComponent<WorldMenus>();
+        var manager = world.AddComponent<WorldMenuManager>();
+        manager.moderationMenu = new GameObject("moderation").AddComponent<ModerationMenu>();
+        manager.moderationMenu.gameObject.SetActive(false);
         var menu = new GameObject("kick confirm").AddComponent<ModerationKickConfirmMenu>();
+        menus.OpenMenu(menu);
         var player = new Player(0);
         ReInput.players.Players.Add(player);
         player.SetButtonDown("UINavigationCancel", true);
 
-        // Update reads the press and goes back through GoBack and ActionBack.
         menu.Update();
         ReInput.players.Players.Remove(player);
+
+        Assert.Same(manager.moderationMenu, menus.interactingMenu);
+        Assert.True(manager.moderationMenu.gameObject.activeSelf);
+        Assert.False(menu.gameObject.activeSelf);
     }
 
     [Fact]
