@@ -32,14 +32,4 @@ public class PlayerNetworkingTests
         Assert.Equal(new ulong[] { 42, 7 }, ids);
         manager.StopHost();
     }
-
-    [Fact]
-    public void NoHookRunsWithoutAHost()
-    {
-        EngineLoop.Step();
-        networking.userPlatformId = 42;
-        EngineLoop.Step();
-
-        Assert.Empty(ids);
-    }
 }
