@@ -13,10 +13,6 @@ public class AnimancerFrameHelper : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnimancerFrameHelper>.NativeClassPtr);
 	}
 
-	public AnimancerFrameHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimancerFrameHelper>.NativeClassPtr))
-	{
-	}
-
 	/// <summary>Wraps an existing native object. No native constructor runs.</summary>
 	public AnimancerFrameHelper(IntPtr pointer) : base(pointer)
 	{

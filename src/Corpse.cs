@@ -13,10 +13,6 @@ public class Corpse : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Corpse>.NativeClassPtr);
 	}
 
-	public Corpse() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Corpse>.NativeClassPtr))
-	{
-	}
-
 	/// <summary>Wraps an existing native object. No native constructor runs.</summary>
 	public Corpse(IntPtr pointer) : base(pointer)
 	{

@@ -13,10 +13,6 @@ public class CountingMachine : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CountingMachine>.NativeClassPtr);
 	}
 
-	public CountingMachine() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CountingMachine>.NativeClassPtr))
-	{
-	}
-
 	/// <summary>Wraps an existing native object. No native constructor runs.</summary>
 	public CountingMachine(IntPtr pointer) : base(pointer)
 	{

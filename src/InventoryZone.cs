@@ -13,10 +13,6 @@ public class InventoryZone : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InventoryZone>.NativeClassPtr);
 	}
 
-	public InventoryZone() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InventoryZone>.NativeClassPtr))
-	{
-	}
-
 	/// <summary>Wraps an existing native object. No native constructor runs.</summary>
 	public InventoryZone(IntPtr pointer) : base(pointer)
 	{

@@ -13,10 +13,6 @@ public class PaintedBody : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PaintedBody>.NativeClassPtr);
 	}
 
-	public PaintedBody() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PaintedBody>.NativeClassPtr))
-	{
-	}
-
 	/// <summary>Wraps an existing native object. No native constructor runs.</summary>
 	public PaintedBody(IntPtr pointer) : base(pointer)
 	{

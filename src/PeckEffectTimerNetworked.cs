@@ -13,10 +13,6 @@ public class PeckEffectTimerNetworked : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PeckEffectTimerNetworked>.NativeClassPtr);
 	}
 
-	public PeckEffectTimerNetworked() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PeckEffectTimerNetworked>.NativeClassPtr))
-	{
-	}
-
 	/// <summary>Wraps an existing native object. No native constructor runs.</summary>
 	public PeckEffectTimerNetworked(IntPtr pointer) : base(pointer)
 	{

@@ -13,10 +13,6 @@ public class PegTileSequenceGenerator : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PegTileSequenceGenerator>.NativeClassPtr);
 	}
 
-	public PegTileSequenceGenerator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PegTileSequenceGenerator>.NativeClassPtr))
-	{
-	}
-
 	/// <summary>Wraps an existing native object. No native constructor runs.</summary>
 	public PegTileSequenceGenerator(IntPtr pointer) : base(pointer)
 	{

@@ -13,10 +13,6 @@ public class PulseGenerator : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PulseGenerator>.NativeClassPtr);
 	}
 
-	public PulseGenerator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PulseGenerator>.NativeClassPtr))
-	{
-	}
-
 	/// <summary>Wraps an existing native object. No native constructor runs.</summary>
 	public PulseGenerator(IntPtr pointer) : base(pointer)
 	{

@@ -5,10 +5,6 @@ using UnityEngine;
 /// </summary>
 public class SeekerPropRoomInfo : Il2CppSystem.Object
 {
-	public SeekerPropRoomInfo()
-	{
-	}
-
 	public SeekerPropRoomInfo(System.IntPtr pointer) : base(pointer)
 	{
 	}
