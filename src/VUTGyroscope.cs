@@ -1,3 +1,5 @@
+using UnityEngine.InputSystem;
+
 /// <summary>
 /// The device's gyroscope, as the platform reports it: null on a device without one.
 /// </summary>

@@ -5,6 +5,7 @@ using Fenrotro.Utilities.Singletons;
 using Fenrotro.VoiceChat;
 using TMPro;
 using UnityEngine;
+using UnityEngine.InputSystem;
 using UnityEngine.UI;
 
 [DisallowMultipleComponent]
