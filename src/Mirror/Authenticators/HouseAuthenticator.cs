@@ -16,10 +16,6 @@ namespace Mirror.Authenticators
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HouseAuthenticator>.NativeClassPtr);
 		}
 
-		public HouseAuthenticator() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HouseAuthenticator>.NativeClassPtr))
-		{
-		}
-
 		/// <summary>Wraps an existing native object. No native constructor runs.</summary>
 		public HouseAuthenticator(IntPtr pointer) : base(pointer)
 		{

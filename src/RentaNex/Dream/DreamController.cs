@@ -15,10 +15,6 @@ public class DreamController : MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DreamController>.NativeClassPtr);
 	}
 
-	public DreamController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DreamController>.NativeClassPtr))
-	{
-	}
-
 	/// <summary>Wraps an existing native object. No native constructor runs.</summary>
 	public DreamController(IntPtr pointer) : base(pointer)
 	{
