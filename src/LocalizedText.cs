@@ -433,10 +433,6 @@ public class LocalizedText : MonoBehaviour
 		}
 	}
 
-	/// <summary>
-	/// A zero native pointer comes back as null. Any other pointer is returned through the interop
-	/// object pool.
-	/// </summary>
 	public unsafe LocalizedText.LocTemplate locTemplate
 	{
 		get
@@ -503,6 +499,10 @@ public class LocalizedText : MonoBehaviour
 		}
 	}
 
+	/// <summary>
+	/// A zero native pointer comes back as null. Any other pointer is returned through the interop
+	/// object pool.
+	/// </summary>
 	public unsafe TMP_Text textElement
 	{
 		get
