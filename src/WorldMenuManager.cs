@@ -190,12 +190,12 @@ public partial class WorldMenuManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The pause menu needs the world's menus and, unless a long load is ignored, no fade of an
-	/// ending or a dream on the screen.
+	/// The pause menu needs a menu for the current mode and, unless a long load is ignored, no fade
+	/// of an ending or a dream on the screen.
 	/// </summary>
 	private bool IsPrerequesteForMenuAbscent(bool ignoreLongLoad)
 	{
-		if (WorldMenus.instance == null || pauseMenuForCurrentMode == null)
+		if (pauseMenuForCurrentMode == null)
 		{
 			return true;
 		}
@@ -207,7 +207,7 @@ public partial class WorldMenuManager : MonoBehaviour
 	/// </summary>
 	public static bool IsHudHidden()
 	{
-		return instance != null && instance.detailsCleared;
+		return instance.detailsCleared;
 	}
 
 	public static void RefreshHidableHud()
