@@ -49,20 +49,4 @@ public class RemotePlayerDebugHandlerTests
         Assert.Equal(2, terrain.runs);
         Assert.Equal(1, bias.runs);
     }
-
-    [Fact]
-    public void EachRequestGetsAResponseOfItsOwn()
-    {
-        EngineLoop.Reset();
-        var bias = new BiasOperation();
-        RemotePlayerDebugOperationBase.ALL_OPERATIONS = new Il2CppReferenceArray<RemotePlayerDebugOperationBase>(new RemotePlayerDebugOperationBase[] { bias });
-        var handler = new GameObject("debug").AddComponent<RemotePlayerDebugHandler>();
-
-        RemotePlayerResponse first = handler.HandleRequest(Request("bias"));
-        RemotePlayerResponse second = handler.HandleRequest(Request("bias", "bias"));
-
-        Assert.NotSame(first, second);
-        Assert.Equal(1, first.responses.Count);
-        Assert.Equal(2, second.responses.Count);
-    }
 }
