@@ -5,7 +5,11 @@ using Xunit;
 
 public class ModerationMenuTests
 {
-    public ModerationMenuTests() => EngineLoop.Reset();
+    public ModerationMenuTests()
+    {
+        EngineLoop.Reset();
+        ReInput.players.Players.Clear();
+    }
 
     [Fact]
     public void KickConfirmCancelButtonGoesBack()
@@ -22,7 +26,6 @@ public class ModerationMenuTests
         player.SetButtonDown("UINavigationCancel", true);
 
         menu.Update();
-        ReInput.players.Players.Remove(player);
 
         Assert.Same(manager.moderationMenu, menus.interactingMenu);
         Assert.True(manager.moderationMenu.gameObject.activeSelf);
