@@ -9,6 +9,13 @@ using Xunit;
 
 public class DesktopOSSleepMonitorTests
 {
+    static DesktopOSSleepMonitor NewMonitor(bool connected)
+    {
+        EngineLoop.Reset();
+        InstanceFinder.ClientManager = new ClientManager { Connection = new NetworkConnection { IsConnected = connected } };
+        return new GameObject("monitor").AddComponent<DesktopOSSleepMonitor>();
+    }
+
     static string RunFrames(DesktopOSSleepMonitor monitor, double gapSeconds, int frames)
     {
         FieldInfo last = typeof(DesktopOSSleepMonitor).GetField("_lastUtcTicks", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -32,9 +39,7 @@ public class DesktopOSSleepMonitorTests
     [Fact]
     public void GapOverThresholdLogsOnceAndWarnsFiveSecondsLaterWhenNotConnected()
     {
-        EngineLoop.Reset();
-        InstanceFinder.ClientManager = new ClientManager { Connection = new NetworkConnection { IsConnected = false } };
-        var monitor = new GameObject("monitor").AddComponent<DesktopOSSleepMonitor>();
+        var monitor = NewMonitor(connected: false);
 
         string early = RunFrames(monitor, 30, 200);
         Assert.Equal(1, Count(early, "OS sleep/lag detected (delta=30"));
@@ -48,9 +53,7 @@ public class DesktopOSSleepMonitorTests
     [Fact]
     public void GapOverThresholdDoesNotWarnWhileConnected()
     {
-        EngineLoop.Reset();
-        InstanceFinder.ClientManager = new ClientManager { Connection = new NetworkConnection { IsConnected = true } };
-        var monitor = new GameObject("monitor").AddComponent<DesktopOSSleepMonitor>();
+        var monitor = NewMonitor(connected: true);
 
         string log = RunFrames(monitor, 40, 400);
 
@@ -61,9 +64,7 @@ public class DesktopOSSleepMonitorTests
     [Fact]
     public void SmallGapDoesNothing()
     {
-        EngineLoop.Reset();
-        InstanceFinder.ClientManager = new ClientManager { Connection = new NetworkConnection { IsConnected = false } };
-        var monitor = new GameObject("monitor").AddComponent<DesktopOSSleepMonitor>();
+        var monitor = NewMonitor(connected: false);
 
         string log = RunFrames(monitor, 10, 400);
 
