@@ -30,17 +30,23 @@ public class PeckTimingTests
         Assert.False(timer.timerActive);
     }
 
-    [Fact]
-    public void AcceptedPeckTurnsTheObjectHalfwayThenOver()
+    static PeckEffectTween Tween(out TrackedPeckState tracked)
     {
         var go = new GameObject("tween");
         go.SetActive(false);
         var tween = go.AddComponent<PeckEffectTween>();
-        var tracked = go.AddComponent<TrackedPeckState>();
+        tracked = go.AddComponent<TrackedPeckState>();
         tween.peckSystemReference.peckSystem = tracked;
         tween.occasionalPartner = go.AddComponent<OccasionalPartner>();
-        tween.duration = 0.2f;
         go.SetActive(true);
+        return tween;
+    }
+
+    [Fact]
+    public void AcceptedPeckTurnsTheObjectHalfwayThenOver()
+    {
+        PeckEffectTween tween = Tween(out TrackedPeckState tracked);
+        tween.duration = 0.2f;
 
         tween.occasionalPartner.internalTime = 5f;
         tween.peckSystemReference.Peck(NativeSide.Context(1), tracked);
@@ -56,14 +62,8 @@ public class PeckTimingTests
     [Fact]
     public void RejectedPeckLeavesTheTweenWhereItWas()
     {
-        var go = new GameObject("tween");
-        go.SetActive(false);
-        var tween = go.AddComponent<PeckEffectTween>();
-        var tracked = go.AddComponent<TrackedPeckState>();
-        tween.peckSystemReference.peckSystem = tracked;
-        tween.occasionalPartner = go.AddComponent<OccasionalPartner>();
+        PeckEffectTween tween = Tween(out TrackedPeckState tracked);
         tween.stateFilter = new PeckStateFilter { filterType = PeckStateFilter.FilterType.OnSpecificStates };
-        go.SetActive(true);
 
         tween.occasionalPartner.internalTime = 5f;
         tween.peckSystemReference.Peck(NativeSide.Context(1), tracked);
