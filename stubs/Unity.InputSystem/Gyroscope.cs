@@ -5,10 +5,6 @@ namespace UnityEngine.InputSystem
 {
     public class Gyroscope : Il2CppSystem.Object
     {
-        public Gyroscope()
-        {
-        }
-
         public Gyroscope(IntPtr pointer) : base(pointer)
         {
         }
