@@ -79,6 +79,7 @@ public class WorldManager : MonoBehaviour
 		{
 			WorldManager.instance = null;
 		}
+		PlayerCharacter.onLocalPlayerCharacterStart -= new Action<PlayerCharacter>(WorldManager.OnLocalPlayerCharcterStart);
 		WorldManager.OnWorldManagerDestroy?.Invoke();
 	}
 
@@ -102,8 +103,8 @@ public class WorldManager : MonoBehaviour
 		int framesAboveBoard = 0;
 		int framesBelowBoard = 0;
 		// Waits for 90 consecutive PreUpdate frames in which PlayerManager no longer reports this
-		// object as waiting on spawn. Any frame that is still waiting resets the count to zero and
-		// counts as a frame below the board; after more than three of those the wait ends early.
+		// object as waiting on spawn. Any frame that is still waiting resets the count to zero, so
+		// a brief gap does not release the player early.
 		while (framesAboveBoard < 90)
 		{
 			if (character == null)
@@ -130,7 +131,6 @@ public class WorldManager : MonoBehaviour
 			else
 			{
 				framesAboveBoard = 0;
-				framesBelowBoard++;
 			}
 			await UniTask.Yield(PlayerLoopTiming.PreUpdate);
 		}

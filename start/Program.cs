@@ -51,7 +51,7 @@ public static class Program
         var world = new GameObject("World");
         world.AddComponent<InputSource>();
         var players = world.AddComponent<PlayerManager>();
-        world.AddComponent<TerrainPhysicsSettingsManager>();
+        var terrain = world.AddComponent<TerrainPhysicsSettingsManager>();
         var worldManager = world.AddComponent<WorldManager>();
         world.AddComponent<WorldMenus>();
         var menus = worldManager.worldMenuManager = world.AddComponent<WorldMenuManager>();
@@ -81,9 +81,10 @@ public static class Program
         local.mobilityController = new MobilityController { grounded = true };
         var status = local.gameObject.AddComponent<PlayerStatusHolder>();
         status.hideNameTag = true;
+        int spawned = 0;
+        local.networkSpawned = () => spawned++;
         players.waitingOnSpawn.Add(local.gameObject);
         PlayerCharacter.localPlayerCharacter = local;
-        WorldManager.OnLocalPlayerCharcterStart(local);
         EngineLoop.Step(2);
         players.waitingOnSpawn.Clear();
 
@@ -100,7 +101,8 @@ public static class Program
         EngineLoop.Step(120);
 
         Console.WriteLine("world: broadcast " + worldManager.broadcastState + ", pause menu opened " + menuOpened
-            + ", local player name tag shown " + !status.hideNameTag + " and fully ready " + worldManager.localPlayerFullyReady);
+            + ", local player name tag shown " + !status.hideNameTag + ", spawned " + spawned + " time(s), full check " + terrain.fullCheck
+            + " and fully ready " + worldManager.localPlayerFullyReady);
         Console.WriteLine("environment: ocean " + (ocean.waterRenderer != null) + ", camera buffers " + camera.commandBufferCount
             + ", shadow lerp " + Shader.GetGlobalFloat("_DirectionalLightShadowLerp_Inverse")
             + ", teleports " + string.Join("/", TeleportPoint.allPoints.ConvertAll(p => p.cheatCode))

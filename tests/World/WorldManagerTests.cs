@@ -98,10 +98,10 @@ public class WorldManagerTests
         managers.AddComponent<PlayerManager>();
         var terrain = managers.AddComponent<TerrainPhysicsSettingsManager>();
         var world = NewWorld();
-        bool spawned = false;
-        var player = NewLocalPlayer(out PlayerStatusHolder status, () => spawned = true);
+        int spawned = 0;
+        var player = NewLocalPlayer(out PlayerStatusHolder status, () => spawned++);
 
-        WorldManager.OnLocalPlayerCharcterStart(player);
+        PlayerCharacter.localPlayerCharacter = player;
         EngineLoop.Step(85);
         Assert.True(status.hideNameTag);
 
@@ -112,22 +112,19 @@ public class WorldManagerTests
 
         EngineLoop.Step(65);
         Assert.True(world.localPlayerFullyReady);
-        Assert.True(spawned);
+        Assert.Equal(1, spawned);
     }
 
     [Fact]
-    public void APlayerStillWaitingOnSpawnEndsTheWaitAfterFourFramesBelowTheBoard()
+    public void ADestroyedWorldManagerNoLongerAnswersALocalPlayersStart()
     {
-        var manager = new GameObject("managers").AddComponent<PlayerManager>();
-        manager.gameObject.AddComponent<TerrainPhysicsSettingsManager>();
-        NewWorld();
-        var player = NewLocalPlayer(out PlayerStatusHolder status, null);
-        manager.waitingOnSpawn.Add(player.gameObject);
+        UnityEngine.Object.Destroy(NewWorld().gameObject);
+        EngineLoop.Step();
 
-        WorldManager.OnLocalPlayerCharcterStart(player);
-        EngineLoop.Step(8);
+        PlayerCharacter.localPlayerCharacter = NewLocalPlayer(out _, null);
+        EngineLoop.Step();
 
-        Assert.False(status.hideNameTag);
+        Assert.Null(WorldManager.localPlayerCharacter);
     }
 
     [Fact]
