@@ -47,7 +47,12 @@ public struct PeckSystemReference
     /// <summary>Listens to this reference's pecks, with the system pecked.</summary>
     public event Action<PeckContext, TrackedPeckState> OnPeck
     {
-        add => onPeckWithSystemReference = Il2CppSystem.Delegate.Combine(onPeckWithSystemReference, (Il2CppSystem.Action<PeckContext, TrackedPeckState>)value).Cast<Il2CppSystem.Action<PeckContext, TrackedPeckState>>();
+        add
+        {
+            onPeckWithSystemReference = Il2CppSystem.Delegate.Combine(onPeckWithSystemReference, (Il2CppSystem.Action<PeckContext, TrackedPeckState>)value).Cast<Il2CppSystem.Action<PeckContext, TrackedPeckState>>();
+            if (TryGetSystem(out PeckSystem system))
+                system.OnPeck += peckContext => value(peckContext, system.trackedPeckState);
+        }
         remove => onPeckWithSystemReference = Il2CppSystem.Delegate.Remove(onPeckWithSystemReference, (Il2CppSystem.Action<PeckContext, TrackedPeckState>)value)?.Cast<Il2CppSystem.Action<PeckContext, TrackedPeckState>>();
     }
 

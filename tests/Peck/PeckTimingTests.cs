@@ -30,26 +30,29 @@ public class PeckTimingTests
         Assert.False(timer.timerActive);
     }
 
-    static PeckEffectTween Tween(out TrackedPeckState tracked)
+    static PeckEffectTween Tween(out PeckSystem system)
     {
+        new GameObject("controller").AddComponent<PeckSystemController>();
         var go = new GameObject("tween");
         go.SetActive(false);
         var tween = go.AddComponent<PeckEffectTween>();
-        tracked = go.AddComponent<TrackedPeckState>();
-        tween.peckSystemReference.peckSystem = tracked;
+        tween.peckSystemReference.peckSystem = go.AddComponent<TrackedPeckState>();
         tween.occasionalPartner = go.AddComponent<OccasionalPartner>();
         go.SetActive(true);
+        tween.peckSystemReference.TryGetSystem(out system);
         return tween;
     }
 
     [Fact]
     public void AcceptedPeckTurnsTheObjectHalfwayThenOver()
     {
-        PeckEffectTween tween = Tween(out TrackedPeckState tracked);
+        PeckEffectTween tween = Tween(out PeckSystem system);
         tween.duration = 0.2f;
 
         tween.occasionalPartner.internalTime = 5f;
-        tween.peckSystemReference.Peck(NativeSide.Context(1), tracked);
+        system.Peck(NativeSide.Context(1));
+        tween.UpdateTween(0f);
+        Assert.Equal(0f, tween.transform.localRotation.eulerAngles.x, 1);
         tween.occasionalPartner.internalTime = 5.1f;
         tween.UpdateTween(0f);
         Assert.Equal(90f, tween.transform.localRotation.eulerAngles.x, 1);
@@ -62,11 +65,11 @@ public class PeckTimingTests
     [Fact]
     public void RejectedPeckLeavesTheTweenWhereItWas()
     {
-        PeckEffectTween tween = Tween(out TrackedPeckState tracked);
+        PeckEffectTween tween = Tween(out PeckSystem system);
         tween.stateFilter = new PeckStateFilter { filterType = PeckStateFilter.FilterType.OnSpecificStates };
 
         tween.occasionalPartner.internalTime = 5f;
-        tween.peckSystemReference.Peck(NativeSide.Context(1), tracked);
+        system.Peck(NativeSide.Context(1));
 
         Assert.Equal(0f, tween.timeAtPeck);
     }
