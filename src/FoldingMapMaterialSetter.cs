@@ -17,7 +17,7 @@ public class FoldingMapMaterialSetter : MonoBehaviour
                     // Materials must be ordered by the folded state's integer value.
                     sharedMaterials[i] = this.materials[(int)this.peckSystemReference.huntingMapFoldedState];
                     r.sharedMaterials = sharedMaterials;
-                    return;
+                    break;
                 }
             }
         }

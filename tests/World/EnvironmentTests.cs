@@ -104,7 +104,9 @@ public class EnvironmentTests
         var folds = new[] { new Material((Shader)null), new Material((Shader)null), new Material((Shader)null) };
         var paper = new GameObject("paper").AddComponent<MeshRenderer>();
         paper.sharedMaterials = new[] { flat, folds[0] };
-        setter.renderers = new Renderer[] { paper };
+        var cover = new GameObject("cover").AddComponent<MeshRenderer>();
+        cover.sharedMaterials = new[] { folds[1] };
+        setter.renderers = new Renderer[] { paper, cover };
         setter.materials = folds;
         setter.peckSystemReference.peckSystem = setter.gameObject.AddComponent<TrackedPeckState>();
         setter.peckSystemReference.peckSystem.state = 2;
@@ -113,5 +115,6 @@ public class EnvironmentTests
 
         Assert.Same(flat, paper.sharedMaterials[0]);
         Assert.Same(folds[2], paper.sharedMaterials[1]);
+        Assert.Same(folds[2], cover.sharedMaterials[0]);
     }
 }
