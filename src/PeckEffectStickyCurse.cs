@@ -59,7 +59,7 @@ public class PeckEffectStickyCurse : MonoBehaviour
 				}
 				// The flora filter is recorded even when canChangeFlora is false.
 				peckPlayerSeek.hasEffectFlora = decorationHolder.filterGo;
-				this.systemReference.evocationContext.sticksNeedRebuild = true;
+				this.systemReference.evocationContext?.sticksNeedRebuild = true;
 				return;
 			}
 			ShipPlane shipPlane;

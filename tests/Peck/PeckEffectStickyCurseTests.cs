@@ -58,6 +58,20 @@ public class PeckEffectStickyCurseTests
     }
 
     [Fact]
+    public void PeckWithNoSystemStillCursesTheStick()
+    {
+        var seek = new PeckPlayerSeek { room = new PropPlane(), canChangeFlora = true };
+        PeckEffectStickyCurse curse = Curse(seek, out _);
+        curse.systemReference.peckSystem = null;
+        var holder = Stick(2f).AddComponent<DecorationHolder>();
+        holder.enabled = false;
+
+        curse.OnPeck(ToolPointingForward());
+
+        Assert.True(holder.enabled);
+    }
+
+    [Fact]
     public void StickOutOfReachIsNotCursed()
     {
         var seek = new PeckPlayerSeek { room = new PropPlane(), canChangeFlora = true };
