@@ -39,10 +39,11 @@ public class PlayerZone : MonoBehaviour
 		// separately. For example, two colliders entering give a count of 2, and one of them
 		// leaving drops it to 1 with the player still inside.
 		this.overlapCounts[playerCharacter] = this.overlapCounts.GetValueOrDefault(playerCharacter, 0) + 1;
-		if (!this.playersInZone.Contains(playerCharacter))
+		if (this.playersInZone.Contains(playerCharacter))
 		{
-			this.playersInZone.Add(playerCharacter);
+			return;
 		}
+		this.playersInZone.Add(playerCharacter);
 		if (this.logVerbose)
 		{
 			global::UnityEngine.Debug.Log(string.Concat(new string[]

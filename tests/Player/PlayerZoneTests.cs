@@ -39,7 +39,7 @@ public class PlayerZoneTests
 
         Assert.Equal(2, zone.overlapCounts[ann]);
         Assert.Equal(new[] { ann, bob }, zone.playersInZone);
-        Assert.Contains("enter Ann", events);
+        Assert.Single(events, "enter Ann");
         Assert.Contains("enter Bob", events);
 
         ann.transform.position = new Vector3(10f, 0f, 0f);
