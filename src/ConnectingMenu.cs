@@ -11,10 +11,7 @@ public partial class ConnectingMenu : MonoBehaviour
 
 	private void Update()
 	{
-		if (ReInput.players.GetPlayer(0).GetButtonDown("UINavigationCancel"))
-		{
-			this.CancelTask().Forget();
-		}
+		this.CancelTask().Forget();
 	}
 
 	/// <summary>
@@ -60,11 +57,14 @@ public partial class ConnectingMenu : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Leaves the lobby join and goes back to the join menu.
+	/// On the cancel press, leaves the lobby join and goes back to the join menu.
 	/// </summary>
 	private UniTaskVoid CancelTask()
 	{
-		this.GoToJoinMenu();
+		if (ReInput.players.GetPlayer(0).GetButtonDown("UINavigationCancel"))
+		{
+			this.GoToJoinMenu();
+		}
 		return default(UniTaskVoid);
 	}
 
