@@ -71,6 +71,7 @@ public class BaseManager : MonoBehaviour
 
 	private void Awake()
 	{
+		BaseManager.instance = this;
 	}
 
 	private void Start()

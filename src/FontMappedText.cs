@@ -1,3 +1,4 @@
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using TMPro;
 using UnityEngine;
 
@@ -103,11 +104,12 @@ public partial class FontMappedText : MonoBehaviour
 	public bool _initialized;
 
 	/// <summary>
-	/// The languages whose text is drawn in other fonts, each with its fonts' replacements.
+	/// The languages whose text is drawn in other fonts, each with its fonts' replacements: the
+	/// dev settings' font mapping data.
 	/// </summary>
-	public static FontMappedText.FontMapping[] MappedFonts = new FontMappedText.FontMapping[0];
+	public static Il2CppReferenceArray<FontMappingData.FontMappingLanguage> MappedFonts => BaseManager.instance.devSettings.fontMappingData.languages;
 
-	public static LocalizationLanguage _currentLanguage;
+	public static LocalizationLanguage _currentLanguage => BaseManager.instance.localizationManager.currentLanguage;
 
 	[System.Serializable]
 	public struct FontMapping
@@ -115,5 +117,7 @@ public partial class FontMappedText : MonoBehaviour
 		public LocalizationLanguage language;
 
 		public FontMappingTransfer[] fontMaps;
+
+		public static explicit operator FontMappedText.FontMapping(FontMappingData.FontMappingLanguage language) => new FontMappedText.FontMapping { language = language.language, fontMaps = language.transfers };
 	}
 }

@@ -7,9 +7,9 @@ using Rewired;
 public static class GlyphHelper
 {
 	/// <summary>
-	/// The glyph set the glyphs come from.
+	/// The glyph set the glyphs come from: the dev settings' controller glyph set.
 	/// </summary>
-	public static ControllerGlyphSet glyphSet;
+	public static ControllerGlyphSet glyphSet => BaseManager.instance.devSettings.controllerGlyphSet;
 
 	public static bool IsValidGlyphKey(GlyphControllerType controllerType, int elementIdentifierId)
 	{

@@ -12,15 +12,14 @@ public class FontMappedTextTests
         var original = new TMP_FontAsset();
         var mapped = new TMP_FontAsset();
         var cutout = new Material((Shader)null);
-        FontMappedText.MappedFonts = new[]
+        var japanese = new FontMappingData.FontMappingLanguage
         {
-            new FontMappedText.FontMapping
-            {
-                language = LocalizationLanguage.Japanese,
-                fontMaps = new[] { new FontMappingTransfer { originalFont = original, mappedFont = mapped, _cutoutMaterial = cutout } },
-            },
+            language = LocalizationLanguage.Japanese,
+            transfers = new[] { new FontMappingTransfer { originalFont = original, mappedFont = mapped, _cutoutMaterial = cutout } },
         };
-        FontMappedText._currentLanguage = LocalizationLanguage.Japanese;
+        var baseManager = new GameObject("base").AddComponent<BaseManager>();
+        baseManager.devSettings = new DevSettings { fontMappingData = new FontMappingData { languages = new[] { japanese } } };
+        baseManager.localizationManager = new LocalizationManager { currentLanguage = LocalizationLanguage.Japanese };
         var go = new GameObject("label");
         go.SetActive(false);
         var text = go.AddComponent<TextMeshProUGUI>();
@@ -35,9 +34,8 @@ public class FontMappedTextTests
         go.SetActive(false);
         Assert.Same(original, text.font);
 
-        FontMappedText._currentLanguage = LocalizationLanguage.English;
+        baseManager.localizationManager.currentLanguage = LocalizationLanguage.English;
         go.SetActive(true);
         Assert.Same(original, text.font);
-        FontMappedText.MappedFonts = new FontMappedText.FontMapping[0];
     }
 }

@@ -27,7 +27,7 @@ public class GlyphReplacerTests
         set.keyboardGlyphMappings = new Il2CppReferenceArray<ControllerGlyphSet.KeyboardGlyphMapping>(new[] { jump });
         set.gamepadXboxOne = new GamepadGlyphs { faceDown = "xbox-a" };
         set.gamepadPS4 = new GamepadGlyphs { faceDown = "ps-cross" };
-        GlyphHelper.glyphSet = set;
+        new GameObject("base").AddComponent<BaseManager>().devSettings = new DevSettings { controllerGlyphSet = set };
         ControllerData.buttonTypeTable = new Il2CppSystem.Collections.Generic.Dictionary<int, GlyphButtonType>();
         ControllerData.buttonTypeTable.Add(7, GlyphButtonType.FaceDown);
     }

@@ -1,11 +1,14 @@
 // Stand-in for Il2CppInterop.Runtime's Il2CppReferenceArray<T>: a native array of object pointers.
 using System;
+using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 {
     public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T>
     {
+        private static readonly bool Plain = !typeof(Il2CppObjectBase).IsAssignableFrom(typeof(T));
+
         public Il2CppReferenceArray(IntPtr pointer) : base(pointer)
         {
         }
@@ -25,12 +28,16 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get
             {
                 CheckIndex(index);
-                return Il2CppObjectPool.Get<T>(*(IntPtr*)(ArrayStartPointer + index * IntPtr.Size));
+                IntPtr element = *(IntPtr*)(ArrayStartPointer + index * IntPtr.Size);
+                if (Plain && element != IntPtr.Zero)
+                    return (T)GCHandle.FromIntPtr(element).Target;
+                return Il2CppObjectPool.Get<T>(element);
             }
             set
             {
                 CheckIndex(index);
-                *(IntPtr*)(ArrayStartPointer + index * IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
+                // An element of a plain (non-proxy) class is held through a GC handle.
+                *(IntPtr*)(ArrayStartPointer + index * IntPtr.Size) = Plain && value != null ? GCHandle.ToIntPtr(GCHandle.Alloc(value)) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppObjectBase);
             }
         }
 
