@@ -93,13 +93,13 @@ public static partial class AudioUtility
 
             Vector2 detailUv = new Vector2
             {
-                x = Mathf.InverseLerp(terrain.terrainData.detailWidth, 0f, x),
-                y = Mathf.InverseLerp(terrain.terrainData.detailHeight, 0f, y),
+                x = uv.x,
+                y = uv.y,
             };
             int detailIndex = GetTerrainDetailDensity(terrain, detailUv, 0);
             float rockAmount = 0f;
             float vegetationAmount = 0f;
-            if(detailIndex >= 0)
+            if(detailIndex >= 0 && detailMap != null)
             {
                 Texture2D texture = detailMap[textureIndex];
 
@@ -138,7 +138,7 @@ public static partial class AudioUtility
             float vegetationAmount = 0f;
             if (detailIndex >= 0)
             {
-                Texture2D texture = terrain.terrainData.detailPrototypes[detailIndex].prototypeTexture;
+                Texture2D texture = terrain.terrainData.detailPrototypes[0].prototypeTexture;
                 vegetationAmount = texture.GetPixel(x, y).a;
 
                 // This path uses a narrower ramp: alpha 0.25 or below gives rock 1, and 0.75 or

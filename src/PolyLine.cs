@@ -51,7 +51,7 @@ public class PolyLine : MonoBehaviour
             if (distance < best)
             {
                 best = distance;
-                closest = new ClosestPoint { point = point, slerpPoint = Vector3.Slerp(a, b, t) };
+                closest = new ClosestPoint { point = point, slerpPoint = a + Vector3.Slerp(Vector3.zero, ab, t) };
             }
         }
         return closest;

@@ -44,11 +44,12 @@ public class AudioUtilityTests
         weights[3, 7, 1] = 0.7f;
         weights[3, 7, 2] = 0.1f;
         terrain.terrainData.SetAlphamaps(0, 0, weights);
+        terrain.terrainData.SetDetailLayer(511, 204, 0, new[,] { { 2 } });
 
         AudioUtility.GetTerrainTexture(terrain, new Vector3(50f, 0f, 20f), out int texture, out int density, out float vegetation, out float rock);
 
         Assert.Equal(1, texture);
-        Assert.Equal(0, density);
+        Assert.Equal(2, density);
         Assert.Equal(0.5f, vegetation);
         Assert.Equal(0.5f, rock, 3);
     }
@@ -78,6 +79,38 @@ public class AudioUtilityTests
         Assert.Equal(6, texture);
         AudioUtility.GetTerrainTexture(terrain, corner, out texture, out _, out _, out _, clearCache: true);
         Assert.Equal(0, texture);
+    }
+
+    [Fact]
+    public void WithMicroSplatReadsTheDetailDensityAndVegetationUnderThePositionNotAtTheFarCorner()
+    {
+        var detail = Filled(4, new Color(0f, 0f, 0f, 0.2f));
+        detail.SetPixel(0, 0, new Color(0f, 0f, 0f, 0.8f));
+        Terrain terrain = MakeTerrain(detail);
+        terrain.gameObject.AddComponent<MicroSplatObject>().keywordSO = new MicroSplatKeywords { detailList = { detail } };
+        terrain.materialTemplate.EnableKeyword("_MICROTERRAIN");
+        terrain.materialTemplate.SetTexture("_Control0", new Texture2DArray(4, 4, 2));
+        terrain.terrainData.SetDetailLayer(51, 51, 0, new[,] { { 3 } });
+
+        AudioUtility.GetTerrainTexture(terrain, new Vector3(5f, 0f, 5f), out _, out int density, out float vegetation, out float rock);
+
+        Assert.Equal(3, density);
+        Assert.Equal(0.8f, vegetation);
+        Assert.Equal(0.125f, rock, 3);
+    }
+
+    [Fact]
+    public void WithMicroSplatKeywordButNoMicroSplatObjectTakesNoDetailTexture()
+    {
+        Terrain terrain = MakeTerrain(null);
+        terrain.materialTemplate.EnableKeyword("_MICROTERRAIN");
+        terrain.materialTemplate.SetTexture("_Control0", new Texture2DArray(4, 4, 2));
+
+        AudioUtility.GetTerrainTexture(terrain, new Vector3(5f, 0f, 5f), out _, out int density, out float vegetation, out float rock);
+
+        Assert.Equal(0, density);
+        Assert.Equal(0f, vegetation);
+        Assert.Equal(0f, rock);
     }
 
     [Fact]
