@@ -42,6 +42,9 @@ public class HouseNetworkTransformManager : MonoBehaviour
 
     private void OnDestroy()
     {
+        if (instance != this)
+            return;
+
         instance = null;
         DisposeCollections();
     }

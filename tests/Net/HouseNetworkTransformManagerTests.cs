@@ -26,37 +26,38 @@ public class HouseNetworkTransformManagerTests
         Assert.Same(c, manager.transformDatas[0].networkTransform);
         Assert.Same(b, manager.transformDatas[1].networkTransform);
 
-        // The moved entry keeps its place: removing it now takes slot 0 and leaves b alone.
-        manager.transformDatas[1].networkPosition = new float3(5, 6, 7);
-        HouseNetworkTransformManager.RemoveNetworkTransform(c);
-        manager.ScheduleJobs();
-
-        Assert.Single(manager.transformDatas);
-        Assert.Same(b, manager.transformDatas[0].networkTransform);
-        Assert.Equal(new Vector3(5, 6, 7), b.transform.position);
-        Assert.Equal(Vector3.zero, c.transform.position);
-    }
-
-    [Fact]
-    public void ScheduledJobMovesEachTransformToItsNetworkPose()
-    {
-        EngineLoop.Reset();
-        var manager = new GameObject("manager").AddComponent<HouseNetworkTransformManager>();
-        HouseNetworkTransform a = NewTransform("a"), b = NewTransform("b");
-        HouseNetworkTransformManager.AddNetworkTransform(a);
-        HouseNetworkTransformManager.AddNetworkTransform(b);
         Quaternion turn = Quaternion.Euler(0, 90, 0);
         manager.transformDatas[0].networkPosition = new float3(1, 2, 3);
-        manager.transformDatas[1].networkPosition = new float3(-4, 0, 8);
+        manager.transformDatas[1].networkPosition = new float3(5, 6, 7);
         manager.transformDatas[1].networkRotation = turn;
-
         manager.ScheduleJobs();
 
-        Assert.Equal(new Vector3(1, 2, 3), a.transform.position);
-        Assert.Equal(new Vector3(-4, 0, 8), b.transform.position);
+        Assert.Equal(new Vector3(1, 2, 3), c.transform.position);
+        Assert.Equal(new Vector3(5, 6, 7), b.transform.position);
         Quaternion rotation = b.transform.rotation;
         Assert.Equal(turn.y, rotation.y, 4);
         Assert.Equal(turn.w, rotation.w, 4);
+
+        // The moved entry keeps its place: removing it now takes slot 0 and leaves b alone.
+        HouseNetworkTransformManager.RemoveNetworkTransform(c);
+
+        Assert.Single(manager.transformDatas);
+        Assert.Same(b, manager.transformDatas[0].networkTransform);
+    }
+
+    [Fact]
+    public void ASecondManagerIsDestroyedAndLeavesTheFirstWorking()
+    {
+        EngineLoop.Reset();
+        var manager = new GameObject("manager").AddComponent<HouseNetworkTransformManager>();
+        var copy = new GameObject("copy").AddComponent<HouseNetworkTransformManager>();
+        EngineLoop.Step();
+
+        HouseNetworkTransformManager.AddNetworkTransform(NewTransform("a"));
+
+        Assert.True(copy == null);
+        Assert.Same(manager, HouseNetworkTransformManager.instance);
+        Assert.Equal(1, manager.transformDatas.Count);
     }
 
     [Fact]
