@@ -38,12 +38,14 @@ public class RemotePlayerDebugHandlerTests
         EngineLoop.Reset();
         var bias = new BiasOperation();
         var terrain = new TerrainOperation();
-        RemotePlayerDebugOperationBase.ALL_OPERATIONS = new Il2CppReferenceArray<RemotePlayerDebugOperationBase>(new RemotePlayerDebugOperationBase[] { bias, terrain });
+        RemotePlayerDebugOperationBase.ALL_OPERATIONS = new Il2CppReferenceArray<RemotePlayerDebugOperationBase>(new RemotePlayerDebugOperationBase[] { bias, terrain,
+            new IncreaseDepthBiasOperation(), new DecreaseDepthBiasOperation(), new IncreaseNormalBiasOperation(), new DecreaseNormalBiasOperation(), new ToggleTerrainColliders() });
 
         var handler = new GameObject("debug").AddComponent<RemotePlayerDebugHandler>();
         RemotePlayerResponse response = handler.HandleRequest(Request("terrain", "unknown", "bias", "terrain"));
 
-        Assert.Equal(new[] { "bias", "terrain" }, handler.ops.Keys);
+        Assert.Equal(new[] { "bias", "terrain", "IncreaseDepthBiasOperation", "DecreaseDepthBiasOperation", "IncreaseNormalBiasOperation",
+            "DecreaseNormalBiasOperation", "ToggleTerrainColliders" }, handler.ops.Keys);
         Assert.Same(bias, handler.ops["bias"]);
         Assert.Equal(new[] { terrain.answer, bias.answer, terrain.answer }, response.responses);
         Assert.Equal(2, terrain.runs);

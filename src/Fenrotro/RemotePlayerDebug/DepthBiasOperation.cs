@@ -10,6 +10,7 @@ namespace Fenrotro.RemotePlayerDebug;
 /// Managed wrapper over the native IncreaseDepthBiasOperation. Every member forwards to a native
 /// method resolved once in the static constructor, so the behaviour itself runs on the native side.
 /// </summary>
+[RemotePlayerDebugOperation("IncreaseDepthBiasOperation")]
 public class IncreaseDepthBiasOperation : BaseJSRemoteDebuggingOperation
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
@@ -96,6 +97,7 @@ public class IncreaseDepthBiasOperation : BaseJSRemoteDebuggingOperation
 /// Wrapper over the native DecreaseDepthBiasOperation, with the same forwarding rules as
 /// IncreaseDepthBiasOperation.
 /// </summary>
+[RemotePlayerDebugOperation("DecreaseDepthBiasOperation")]
 public class DecreaseDepthBiasOperation : BaseJSRemoteDebuggingOperation
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
@@ -164,6 +166,7 @@ public class DecreaseDepthBiasOperation : BaseJSRemoteDebuggingOperation
 /// Wrapper over the native IncreaseNormalBiasOperation, with the same forwarding rules as
 /// IncreaseDepthBiasOperation.
 /// </summary>
+[RemotePlayerDebugOperation("IncreaseNormalBiasOperation")]
 public class IncreaseNormalBiasOperation : BaseJSRemoteDebuggingOperation
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
@@ -232,6 +235,7 @@ public class IncreaseNormalBiasOperation : BaseJSRemoteDebuggingOperation
 /// Wrapper over the native DecreaseNormalBiasOperation, with the same forwarding rules as
 /// IncreaseDepthBiasOperation.
 /// </summary>
+[RemotePlayerDebugOperation("DecreaseNormalBiasOperation")]
 public class DecreaseNormalBiasOperation : BaseJSRemoteDebuggingOperation
 {
 	private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;

@@ -194,6 +194,7 @@ public class BaseJSRemoteDebuggingOperation : RemotePlayerDebugOperationBase
 /// Command that switches terrain collision on or off. It supplies Name and Execute, and Section
 /// comes from BaseJSRemoteDebuggingOperation.
 /// </summary>
+[RemotePlayerDebugOperation("ToggleTerrainColliders")]
 public class ToggleTerrainColliders : BaseJSRemoteDebuggingOperation
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_get_String_0;
