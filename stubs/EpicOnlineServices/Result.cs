@@ -3,6 +3,5 @@ namespace Epic.OnlineServices
 {
     public enum Result
     {
-        Success = 0
     }
 }
