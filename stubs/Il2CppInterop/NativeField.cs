@@ -52,8 +52,10 @@ namespace Il2CppInterop.Runtime
         {
             const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly;
             Type managed = owner.ManagedType;
-            PropertyInfo property = managed?.GetProperties(all).FirstOrDefault(p => p.Name == name);
-            FieldInfo plain = property == null ? managed?.GetFields(all).FirstOrDefault(f => f.Name == name) : null;
+            // A compiler-made native name (<Instance>k__BackingField, <>9) is spelled with _ for < and > by the proxy.
+            string spelled = name.Replace('<', '_').Replace('>', '_');
+            PropertyInfo property = managed?.GetProperties(all).FirstOrDefault(p => p.Name == name || p.Name == spelled);
+            FieldInfo plain = property == null ? managed?.GetFields(all).FirstOrDefault(f => f.Name == name || f.Name == spelled) : null;
             Type type = property?.PropertyType ?? plain?.FieldType;
             if (type == null)
                 return new NativeField(owner, name, false, false, UnknownSize);
