@@ -1,6 +1,7 @@
 // Stand-in for Il2CppInterop.Runtime's DelegateSupport: a managed delegate made into a native delegate object.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 
@@ -24,6 +25,17 @@ namespace Il2CppInterop.Runtime
             lock (managed)
                 managed[obj] = @delegate;
             return obj;
+        }
+
+        /// <summary>A native call's arguments as the managed delegate's parameters: each slot holds an object pointer.</summary>
+        internal static unsafe object[] Arguments(Delegate @delegate, void** param)
+        {
+            ParameterInfo[] parameters = @delegate.GetType().GetMethod("Invoke").GetParameters();
+            var args = new object[parameters.Length];
+            for (int i = 0; i < args.Length; i++)
+                args[i] = typeof(IL2CPP).GetMethod(nameof(IL2CPP.PointerToValueGeneric)).MakeGenericMethod(parameters[i].ParameterType)
+                    .Invoke(null, new object[] { (IntPtr)param[i], false, false });
+            return args;
         }
 
         /// <summary>The managed delegate a native delegate object stands for (null where none).</summary>

@@ -1,6 +1,6 @@
 // Stand-in for Il2CppInterop.Runtime's IL2CPP: the native runtime's functions, here worked on an in-process
 // stand-in of the runtime (classes, fields, objects as zeroed blocks, strings). No native method bodies are
-// here: a native call returns 0 and no exception.
+// here: a native call returns 0 and no exception; one on a delegate made from a managed one calls that.
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -112,10 +112,15 @@ namespace Il2CppInterop.Runtime
             return obj;
         }
 
-        /// <summary>The native method bodies are not here: a call returns 0 and raises nothing.</summary>
+        /// <summary>
+        /// The native method bodies are not here: a call returns 0 and raises nothing. A delegate made from a managed
+        /// one calls it with the arguments.
+        /// </summary>
         public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
         {
             exc = IntPtr.Zero;
+            Delegate managed = DelegateSupport.ManagedOf(obj);
+            managed?.DynamicInvoke(DelegateSupport.Arguments(managed, param));
             return IntPtr.Zero;
         }
 

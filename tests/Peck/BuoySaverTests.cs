@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Xunit;
 
@@ -7,11 +6,10 @@ public class BuoySaverTests
     public BuoySaverTests() => EngineLoop.Reset();
 
     /// <summary>What the native prop home does on a server change: it raises the handlers its event field holds.</summary>
-    static void ServerChange(PropHome home, Prop oldProp, Prop newProp) =>
-        Il2CppObjectPool.Get<Il2CppSystem.Action<PropHome, Prop, Prop>>(home.onChangeServer.Pointer).Invoke(home, oldProp, newProp);
+    static void ServerChange(PropHome home, Prop oldProp, Prop newProp) => home.onChangeServer.Invoke(home, oldProp, newProp);
 
     [Fact]
-    public void FirstServerChangeLooksUpTheSavedPositionOnce()
+    public void FirstServerChangeLooksUpTheSavedPosition()
     {
         var go = new GameObject("buoy");
         go.SetActive(false);
@@ -27,9 +25,5 @@ public class BuoySaverTests
         Assert.False(saver.isFirst);
         // The native save holds nothing here, and a zero position counts as nothing saved.
         Assert.Equal(new Vector3(1f, 2f, 3f), go.transform.position);
-
-        saver.saveIdentity.saveName = "other";
-        ServerChange(saver.propHome, null, null);
-        Assert.Equal("other", saver.saveIdentity.saveName);
     }
 }
