@@ -1,6 +1,8 @@
 // Stand-in for the Unity engine's UnityEngine.GameObject: a named, layered, taggable holder of components.
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using Il2CppInterop.Runtime;
 
 namespace UnityEngine
 {
@@ -53,7 +55,9 @@ namespace UnityEngine
                 Debug.LogError($"Can't add component '{componentType.Name}' to {name} because such a component is already added to the game object!");
                 return null;
             }
-            var component = (Component)Activator.CreateInstance(componentType, true);
+            var component = (Component)(componentType.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes) is not null
+                ? Activator.CreateInstance(componentType, true)
+                : Activator.CreateInstance(componentType, IL2CPP.il2cpp_object_new(Il2CppClassPointerStore.GetNativeClassPointer(componentType))));
             EngineLoop.Attach(this, component);
             return component;
         }

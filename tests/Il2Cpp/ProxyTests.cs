@@ -80,6 +80,18 @@ public class ProxyTests
     }
 
     [Fact]
+    public void AComponentProxyWithOnlyThePointerConstructorIsAddedAndStepped()
+    {
+        var ambiencePlayer = new GameObject("ambience").AddComponent<AmbiencePlayer>();
+        ambiencePlayer._indoorness = 0.25f;
+
+        EngineLoop.Step();
+
+        Assert.Equal(0.25f, ambiencePlayer._indoorness);
+        Assert.Same(ambiencePlayer, ambiencePlayer.gameObject.GetComponent<AmbiencePlayer>());
+    }
+
+    [Fact]
     public void ANativeCallWithArgumentsRaisesNothingAndReturnsItsDefault()
     {
         SaveManager.RenameSlot("old", "new", "guid");
