@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -20,6 +21,7 @@ public class AudioCullerTests
             PersistentCustomCullable.WasSphereUpdatedThisFrame = 3;
 
             EngineLoop.Step(2);
+            Assert.NotNull(typeof(AudioCuller).GetField("_cullingGroup", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(culler));
             Assert.Equal(0, PersistentCustomCullable.WasSphereUpdatedThisFrame);
 
             UnityEngine.Object.Destroy(culler.gameObject);

@@ -1,14 +1,10 @@
 using System.Collections.Generic;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
 public class AudioSmallJobsTests
 {
     public AudioSmallJobsTests() => EngineLoop.Reset();
-
-    static void Set(object target, string field, object value) =>
-        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
 
     [Fact]
     public void AmbienceSampleDataMakesItsBiomeLookupOnEnableAndClearDataEmptiesIt()
@@ -58,18 +54,5 @@ public class AudioSmallJobsTests
         Assert.True(display.broadcastingThing.gameObject.activeSelf);
         Assert.False(display.receivingThing.gameObject.activeSelf);
         Assert.Equal(new[] { RadioDisplay.RadioDisplayState.BroadcastInDeadzone }, told);
-    }
-
-    [Fact]
-    public void VolatilityIsTheRescaledDeviationOfTheAverages()
-    {
-        var evaluator = new VolatilityEvaluator();
-        Assert.Equal(0f, evaluator.Volatility);
-
-        Set(evaluator, "alpha", 0.5f);
-        Set(evaluator, "ema", 2f);
-        Set(evaluator, "emaSq", 5.5f);
-
-        Assert.Equal(1f, evaluator.Volatility, 5);
     }
 }

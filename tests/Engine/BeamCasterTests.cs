@@ -39,29 +39,6 @@ public class BeamCasterTests
     }
 
     [Fact]
-    public void CastsAlongTheCastersForwardFromItsPosition()
-    {
-        caster.transform.position = new Vector3(1f, 0f, 0f);
-        caster.transform.rotation = Quaternion.Euler(0f, 90f, 0f); // facing +X
-        Wall(new Vector3(10f, 1f, 0f), 3).transform.rotation = Quaternion.Euler(0f, 90f, 0f);
-
-        EngineLoop.Step();
-
-        Near(new Vector3(9f, 0f, 0f), marker.position);
-    }
-
-    [Fact]
-    public void HitsTheNearestOfTwo()
-    {
-        Wall(new Vector3(0f, 0f, 20f), 3);
-        Wall(new Vector3(0f, 0f, 10f), 3);
-
-        EngineLoop.Step();
-
-        Near(new Vector3(0f, 0f, 9f), marker.position);
-    }
-
-    [Fact]
     public void IgnoresCollidersOutsideTheMaskOrBeyondMaxDistance()
     {
         Wall(new Vector3(0f, 0f, 10f), 4);

@@ -92,6 +92,14 @@ public class ProxyTests
     }
 
     [Fact]
+    public void AStateMachineKnownOnlyByItsNativeNameKeepsItsState()
+    {
+        var setup = new EOSProjectManager._Setup_d__24 { __1__state = -2 };
+
+        Assert.Equal(-2, setup.__1__state);
+    }
+
+    [Fact]
     public void ANativeCallWithArgumentsRaisesNothingAndReturnsItsDefault()
     {
         SaveManager.RenameSlot("old", "new", "guid");

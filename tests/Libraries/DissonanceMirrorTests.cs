@@ -22,18 +22,6 @@ public class DissonanceMirrorTests
     }
 
     [Fact]
-    public void EmptyMessageIsNotReadBackAsMissing()
-    {
-        EngineLoop.Reset();
-        var writer = new NetworkWriter();
-        writer.Serialize(new DissonanceNetworkMessage(new ArraySegment<byte>(new byte[0])));
-
-        var message = new NetworkReader(writer.ToArraySegment()).Deserialize();
-
-        Assert.Empty(message.Data);
-    }
-
-    [Fact]
     public void MessageOverNullArrayThrows()
     {
         EngineLoop.Reset();

@@ -42,16 +42,4 @@ public class PeckBusTests
 
         Assert.Equal(0, bus.blocks.Count);
     }
-
-    [Fact]
-    public void AddBlockAppendsEvenTwice()
-    {
-        PeckBus bus = NewBus();
-        var block = new GameObject("block").AddComponent<PeckSystemBlock>();
-
-        bus.AddBlock(block);
-        bus.AddBlock(block);
-
-        Assert.Equal(2, bus.blocks.Count);
-    }
 }

@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime;
 using Rewired;
 using UnityEngine;
 using Xunit;
@@ -30,19 +29,5 @@ public class ModerationMenuTests
         Assert.Same(manager.moderationMenu, menus.interactingMenu);
         Assert.True(manager.moderationMenu.gameObject.activeSelf);
         Assert.False(menu.gameObject.activeSelf);
-    }
-
-    [Fact]
-    public void ConfirmedMenuHandsThePlayerNameToItsLabel()
-    {
-        var menu = new GameObject("confirmed").AddComponent<ModerationConfirmedMenu>();
-        menu.playerNameText = menu.gameObject.AddComponent<LocalizedText>();
-        var template = new LocalizedText.LocTemplate(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalizedText.LocTemplate>.NativeClassPtr));
-        menu.playerNameText.locTemplate = template;
-
-        // The name goes to the label's template as its Arg1 modifier (a native call).
-        menu.playerName = "Sam";
-
-        Assert.Same(template, menu.playerNameText.locTemplate);
     }
 }

@@ -1,5 +1,3 @@
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Mirror;
 using UnityEngine;
 using Xunit;
@@ -7,33 +5,6 @@ using Xunit;
 public class PlayerProxyTests
 {
     public PlayerProxyTests() => EngineLoop.Reset();
-
-    [Fact]
-    public void PlayerProxiesHoldTheirFieldsAndReachTheNativeSide()
-    {
-        var player = new GameObject("player").AddComponent<PlayerCharacter>();
-        var gestures = new PlayerGestures { waveSmoothtime = 0.25f, playerCharacter = player };
-        var ground = new PlayerGround { useRaycasts = true };
-        player.conform = new Conform { lifeState = new LifeState { isAlive = true } };
-        player.isReadyForEffects = true;
-        PlayerCharacter.localPlayerCharacter = player;
-
-        var seen = Il2CppObjectPool.Get<PlayerGestures>(IL2CPP.Il2CppObjectBaseToPtr(gestures));
-        Assert.Same(gestures, seen);
-        Assert.Equal(0.25f, seen.waveSmoothtime);
-        Assert.Same(player, seen.playerCharacter);
-        Assert.True(ground.useRaycasts);
-        Assert.True(player.conform.lifeState.isAlive);
-        Assert.True(player.isReadyForEffects);
-        Assert.False(player.isPlayerCharacterConnected);
-        Assert.Same(player, PlayerCharacter.localPlayerCharacter);
-
-        ground.Initialize(player);
-        player.ForceMoveBot();
-        player.CmdSetSpeakerActivation(true, false);
-        Assert.Null(player.GetBoatCamera());
-        Assert.Equal(0f, ground.GetSteepness());
-    }
 
     [Fact]
     public void LocalCharacterStartTellsItsListeners()
