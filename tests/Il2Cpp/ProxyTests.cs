@@ -80,6 +80,26 @@ public class ProxyTests
     }
 
     [Fact]
+    public void AComponentProxyWithOnlyThePointerConstructorIsAddedAndStepped()
+    {
+        var ambiencePlayer = new GameObject("ambience").AddComponent<AmbiencePlayer>();
+        ambiencePlayer._indoorness = 0.25f;
+
+        EngineLoop.Step();
+
+        Assert.Equal(0.25f, ambiencePlayer._indoorness);
+        Assert.Same(ambiencePlayer, ambiencePlayer.gameObject.GetComponent<AmbiencePlayer>());
+    }
+
+    [Fact]
+    public void AStateMachineKnownOnlyByItsNativeNameKeepsItsState()
+    {
+        var setup = new EOSProjectManager._Setup_d__24 { __1__state = -2 };
+
+        Assert.Equal(-2, setup.__1__state);
+    }
+
+    [Fact]
     public void ANativeCallWithArgumentsRaisesNothingAndReturnsItsDefault()
     {
         SaveManager.RenameSlot("old", "new", "guid");
