@@ -11,7 +11,10 @@ public partial class ConnectingMenu : MonoBehaviour
 
 	private void Update()
 	{
-		this.CancelTask().Forget();
+		if (ReInput.players.GetPlayer(0).GetButtonDown("UINavigationCancel"))
+		{
+			this.CancelTask().Forget();
+		}
 	}
 
 	/// <summary>
@@ -57,14 +60,11 @@ public partial class ConnectingMenu : MonoBehaviour
 	}
 
 	/// <summary>
-	/// On the cancel press, leaves the lobby join and goes back to the join menu.
+	/// On the cancel press or the Cancel button, leaves the lobby join and goes back to the join menu.
 	/// </summary>
 	private UniTaskVoid CancelTask()
 	{
-		if (ReInput.players.GetPlayer(0).GetButtonDown("UINavigationCancel"))
-		{
-			this.GoToJoinMenu();
-		}
+		this.GoToJoinMenu();
 		return default(UniTaskVoid);
 	}
 

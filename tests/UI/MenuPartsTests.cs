@@ -143,6 +143,15 @@ public class MenuPartsTests
         EngineLoop.Step();
         Assert.True(join.activeSelf);
         Assert.False(network.TrackJoinLobbyEvent);
+
+        player.SetButtonDown("UINavigationCancel", false);
+        menus.menuHistory = new List<GameObject> { join, connecting };
+        join.SetActive(false);
+        connecting.SetActive(true);
+        network.TrackJoinLobbyEvent = true;
+        menu.Cancel(); // the button's call, with no press
+        Assert.True(join.activeSelf);
+        Assert.False(network.TrackJoinLobbyEvent);
     }
 
     [Fact]
