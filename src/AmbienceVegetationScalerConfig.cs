@@ -6,12 +6,15 @@ using UnityEngine;
 [System.Serializable]
 public struct AmbienceVegetationScalerConfig
 {
+    [field: SerializeField]
     public GameObject VegetationPrefab { get; set; }
 
+    [field: SerializeField]
     public bool IsDetail { get; set; }
 
     /// <summary>
     /// No range is enforced here; any float is accepted.
     /// </summary>
+    [field: SerializeField]
     public float Importance { get; set; }
 }
