@@ -48,7 +48,7 @@ public partial class GlassGrabber : MonoBehaviour
             // Destroyed cameras compare equal to null, so their buffers are only released.
             if (kvp.Key != null)
             {
-                kvp.Key.RemoveAllCommandBuffers();
+                kvp.Key.RemoveCommandBuffer(CameraEvent.AfterEverything, kvp.Value);
             }
 
             if (kvp.Value != null)

@@ -2,6 +2,7 @@ using System.Linq;
 using Enviro;
 using RentaNex.Lighting;
 using UnityEngine;
+using UnityEngine.Rendering;
 using WaveHarmonic.Crest;
 using Xunit;
 
@@ -41,12 +42,13 @@ public class EnvironmentTests
 
         EngineLoop.Step(3);
         Assert.Equal(1, camera.commandBufferCount);
+        camera.AddCommandBuffer(CameraEvent.AfterEverything, new CommandBuffer());
 
         grabber.enabled = false;
-        Assert.Equal(0, camera.commandBufferCount);
+        Assert.Equal(1, camera.commandBufferCount);
         Assert.Empty(grabber.activeCameras);
         EngineLoop.Step();
-        Assert.Equal(0, camera.commandBufferCount);
+        Assert.Equal(1, camera.commandBufferCount);
     }
 
     [Fact]

@@ -53,9 +53,9 @@ namespace UnityEngine
             buffers.RemoveAll(pair => pair.Key == evt);
         }
 
-        public void RemoveAllCommandBuffers()
+        public void RemoveCommandBuffer(CameraEvent evt, CommandBuffer buffer)
         {
-            buffers.Clear();
+            buffers.RemoveAll(pair => pair.Key == evt && pair.Value == buffer);
         }
     }
 }
