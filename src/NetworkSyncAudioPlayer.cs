@@ -30,16 +30,20 @@ public partial class NetworkSyncAudioPlayer : MonoBehaviour
 			this.OnFinish();
 		});
 		// Any scene load stops every coroutine on this component.
-		BaseManager<GlobalSceneManager>.getInstance().onGlobalSceneManagerLoaded.AddListener(delegate(int value)
+		this._sceneLoadedListener = delegate(int value)
 		{
 			this.StopAllCoroutines();
-		});
+		};
+		BaseManager<GlobalSceneManager>.getInstance().onGlobalSceneManagerLoaded.AddListener(this._sceneLoadedListener);
 		yield break;
 	}
 
 	private void OnDestroy()
 	{
-		BaseManager<GlobalSceneManager>.getInstance().onGlobalSceneManagerLoaded.RemoveAllListeners();
+		if (this._sceneLoadedListener != null)
+		{
+			BaseManager<GlobalSceneManager>.getInstance().onGlobalSceneManagerLoaded.RemoveListener(this._sceneLoadedListener);
+		}
 	}
 
 	private void OnStart()
@@ -77,6 +81,8 @@ public partial class NetworkSyncAudioPlayer : MonoBehaviour
 	private AudioSourceController _asc;
 
 	private float _startNetworkTime;
+
+	private System.Action<int> _sceneLoadedListener;
 
 	public static readonly float DESYNC_TOLERANCE;
 }

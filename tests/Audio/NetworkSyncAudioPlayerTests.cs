@@ -42,5 +42,12 @@ public class NetworkSyncAudioPlayerTests
         scenes.onGlobalSceneManagerLoaded.Invoke(1);
         EngineLoop.Step(2);
         Assert.Equal(counted, frames[0]);
+
+        int loads = 0;
+        scenes.onGlobalSceneManagerLoaded.AddListener(value => loads++);
+        Object.Destroy(player.gameObject);
+        EngineLoop.Step();
+        scenes.onGlobalSceneManagerLoaded.Invoke(2);
+        Assert.Equal(1, loads);
     }
 }

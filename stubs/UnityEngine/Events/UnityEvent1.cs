@@ -18,6 +18,11 @@ namespace UnityEngine.Events
             listeners.Add(call);
         }
 
+        public void RemoveListener(Action<T0> call)
+        {
+            listeners.Remove(call);
+        }
+
         public void Invoke(T0 arg0)
         {
             foreach (Delegate listener in Snapshot())
