@@ -40,6 +40,11 @@ public class NonMatchingControllerDisabler : MonoBehaviour
 		}
 	}
 
+	public void OnDisable()
+	{
+		ReInput.ControllerConnectedEvent -= OnControllerChanged;
+	}
+
 	private void OnControllerChanged(ControllerStatusChangedEventArgs obj)
 	{
 		EvaluateJoystickType();

@@ -100,6 +100,11 @@ public class MenuPartsTests
         var late = new Joystick(3) { hardwareTypeGuid = Guid.NewGuid() };
         ReInput.Connect(late);
         Assert.NotEmpty(late.disablingReasons);
+
+        go.SetActive(false);
+        var afterDisable = new Joystick(4) { hardwareTypeGuid = Guid.NewGuid() };
+        ReInput.Connect(afterDisable);
+        Assert.Empty(afterDisable.disablingReasons);
     }
 
     [Fact]
