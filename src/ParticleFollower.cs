@@ -17,7 +17,7 @@ public class ParticleFollower : MonoBehaviour
 			particle.position = this.ToWorldSpace(particle.position);
 			this._particles[i] = particle;
 		}
-		this.ParticleSys.SetParticles(this._particles);
+		this.ParticleSys.SetParticles(this._particles, particles);
 	}
 
 	private Vector3 ToWorldSpace(Vector3 p)

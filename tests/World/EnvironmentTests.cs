@@ -21,7 +21,7 @@ public class EnvironmentTests
 
         EngineLoop.Step();
 
-        var particles = new ParticleSystem.Particle[1];
+        var particles = new ParticleSystem.Particle[4];
         Assert.Equal(1, follower.ParticleSys.GetParticles(particles));
         Assert.Equal(new Vector3(7f, 0f, 0f), particles[0].position);
     }

@@ -26,10 +26,15 @@ namespace UnityEngine
             return count;
         }
 
-        // The live particles become the given ones, up to the main module's maximum.
+        // The live particles become the first size of the given ones, up to the main module's maximum.
         public void SetParticles(Particle[] particles)
         {
-            int count = Math.Min(particles.Length, maxParticles);
+            SetParticles(particles, particles.Length);
+        }
+
+        public void SetParticles(Particle[] particles, int size)
+        {
+            int count = Math.Min(size, maxParticles);
             live = new Particle[count];
             Array.Copy(particles, live, count);
         }
