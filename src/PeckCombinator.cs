@@ -107,7 +107,7 @@ public class PeckCombinator : MonoBehaviour
 				}
 			}
 			// A minimumMatches of zero or below always passes, even with no systems.
-			return num >= this.minimumMatches;
+			return num >= this.minimumMatches && (!this.hasMaximum || num <= this.maximumMatches);
 		}
 
 		public TrackedPeckState[] systems;

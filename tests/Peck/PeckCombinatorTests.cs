@@ -45,6 +45,21 @@ public class PeckCombinatorTests
     }
 
     [Fact]
+    public void ARuleWithAMaximumIsNotMetPastIt()
+    {
+        TrackedPeckState a = System(2), b = System(2);
+        var rule = new PeckCombinator.PeckRule { systems = new[] { a, b }, desiredStates = new[] { 2 }, minimumMatches = 1, hasMaximum = true, maximumMatches = 1 };
+        PeckCombinator combinator = Combinator(rule);
+
+        NativeSide.RaiseStateChange(a, NativeSide.Context(2));
+        Assert.False(combinator.conditionIsMet);
+
+        b.state = 0;
+        NativeSide.RaiseStateChange(b, NativeSide.Context(0));
+        Assert.True(combinator.conditionIsMet);
+    }
+
+    [Fact]
     public void ABlockOnTheRuleReplacesItsSystems()
     {
         TrackedPeckState listed = System(1), blocked = System(0);
