@@ -73,6 +73,7 @@ public class PeckEffectMaterialProperty : MonoBehaviour {
     if (PeckSystemController.Instance is null) return;
     if (logVerbose) presetName.Log($"{nameof(PeckEffectMaterialProperty)}:{nameof(OnDestroy)} {nameof(systemReference.index)}={systemReference.index}");
 
+    PeckSystemController.Instance.PecksController.PeckSystems[systemReference.index].OnPeck -= Peck;
     systemReference.Finalise();
   }
   #endregion

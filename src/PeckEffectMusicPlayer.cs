@@ -37,6 +37,14 @@ public class PeckEffectMusicPlayer : MonoBehaviour {
       this.targets = this.targets.TryAddUnique(player);
 
     peckController.OnPeck += OnPeck;
+    unsubscribeFromPeck = () => peckController.OnPeck -= OnPeck;
+  }
+
+  private System.Action unsubscribeFromPeck;
+
+  public void OnDestroy() {
+    unsubscribeFromPeck?.Invoke();
+    unsubscribeFromPeck = null;
   }
 
   /// <summary>

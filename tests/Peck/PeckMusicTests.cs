@@ -30,6 +30,11 @@ public class PeckMusicTests
         Assert.Same(effect.musicGroupsPerState[2], room12.lastQueuedClip);
         Assert.Null(room3.lastQueuedClip);
         Assert.Equal(3, effect.targets.Length);
+
+        Object.Destroy(go);
+        EngineLoop.Step();
+        NativeSide.RaiseStateChange(tracked, NativeSide.Context(3));
+        Assert.Null(room3.lastQueuedClip);
     }
 
     [Fact]

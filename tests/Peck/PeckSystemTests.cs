@@ -80,6 +80,11 @@ public class PeckSystemTests
 
         NativeSide.RaiseStateChange(tracked, NativeSide.Context(2));
         Assert.Equal(0.25f, Shader.GetGlobalFloat("EmissiveMask0"));
+
+        UnityEngine.Object.Destroy(go);
+        EngineLoop.Step();
+        NativeSide.RaiseStateChange(tracked, NativeSide.Context(1));
+        Assert.Equal(0.25f, Shader.GetGlobalFloat("EmissiveMask0"));
     }
 
     [Fact]
