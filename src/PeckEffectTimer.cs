@@ -36,7 +36,10 @@ public class PeckEffectTimer : MonoBehaviour
 
     public void Peck(PeckContext peckContext)
     {
-        stateFilter.ApplyState(peckContext);
+        if (stateFilter.Check(peckContext))
+        {
+            SetTimerActive(true);
+        }
     }
 
     public virtual void OccasionalUpdate()

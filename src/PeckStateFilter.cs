@@ -23,7 +23,6 @@ public sealed class PeckStateFilter : Il2CppSystem.ValueType
 	{
 		Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PeckStateFilter");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr);
-		NativeMethodInfoPtr_ApplyState = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr, false, "ApplyState", "System.Void", "PeckContext");
 		NativeMethodInfoPtr_Destroy = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr, false, "Destroy", "System.Void");
 		NativeFieldInfoPtr_filterType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr, "filterType");
 		NativeFieldInfoPtr_specificStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PeckStateFilter>.NativeClassPtr, "specificStates");
@@ -120,20 +119,11 @@ public sealed class PeckStateFilter : Il2CppSystem.ValueType
 	{
 	}
 
-	public unsafe void ApplyState(PeckContext peckContext)
-	{
-		IntPtr* args = stackalloc IntPtr[1];
-		args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(peckContext));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyState, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out IntPtr exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
 	public unsafe void Destroy()
 	{
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Destroy, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-	private static readonly IntPtr NativeMethodInfoPtr_ApplyState;
 	private static readonly IntPtr NativeMethodInfoPtr_Destroy;
 }

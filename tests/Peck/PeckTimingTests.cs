@@ -30,6 +30,27 @@ public class PeckTimingTests
         Assert.False(timer.timerActive);
     }
 
+    [Fact]
+    public void TrackedStateChangeStartsTheTimerWhenItsFilterAccepts()
+    {
+        var go = new GameObject("timer");
+        go.SetActive(false);
+        var timer = go.AddComponent<PeckEffectTimer>();
+        timer.trackedStateSystem = go.AddComponent<TrackedPeckState>();
+        timer.stateFilter = new PeckStateFilter { filterType = PeckStateFilter.FilterType.OnSpecificStates };
+        go.SetActive(true);
+        bool started = false;
+        timer.onTimerStart += () => started = true;
+
+        NativeSide.RaiseStateChange(timer.trackedStateSystem, NativeSide.Context(1));
+        Assert.False(timer.timerActive);
+
+        timer.stateFilter = PeckStateFilter.Everything;
+        NativeSide.RaiseStateChange(timer.trackedStateSystem, NativeSide.Context(1));
+        Assert.True(timer.timerActive);
+        Assert.True(started);
+    }
+
     static PeckEffectTween Tween(out PeckSystem system)
     {
         new GameObject("controller").AddComponent<PeckSystemController>();
