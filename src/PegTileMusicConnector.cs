@@ -51,7 +51,7 @@ public class PegTileMusicConnector : MonoBehaviour
                     {
                         // A matching clip toggles the state. The first match sets _playing and
                         // lights the indicator, and a second match while playing clears _playing
-                        // without calling SetIndicatorEmission.
+                        // and switches the indicator off.
                         if (!_playing)
                         {
                             _playing = true;
@@ -59,13 +59,18 @@ public class PegTileMusicConnector : MonoBehaviour
 
                             SetIndicatorEmission(true);
                         }
-                        else _playing = false;
+                        else
+                        {
+                            _playing = false;
+                            SetIndicatorEmission(false);
+                        }
                     }
                     else
                     {
-                        // A queued clip outside this group's set clears _playing but leaves the
-                        // indicator as it was.
+                        // A queued clip outside this group's set clears _playing and switches the
+                        // indicator off.
                         _playing = false;
+                        SetIndicatorEmission(false);
                     }
                 }
 
@@ -81,11 +86,16 @@ public class PegTileMusicConnector : MonoBehaviour
 
                             SetIndicatorEmission(true);
                         }
-                        else _playing = false;
+                        else
+                        {
+                            _playing = false;
+                            SetIndicatorEmission(false);
+                        }
                     }
                     else
                     {
                         _playing = false;
+                        SetIndicatorEmission(false);
                     }
                 }
 
@@ -101,11 +111,16 @@ public class PegTileMusicConnector : MonoBehaviour
 
                             SetIndicatorEmission(true);
                         }
-                        else _playing = false;
+                        else
+                        {
+                            _playing = false;
+                            SetIndicatorEmission(false);
+                        }
                     }
                     else
                     {
                         _playing = false;
+                        SetIndicatorEmission(false);
                     }
                 }
 
@@ -121,11 +136,16 @@ public class PegTileMusicConnector : MonoBehaviour
 
                             SetIndicatorEmission(true);
                         }
-                        else _playing = false;
+                        else
+                        {
+                            _playing = false;
+                            SetIndicatorEmission(false);
+                        }
                     }
                     else
                     {
                         _playing = false;
+                        SetIndicatorEmission(false);
                     }
                 }
 
@@ -141,11 +161,16 @@ public class PegTileMusicConnector : MonoBehaviour
 
                             SetIndicatorEmission(true);
                         }
-                        else _playing = false;
+                        else
+                        {
+                            _playing = false;
+                            SetIndicatorEmission(false);
+                        }
                     }
                     else
                     {
                         _playing = false;
+                        SetIndicatorEmission(false);
                     }
                 }
 
@@ -161,11 +186,16 @@ public class PegTileMusicConnector : MonoBehaviour
 
                             SetIndicatorEmission(true);
                         }
-                        else _playing = false;
+                        else
+                        {
+                            _playing = false;
+                            SetIndicatorEmission(false);
+                        }
                     }
                     else
                     {
                         _playing = false;
+                        SetIndicatorEmission(false);
                     }
                 }
 
@@ -181,11 +211,16 @@ public class PegTileMusicConnector : MonoBehaviour
 
                             SetIndicatorEmission(true);
                         }
-                        else _playing = false;
+                        else
+                        {
+                            _playing = false;
+                            SetIndicatorEmission(false);
+                        }
                     }
                     else
                     {
                         _playing = false;
+                        SetIndicatorEmission(false);
                     }
                 }
 
@@ -201,11 +236,16 @@ public class PegTileMusicConnector : MonoBehaviour
 
                             SetIndicatorEmission(true);
                         }
-                        else _playing = false;
+                        else
+                        {
+                            _playing = false;
+                            SetIndicatorEmission(false);
+                        }
                     }
                     else
                     {
                         _playing = false;
+                        SetIndicatorEmission(false);
                     }
                 }
 
@@ -221,11 +261,16 @@ public class PegTileMusicConnector : MonoBehaviour
 
                             SetIndicatorEmission(true);
                         }
-                        else _playing = false;
+                        else
+                        {
+                            _playing = false;
+                            SetIndicatorEmission(false);
+                        }
                     }
                     else
                     {
                         _playing = false;
+                        SetIndicatorEmission(false);
                     }
                 }
             }
