@@ -138,7 +138,7 @@ public partial class PlayerArms : MonoBehaviour
 			return;
 		}
 		// Turns the bone 60% of the way toward its forward reflected about the push.
-		bone.forward = Vector3.Lerp(bone.forward, Vector3.Reflect(bone.forward, vector2), 0.6f);
+		bone.forward = Vector3.Lerp(bone.forward, Vector3.Reflect(bone.forward, vector2.normalized), 0.6f);
 	}
 
 	/// <summary>
