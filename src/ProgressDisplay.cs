@@ -47,10 +47,10 @@ public partial class ProgressDisplay : MonoBehaviour
             timeSinceChange *= 1.5f;
             // The gap term halves every 0.25 scaled seconds; at 0.5 real seconds (0.75 scaled) it
             // is down to 2^-3 = 0.125.
-            aimProgress = dampedProgressAtChange + 1 - (1 - aimProgress) * Mathf.Pow(2, -timeSinceChange / 0.25f);
+            aimProgress = dampedProgressAtChange + 1 - Mathf.Pow(2, -timeSinceChange / 0.25f);
         }
         dampedProgress = Mathf.SmoothDamp(dampedProgress, aimProgress, ref dampedProgressVel, 0.25f);
-        SetMaterialProperties(dampedProgress, ProgressBarState.Standard);
+        SetMaterialProperties(dampedProgress, currentState);
 
         if (currentState == ProgressBarState.Increment)
         {

@@ -58,7 +58,21 @@ public class ProgressDisplayTests
         Assert.Equal((float)ProgressDisplay.ProgressBarState.Victory, Shown(display).GetFloat("_State"));
 
         Run(display, 5);
-        Assert.Equal((float)ProgressDisplay.ProgressBarState.Standard, Shown(display).GetFloat("_State"));
+        Assert.Equal((float)ProgressDisplay.ProgressBarState.Victory, Shown(display).GetFloat("_State"));
+    }
+
+    [Fact]
+    public void StepRisesOneAboveTheProgressShownAtItsStart()
+    {
+        ProgressDisplay display = Display();
+        display.progressTracker.progress = 0.9f;
+        Run(display, 120);
+        float before = Shown(display).GetFloat("_Progress");
+
+        display.progressTracker.progress = 1f;
+        Run(display, 30);
+
+        Assert.InRange(Shown(display).GetFloat("_Progress"), before + 0.5f, before + 1f);
     }
 
     [Fact]
