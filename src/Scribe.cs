@@ -428,12 +428,12 @@ public class Scribe : MonoBehaviour
 			get
 			{
 				System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time);
-				return *(float*)(void*)pointer;
+				return (float)*(double*)(void*)pointer;
 			}
 			set
 			{
 				System.IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_time);
-				*(float*)(void*)pointer = value;
+				*(double*)(void*)pointer = value;
 			}
 		}
 
