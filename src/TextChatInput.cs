@@ -156,7 +156,7 @@ public partial class TextChatInput : MonoBehaviour
             StopAllCoroutines();
             Clear();
             string text = newString;
-            text.Clear();
+            text = text.Clear();
             string text2 = text.Subtract(_stringAtMostRecentChange);
             if (!string.IsNullOrEmpty(text2))
             {

@@ -74,6 +74,9 @@ public class TextChatInputTests
 
         Assert.Equal("world", chat.inputField.text);
         Assert.Equal(5, chat.inputField.caretPosition);
+
+        chat.OnChange("say hi ");
+        Assert.Equal("hi", chat.inputField.text);
     }
 
     [Fact]
