@@ -7,7 +7,7 @@ public partial class PlayerNetworking : Mirror.NetworkBehaviour
 {
     public sealed partial class __c : Il2CppSystem.Object
     {
-        // Declared with the field accessors in PlayerNetworking.4.cs, which stays out of the build.
+        // Declared with the field accessors in PlayerNetworking.NativeSyncVars.cs, which stays out of the build.
         private static readonly IntPtr NativeFieldInfoPtr___9;
         private static readonly IntPtr NativeFieldInfoPtr___9__61_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
