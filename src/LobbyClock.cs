@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using UnhollowerBaseLib = Il2CppInterop.Runtime;
 
 public class LobbyClock : MonoBehaviour
 {
@@ -23,7 +22,7 @@ public class LobbyClock : MonoBehaviour
             var ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hourHand));
             // A zero pointer means the hand is unassigned and gives null, so callers must check
             // before using it.
-            return ptr == IntPtr.Zero ? null : UnhollowerBaseLib.Runtime.Il2CppObjectPool.Get<Transform>(ptr);
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(ptr);
         }
         set {
             var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -36,7 +35,7 @@ public class LobbyClock : MonoBehaviour
     public unsafe Transform secondHand {
         get {
             var ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_secondHand));
-            return ptr == IntPtr.Zero ? null : UnhollowerBaseLib.Runtime.Il2CppObjectPool.Get<Transform>(ptr);
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transform>(ptr);
         }
         set {
             var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -49,7 +48,7 @@ public class LobbyClock : MonoBehaviour
             // The sound fields follow the same pattern as the hands: the offset is looked up on
             // each access, and an unassigned cue gives null.
             var ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tickSound));
-            return ptr == IntPtr.Zero ? null : UnhollowerBaseLib.Runtime.Il2CppObjectPool.Get<SoundCue>(ptr);
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<SoundCue>(ptr);
         }
         set {
             var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -60,7 +59,7 @@ public class LobbyClock : MonoBehaviour
     public unsafe SoundCue tockSound {
         get {
             var ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tockSound));
-            return ptr == IntPtr.Zero ? null : UnhollowerBaseLib.Runtime.Il2CppObjectPool.Get<SoundCue>(ptr);
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<SoundCue>(ptr);
         }
         set {
             var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using UnhollowerBaseLib = Il2CppInterop.Runtime;
 
 public class StreetNumber : MonoBehaviour
 {
@@ -29,7 +28,7 @@ public class StreetNumber : MonoBehaviour
         get {
             var ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textField));
             // An empty field yields null instead of a wrapper around a zero pointer.
-            return ptr == IntPtr.Zero ? null : UnhollowerBaseLib.Runtime.Il2CppObjectPool.Get<TMP_Text>(ptr);
+            return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<TMP_Text>(ptr);
         }
         set {
             var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
