@@ -14,6 +14,6 @@ namespace UnityEngine.UI
         {
         }
 
-        public virtual Color color { get; set; } = new Color { r = 1f, g = 1f, b = 1f, a = 1f };
+        public virtual Color color { get; set; } = Color.white;
     }
 }
