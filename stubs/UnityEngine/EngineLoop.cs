@@ -123,16 +123,16 @@ namespace UnityEngine
 
         // Sends one message; a message whose parameter doesn't take the argument is not sent. An exception is
         // logged, as the engine does, and the loop goes on.
-        internal static void Send(Object mb, string message, object argument = null)
+        internal static void Send(Object target, string message, object argument = null)
         {
-            MethodInfo method = FindMessage(mb.GetType(), message);
+            MethodInfo method = FindMessage(target.GetType(), message);
             if (method is null) return;
             ParameterInfo[] parameters = method.GetParameters();
             if (parameters.Length == 1 && !parameters[0].ParameterType.IsInstanceOfType(argument)) return;
             try
             {
-                object result = method.Invoke(mb, BindingFlags.DoNotWrapExceptions, null, parameters.Length == 0 ? null : new[] { argument }, null);
-                if (result is IEnumerator routine && mb is MonoBehaviour owner) StartCoroutine(owner, routine);
+                object result = method.Invoke(target, BindingFlags.DoNotWrapExceptions, null, parameters.Length == 0 ? null : new[] { argument }, null);
+                if (result is IEnumerator routine && target is MonoBehaviour owner) StartCoroutine(owner, routine);
             }
             catch (Exception e)
             {
