@@ -37,30 +37,29 @@ public class AudioCuller : MonoBehaviour
 
     void Update()
     {
-        CustomCullingGroup cullingGroup = _cullingGroup;
-        int numberOfJobsToWaitFor = _jobScheduler.ScheduleUpdateCameraDataJob(cullingGroup);
+        int numberOfJobsToWaitFor = _jobScheduler.ScheduleUpdateCameraDataJob(_cullingGroup);
         // Sends the scheduled camera job to worker threads now, so it can run while more jobs are
         // queued below.
         JobHandle.ScheduleBatchedJobs();
         for (int index = 0; index < numberOfJobsToWaitFor; index++)
         {
             _jobScheduler.ScheduleCreateCullablesJobs(
-                cullingGroup: cullingGroup,
+                cullingGroup: _cullingGroup,
                 cullables: _cullableObjects,
                 totalNumberOfCullables: TOTAL);
         }
 
         PersistentCustomCullable.WasSphereUpdatedThisFrame = 0;
 
-        cullingGroup.QueryIndices(
+        _cullingGroup.QueryIndices(
             visible: true,
             indices: _results,
             result_: 0);
         _jobScheduler.ScheduleUpdateObjectData(
-            cullingGroup: cullingGroup,
+            cullingGroup: _cullingGroup,
             cullables: _cullableObjects,
             results: _results,
-            visibleCount: cullingGroup.QueryIndices(
+            visibleCount: _cullingGroup.QueryIndices(
                         visible: true,
                         indices: _results,
                         result_: 0),
@@ -70,7 +69,7 @@ public class AudioCuller : MonoBehaviour
         // reaches TOTAL, the cached sorted array is reused every later frame.
         if (_spheresCount < TOTAL)
         {
-            _spheresCount = cullingGroup.GetBoundingSpheres(_spheres);
+            _spheresCount = _cullingGroup.GetBoundingSpheres(_spheres);
             
             CustomCullingGroup.SortBoundingSpheres(
                 length: _spheresCount,

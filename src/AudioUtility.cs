@@ -91,12 +91,7 @@ public static partial class AudioUtility
                 }
             }
 
-            Vector2 detailUv = new Vector2
-            {
-                x = uv.x,
-                y = uv.y,
-            };
-            int detailIndex = GetTerrainDetailDensity(terrain, detailUv, 0);
+            int detailIndex = GetTerrainDetailDensity(terrain, uv, 0);
             float rockAmount = 0f;
             float vegetationAmount = 0f;
             if(detailIndex >= 0 && detailMap != null)
@@ -111,8 +106,8 @@ public static partial class AudioUtility
                     detailMap[textureIndex] = texture;
                 }
 
-                int detailX = Mathf.FloorToInt(detailUv.x * (texture.width - 1));
-                int detailY = Mathf.FloorToInt(detailUv.y * (texture.height - 1));
+                int detailX = Mathf.FloorToInt(uv.x * (texture.width - 1));
+                int detailY = Mathf.FloorToInt(uv.y * (texture.height - 1));
 
                 Color color = texture.GetPixel(detailX, detailY);
                 vegetationAmount = color.a;
@@ -167,8 +162,7 @@ public static partial class AudioUtility
                                         localTerrainData.size.x) * localTerrainData.alphamapWidth);
         var pZ = UnityEngine.Mathf.RoundToInt((localPosition.z /
                                         localTerrainData.size.z) * localTerrainData.alphamapHeight);
-        var color = texture.GetPixel(pX,pZ);
-        o_color = color;
+        o_color = texture.GetPixel(pX, pZ);
         return true;
     }
 

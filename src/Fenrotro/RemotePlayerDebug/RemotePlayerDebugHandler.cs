@@ -42,8 +42,7 @@ public class RemotePlayerDebugHandler : MonoBehaviour
 
     public static RemotePlayerDebugHandler CreateNew()
     {
-        var handler = CommandDebug._currentGB.GetOrAddComponent<RemotePlayerDebugHandler>();
-        return handler;
+        return CommandDebug._currentGB.GetOrAddComponent<RemotePlayerDebugHandler>();
     }
 
     public RemotePlayerResponse HandleRequest(RemotePlayerRequest req)

@@ -9,10 +9,9 @@ namespace Dissonance.Integrations.MirrorIgnorance
 
         public static void Serialize(this NetworkWriter writer, DissonanceNetworkMessage value)
         {
-            var pkt = value.Data;
             // The size is written ahead of the bytes, so Deserialize reads back exactly this
             // segment's length.
-            writer.WriteBytesAndSizeSegment(pkt);
+            writer.WriteBytesAndSizeSegment(value.Data);
         }
 
         public static DissonanceNetworkMessage Deserialize(this NetworkReader reader)
