@@ -11,23 +11,20 @@ public partial class GlassGrabber : MonoBehaviour
 
     private void OnAnyCameraPreRender(Camera activeCamera)
     {
+        if (Application.isPlaying || Application.isEditor)
         {
-            bool isEditor = Application.isEditor;
-            if (Application.isPlaying || isEditor)
+            // Camera.onPreRender fires for every camera each frame, so a buffer is created
+            // only on a camera's first render.
+            if (!activeCameras.ContainsKey(activeCamera))
             {
-                // Camera.onPreRender fires for every camera each frame, so a buffer is created
-                // only on a camera's first render.
-                if (!activeCameras.ContainsKey(activeCamera))
-                {
-                    CommandBuffer value = CreateCameraBuffer();
-                    activeCameras[activeCamera] = value;
-                    activeCamera.AddCommandBuffer(CameraEvent.AfterEverything, value);
-                }
+                CommandBuffer value = CreateCameraBuffer();
+                activeCameras[activeCamera] = value;
+                activeCamera.AddCommandBuffer(CameraEvent.AfterEverything, value);
             }
-            else
-            {
-                activeCamera.RemoveCommandBuffers(CameraEvent.AfterEverything);
-            }
+        }
+        else
+        {
+            activeCamera.RemoveCommandBuffers(CameraEvent.AfterEverything);
         }
     }
 

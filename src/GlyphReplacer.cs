@@ -19,11 +19,10 @@ public abstract partial class GlyphReplacer
 			// are replaced separately.
 			result = Regex.Replace(result, "<glyph=\"(?<action>.+?)\"/>", delegate(Match m)
 			{
-				string tagAction = m.Groups["action"].Value;
 				try
 				{
 					// The tag's text is the action name.
-					string actionName = tagAction;
+					string actionName = m.Groups["action"].Value;
 					Player player = ReInput.players.GetPlayer(0);
 					return GlyphReplacer.GetGlyph(actionName, materialType, player, player.controllers.Keyboard, 0, AxisRange.Full);
 				}
@@ -31,13 +30,13 @@ public abstract partial class GlyphReplacer
 				{
 					// Rethrown from inside the match evaluator, then wrapped again by the outer
 					// catch, so the message carries both prefixes.
-					throw new ArgumentException("Cannot EvaluteGlyphTag" + ((value != null) ? (" in \"" + value.ToString()) : null) + "\": " + ex.Message);
+					throw new ArgumentException("Cannot EvaluteGlyphTag" + ((value != null) ? (" in \"" + value) : null) + "\": " + ex.Message);
 				}
 			}, RegexOptions.Compiled);
 		}
 		catch (ArgumentException ex)
 		{
-			throw new ArgumentException("Cannot ReplaceGlyphTags" + ((value != null) ? (" in \"" + value.ToString()) : null) + "\": " + ex.Message);
+			throw new ArgumentException("Cannot ReplaceGlyphTags" + ((value != null) ? (" in \"" + value) : null) + "\": " + ex.Message);
 		}
 		return result;
 	}

@@ -37,8 +37,7 @@ public abstract partial class KeyboardLayoutHandler
 	/// </summary>
 	public static KeyboardLayoutHandler.KeyCodeOrFallback GetKeyCodeOrFallback(KeyboardKeyCode keyCode, KeyboardLayoutHandler.KeyboardLayout layout)
 	{
-		KeyboardLayoutHandler.KeyCodeOrFallback result = default(KeyboardLayoutHandler.KeyCodeOrFallback);
-		if (!KeyboardLayoutHandler.LayoutMappings[layout].TryGetValue(keyCode, out result))
+		if (!KeyboardLayoutHandler.LayoutMappings[layout].TryGetValue(keyCode, out KeyboardLayoutHandler.KeyCodeOrFallback result))
 		{
 			return keyCode;
 		}
