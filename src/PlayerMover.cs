@@ -9,10 +9,9 @@ public class PlayerMover
 	{
 		get
 		{
-			PlayerCharacter pc = this.pc;
 			// The "as" cast yields null when netObject is not a PlayerNetworking, while a null pc
 			// throws here.
-			return pc.netObject as PlayerNetworking;
+			return this.pc.netObject as PlayerNetworking;
 		}
 	}
 

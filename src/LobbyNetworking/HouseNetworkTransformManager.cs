@@ -133,7 +133,7 @@ public class HouseNetworkTransformManager : MonoBehaviour
         {
             foreach (var transformData in transformDatas)
             {
-                Debug.Log($"{transformData.transform.position} {transformData.networkRotation} {transformData.networkPosition.ToString()} - {transformData.transform.name}");
+                Debug.Log($"{transformData.transform.position} {transformData.networkRotation} {transformData.networkPosition} - {transformData.transform.name}");
             }
         }
     }
@@ -148,8 +148,7 @@ public class HouseNetworkTransformManager : MonoBehaviour
         int lastIndex = list.Count - 1;
         // The list must not be empty. The only caller runs after a successful lookup, so at least
         // one entry exists.
-        T lastItem = list[lastIndex];
-        list[index] = lastItem;
+        list[index] = list[lastIndex];
         list.RemoveAt(lastIndex);
     }
 
