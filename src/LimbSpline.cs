@@ -52,7 +52,7 @@ public class LimbSpline : MonoBehaviour
         }
         if (_materialInstance != null)
         {
-            _materialInstance.SetFloat("_CenterX", handleTransform.transform.position.x);
+            _materialInstance.SetFloat("_CenterX", handleTransform.position.x);
 
             var shaderMode = 0;
 

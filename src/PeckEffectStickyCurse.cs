@@ -115,7 +115,7 @@ public class PeckEffectStickyCurse : MonoBehaviour
 						{
 							// The total grows by the seeker's count plus 2, so a count of 4 adds
 							// 6.
-							peckSystem.trackedPeckState.totalInstantInv += (float)(peckSystem.propsQualities.seekerCounts[num] + 2);
+							peckSystem.trackedPeckState.totalInstantInv += peckSystem.propsQualities.seekerCounts[num] + 2;
 							peckSystem.trackedPeckState.UpdateSeekersInv(num, peckSystem.propsQualities);
 						}
 					};
@@ -175,7 +175,7 @@ public class PeckEffectStickyCurse : MonoBehaviour
 								seekerId = peckContext.playerKey
 							}, out num))
 							{
-								peckSystem.trackedPeckState.totalInstantInv += (float)(peckSystem.propsQualities.seekerCounts[num] + 2);
+								peckSystem.trackedPeckState.totalInstantInv += peckSystem.propsQualities.seekerCounts[num] + 2;
 								peckSystem.trackedPeckState.UpdateSeekersInv(num, peckSystem.propsQualities);
 							}
 						};
