@@ -14,7 +14,7 @@ public class PlayerZone : MonoBehaviour
 		// The event is static and shared by every zone, so each enable must be paired with the
 		// removal in OnDisable. Removing a newly built delegate works because delegates compare
 		// equal by target and method.
-		PlayerZone.onPlayerDestroyed = (Action<PlayerCharacter>)Delegate.Combine(PlayerZone.onPlayerDestroyed, new Action<PlayerCharacter>(this.OnPlayerDestroyed));
+		PlayerZone.onPlayerDestroyed += this.OnPlayerDestroyed;
 		NetworkedTrigger networkedTrigger;
 		if (this.logVerbose && base.TryGetComponent<NetworkedTrigger>(out networkedTrigger))
 		{
@@ -24,7 +24,7 @@ public class PlayerZone : MonoBehaviour
 
 	private void OnDisable()
 	{
-		PlayerZone.onPlayerDestroyed = (Action<PlayerCharacter>)Delegate.Remove(PlayerZone.onPlayerDestroyed, new Action<PlayerCharacter>(this.OnPlayerDestroyed));
+		PlayerZone.onPlayerDestroyed -= this.OnPlayerDestroyed;
 		this.playersInZone = null;
 	}
 
@@ -68,11 +68,7 @@ public class PlayerZone : MonoBehaviour
 				this.onEmptySwitch.Switch(false);
 			}
 		}
-		Action<PlayerCharacter> action = this.onEnterZone;
-		if (action != null)
-		{
-			action(playerCharacter);
-		}
+		this.onEnterZone?.Invoke(playerCharacter);
 		if (this.onEnterSwitch != null)
 		{
 			this.onEnterSwitch.Switch(true);
@@ -124,11 +120,7 @@ public class PlayerZone : MonoBehaviour
 					this.onEmptySwitch.Switch(true);
 				}
 			}
-			Action<PlayerCharacter> action = this.onExitZone;
-			if (action != null)
-			{
-				action(changedPlayer);
-			}
+			this.onExitZone?.Invoke(changedPlayer);
 			if (this.onExitSwitch != null)
 			{
 				this.onExitSwitch.Switch(true);
@@ -149,11 +141,7 @@ public class PlayerZone : MonoBehaviour
 		}
 		this.overlapCounts.Remove(playerCharacter);
 		this.playersInZone.Remove(playerCharacter);
-		Action action = this.onDisconnectFromZone;
-		if (action != null)
-		{
-			action();
-		}
+		this.onDisconnectFromZone?.Invoke();
 		if (this.logVerbose)
 		{
 			global::UnityEngine.Debug.Log(string.Concat(new string[]
