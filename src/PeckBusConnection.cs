@@ -5,8 +5,7 @@ public class PeckBusConnection : MonoBehaviour
     public void OnEnable()
     {
         // A missing block skips both subscribing and unsubscribing, keeping the two calls paired.
-        bool flag = this.peckSystemBlock == null;
-        if (!flag)
+        if (this.peckSystemBlock != null)
         {
             this.peckBus.Subscribe(this.peckSystemBlock);
         }
@@ -14,8 +13,7 @@ public class PeckBusConnection : MonoBehaviour
 
     public void OnDisable()
     {
-        bool flag = this.peckSystemBlock == null;
-        if (!flag)
+        if (this.peckSystemBlock != null)
         {
             this.peckBus.UnSubscribe(this.peckSystemBlock);
         }

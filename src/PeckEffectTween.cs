@@ -5,12 +5,11 @@ public class PeckEffectTween : MonoBehaviour
 {
     private void Awake()
     {
-        bool flag = this.peckSystemReference.peckSystem == null;
-        if (flag)
+        if (this.peckSystemReference.peckSystem == null)
         {
             this.peckSystemReference = SingletonGameObject<PeckSystemReference>.FindSingleInstance(true);
         }
-        this.peckSystemReference.OnPeck += new Action<PeckContext, TrackedPeckState>(this.OnPeck);
+        this.peckSystemReference.OnPeck += this.OnPeck;
         this.occasionalPartner.OnUpdate += delegate (float t)
         {
             this.UpdateTween(t);
@@ -25,8 +24,7 @@ public class PeckEffectTween : MonoBehaviour
 
     private void OnPeck(PeckContext peckContext, TrackedPeckState trackedPeckState)
     {
-        bool flag = this.stateFilter.Accepts(trackedPeckState.state);
-        if (flag)
+        if (this.stateFilter.Accepts(trackedPeckState.state))
         {
             // Elapsed time counts from this stamp, so a repeat peck restarts the tween from zero.
             this.timeAtPeck = this.occasionalPartner.internalTime;
