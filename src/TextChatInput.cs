@@ -155,8 +155,7 @@ public partial class TextChatInput : MonoBehaviour
             // is restarted.
             StopAllCoroutines();
             Clear();
-            string text = newString;
-            text = text.Clear();
+            string text = newString.Clear();
             string text2 = text.Subtract(_stringAtMostRecentChange);
             if (!string.IsNullOrEmpty(text2))
             {

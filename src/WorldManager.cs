@@ -231,7 +231,7 @@ public class WorldManager : MonoBehaviour
 		{
 			// Global.forceMuted changes only while a voice provider exists; otherwise the call
 			// does nothing.
-			state = (Global.forceMuted = state);
+			Global.forceMuted = state;
 			WorldManager.instance.localVoiceProvider.IsMuted = state;
 		}
 	}

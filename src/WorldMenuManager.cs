@@ -293,7 +293,7 @@ public partial class WorldMenuManager : MonoBehaviour
 		WorldMenuManager worldMenuManager = instance;
 		if (!(worldMenuManager == null))
 		{
-			((IDataSingleton<VoiceChatMuteSingleton>)VoiceChatMuteSingleton.instance)?.RefreshSilenced();
+			VoiceChatMuteSingleton.instance?.RefreshSilenced();
 		}
 	}
 }
