@@ -72,20 +72,7 @@ public class RiverSound : MonoBehaviour
 
         // We are going to loop through the intensity list and calculate the minimum squared magnitude
         _intensity = _intensities.Aggregate(
-        (currentMinimumIntensity, next) =>
-        {
-            float intensity;
-            if (next < currentMinimumIntensity)
-            {
-                intensity = next;
-            }
-            else
-            {
-                intensity = currentMinimumIntensity;
-            }
-
-            return intensity;
-        });
+        (currentMinimumIntensity, next) => next < currentMinimumIntensity ? next : currentMinimumIntensity);
 
         // This is the inversion of the "distance".
         _intensity = _maxDistance - (math.clamp(_intensity, 0, _maxDistanceSquared) / _maxDistanceSquared * _maxDistance);
