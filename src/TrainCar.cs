@@ -45,32 +45,16 @@ public class TrainCar : MonoBehaviour
 		foreach (float3 camPosition in previousViews)
 		{
 			float sqrMagnitude = math.lengthsq((float3)train.mainBody.position - camPosition);
-			bool cull = false;
-			bool cull2 = false;
 			// Compares squared distances to skip a square root: 12544 is 112 squared and 50176 is
 			// 224 squared, so the given mode applies beyond 112 units and colliders go beyond 224.
-			if (sqrMagnitude >= 12544f)
-			{
-				cull = true;
-			}
-			if (sqrMagnitude >= 50176f)
-			{
-				cull2 = true;
-			}
+			bool cull = sqrMagnitude >= 12544f;
+			bool cull2 = sqrMagnitude >= 50176f;
 			TrainCar.SetCullState(train, cull, previousCullingMode);
 			TrainCar.SetCullState(train, cull2, CullMode.RemoveCollider);
 		}
 		float sqrMagnitude2 = math.lengthsq((float3)train.mainBody.position - cameraPosition);
-		bool cull3 = false;
-		bool cull4 = false;
-		if (sqrMagnitude2 >= 12544f)
-		{
-			cull3 = true;
-		}
-		if (sqrMagnitude2 >= 50176f)
-		{
-			cull4 = true;
-		}
+		bool cull3 = sqrMagnitude2 >= 12544f;
+		bool cull4 = sqrMagnitude2 >= 50176f;
 		// The current camera is checked after all previous views, so its result replaces theirs.
 		TrainCar.SetCullState(train, cull3, LevelFileV5.CullingMode);
 		TrainCar.SetCullState(train, cull4, CullMode.RemoveCollider);
@@ -132,10 +116,9 @@ public struct TrainCarPositioner
 			this._smoothRotation = rotation;
 			this._hasInitialRotation = true;
 		}
-		float deltaTime = Time.deltaTime;
 		// Closes 10 × deltaTime of the remaining gap per frame, so at 60 fps the body covers one
 		// sixth of it and eases in.
-		body.MovePosition(body.position + (position - body.position) * 10f * deltaTime);
+		body.MovePosition(body.position + (position - body.position) * 10f * Time.deltaTime);
 		body.MoveRotation(rotation);
 	}
 }
