@@ -29,11 +29,10 @@ public class LocalPlayerFullyReadyEvent : BaseEvent
 	[CallerCount(0)]
 	public unsafe LocalPlayerFullyReadyEvent() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LocalPlayerFullyReadyEvent>.NativeClassPtr))
 	{
-		System.IntPtr methodPointer;
 		System.IntPtr exception;
 		// Runs the native constructor on the object the chained constructor allocated. A native
 		// exception is rethrown as a managed one on the next line.
-		methodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -100,11 +100,10 @@ public class MedalPlatforming : MonoBehaviour
 	public unsafe void OnEnable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr methodPointer;
 		System.IntPtr exception;
 		// Forwards to the native OnEnable on this component. A native exception is rethrown on the
 		// next line.
-		methodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -117,10 +116,9 @@ public class MedalPlatforming : MonoBehaviour
 	public unsafe void OnDisable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr methodPointer;
 		System.IntPtr exception;
 		// Forwards to the native OnDisable. A native exception is rethrown on the next line.
-		methodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -132,11 +130,10 @@ public class MedalPlatforming : MonoBehaviour
 	public unsafe void OnEnter()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		System.IntPtr methodPointer;
 		System.IntPtr exception;
 		// Forwards to the native OnEnter, which is private on the native side but callable through
 		// this wrapper.
-		methodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -144,11 +141,10 @@ public class MedalPlatforming : MonoBehaviour
 	[CallerCount(0)]
 	public unsafe MedalPlatforming() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MedalPlatforming>.NativeClassPtr))
 	{
-		System.IntPtr methodPointer;
 		System.IntPtr exception;
 		// The chained constructor only allocates the native object. This call runs its native
 		// constructor on that allocation.
-		methodPointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

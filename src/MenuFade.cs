@@ -129,7 +129,7 @@ public class MenuFade : MonoBehaviour
         IntPtr exc;
         // Calls the native method with no arguments. A native exception comes back through exc
         // instead of unwinding across the boundary.
-        IntPtr intPtr_this = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, intPtr, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, intPtr, null, out exc);
         // Turns any native exception into a managed one, so a failure inside the native handler
         // reaches the caller rather than being lost.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -141,7 +141,7 @@ public class MenuFade : MonoBehaviour
     {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr_this = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, intPtr, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, intPtr, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -151,7 +151,7 @@ public class MenuFade : MonoBehaviour
     {
         IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
-        IntPtr intPtr_this = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, intPtr, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, intPtr, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -155,7 +155,7 @@ public class MenuScreenBack : MonoBehaviour
         IntPtr exc;
         // Forwards the per-frame update to native code. All of the back and submit handling
         // happens there, not in this wrapper.
-        IntPtr intPtr_this = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, intPtr, null, out exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, intPtr, null, out exc);
         // A native exception is rethrown here as a managed one, so it surfaces in the calling
         // frame.
         Il2CppException.RaiseExceptionIfNecessary(exc);
