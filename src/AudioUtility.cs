@@ -148,9 +148,9 @@ public static partial class AudioUtility
         }
     }
 
-    public static int GetTerrainDetailDensity(Terrain terrain, Vector3 positionWorldSpace, int prototypeIndex = -1, bool normalized = false)
+    public static int GetTerrainDetailDensity(Terrain terrain, Vector3 uv, int prototypeIndex = -1, bool normalized = false)
     {
-        return terrain.terrainData.GetDetailDensity(positionWorldSpace, prototypeIndex);
+        return terrain.terrainData.GetDetailDensity(uv, prototypeIndex);
     }
     
     public static bool GetTextureColor(Terrain terrain, Texture2D texture, Vector3 positionWorldSpace, out Color o_color)

@@ -10,14 +10,14 @@ public class ParticleFollower : MonoBehaviour
 
 	private void Update()
 	{
-		int particles = this.ParticleSys.GetParticles(this._particles);
-		for (int i = 0; i < particles; i++)
+		int particleCount = this.ParticleSys.GetParticles(this._particles);
+		for (int i = 0; i < particleCount; i++)
 		{
 			ParticleSystem.Particle particle = this._particles[i];
 			particle.position = this.ToWorldSpace(particle.position);
 			this._particles[i] = particle;
 		}
-		this.ParticleSys.SetParticles(this._particles, particles);
+		this.ParticleSys.SetParticles(this._particles, particleCount);
 	}
 
 	private Vector3 ToWorldSpace(Vector3 p)

@@ -173,14 +173,14 @@ public class WorldManager : MonoBehaviour
 		}
 	}
 
-	private static void HandleVoiceChatForceStyle(bool show, Action<bool> extraData = null)
+	private static void HandleVoiceChatForceStyle(bool show, Action<bool> onToggled = null)
 	{
 		if (show)
 		{
 			WorldManager.OnLocalPlayerCharcterStart(PlayerCharacter.localPlayerCharacter);
 		}
 		WorldManager.ToggleVoiceChatFully(show);
-		extraData?.Invoke(show);
+		onToggled?.Invoke(show);
 	}
 
 	public static void ToggleVoiceChatFully(bool state)
