@@ -54,7 +54,7 @@ public class AudioCuller : MonoBehaviour
         _cullingGroup.QueryIndices(
             visible: true,
             indices: _results,
-            result_: 0);
+            firstIndex: 0);
         _jobScheduler.ScheduleUpdateObjectData(
             cullingGroup: _cullingGroup,
             cullables: _cullableObjects,
@@ -62,7 +62,7 @@ public class AudioCuller : MonoBehaviour
             visibleCount: _cullingGroup.QueryIndices(
                         visible: true,
                         indices: _results,
-                        result_: 0),
+                        firstIndex: 0),
             totalNumberOfObjects: TOTAL);
 
         // Spheres are refetched and re-sorted only while fewer than TOTAL are held; once the count

@@ -62,14 +62,14 @@ public class CustomCullingGroup : Il2CppSystem.Object
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
-	/// <summary>Writes the indices of the visible (or invisible) spheres from result_ on; returns how many.</summary>
-	public unsafe int QueryIndices(bool visible, Il2CppStructArray<int> indices, int result_)
+	/// <summary>Writes the indices of the visible (or invisible) spheres from firstIndex on; returns how many.</summary>
+	public unsafe int QueryIndices(bool visible, Il2CppStructArray<int> indices, int firstIndex)
 	{
 		IntPtr nativeException;
 		IntPtr* args = stackalloc IntPtr[3];
 		args[0] = (IntPtr)(&visible);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(indices);
-		args[2] = (IntPtr)(&result_);
+		args[2] = (IntPtr)(&firstIndex);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueryIndices_Public_Int32_Boolean_Il2CppStructArray_1_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nativeException);
 		Il2CppException.RaiseExceptionIfNecessary(nativeException);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
