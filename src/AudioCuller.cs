@@ -37,40 +37,39 @@ public class AudioCuller : MonoBehaviour
 
     void Update()
     {
-        CustomCullingGroup cullingGroup = _cullingGroup;
-        int numberOfJobsToWaitFor = _jobScheduler.ScheduleUpdateCameraDataJob(cullingGroup);
+        int numberOfJobsToWaitFor = _jobScheduler.ScheduleUpdateCameraDataJob(_cullingGroup);
         // Sends the scheduled camera job to worker threads now, so it can run while more jobs are
         // queued below.
         JobHandle.ScheduleBatchedJobs();
         for (int index = 0; index < numberOfJobsToWaitFor; index++)
         {
             _jobScheduler.ScheduleCreateCullablesJobs(
-                cullingGroup: cullingGroup,
+                cullingGroup: _cullingGroup,
                 cullables: _cullableObjects,
                 totalNumberOfCullables: TOTAL);
         }
 
         PersistentCustomCullable.WasSphereUpdatedThisFrame = 0;
 
-        cullingGroup.QueryIndices(
+        _cullingGroup.QueryIndices(
             visible: true,
             indices: _results,
-            result_: 0);
+            firstIndex: 0);
         _jobScheduler.ScheduleUpdateObjectData(
-            cullingGroup: cullingGroup,
+            cullingGroup: _cullingGroup,
             cullables: _cullableObjects,
             results: _results,
-            visibleCount: cullingGroup.QueryIndices(
+            visibleCount: _cullingGroup.QueryIndices(
                         visible: true,
                         indices: _results,
-                        result_: 0),
+                        firstIndex: 0),
             totalNumberOfObjects: TOTAL);
 
         // Spheres are refetched and re-sorted only while fewer than TOTAL are held; once the count
         // reaches TOTAL, the cached sorted array is reused every later frame.
         if (_spheresCount < TOTAL)
         {
-            _spheresCount = cullingGroup.GetBoundingSpheres(_spheres);
+            _spheresCount = _cullingGroup.GetBoundingSpheres(_spheres);
             
             CustomCullingGroup.SortBoundingSpheres(
                 length: _spheresCount,

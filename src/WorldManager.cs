@@ -173,14 +173,14 @@ public class WorldManager : MonoBehaviour
 		}
 	}
 
-	private static void HandleVoiceChatForceStyle(bool show, Action<bool> extraData = null)
+	private static void HandleVoiceChatForceStyle(bool show, Action<bool> onToggled = null)
 	{
 		if (show)
 		{
 			WorldManager.OnLocalPlayerCharcterStart(PlayerCharacter.localPlayerCharacter);
 		}
 		WorldManager.ToggleVoiceChatFully(show);
-		extraData?.Invoke(show);
+		onToggled?.Invoke(show);
 	}
 
 	public static void ToggleVoiceChatFully(bool state)
@@ -231,7 +231,7 @@ public class WorldManager : MonoBehaviour
 		{
 			// Global.forceMuted changes only while a voice provider exists; otherwise the call
 			// does nothing.
-			state = (Global.forceMuted = state);
+			Global.forceMuted = state;
 			WorldManager.instance.localVoiceProvider.IsMuted = state;
 		}
 	}
