@@ -6,7 +6,7 @@ using UnityEngine;
 
 /// <summary>
 /// Managed wrapper over the native CountingController. Every field access reads or writes native
-/// memory at an offset looked up at type load. Every method call is forwarded to the native
+/// memory at an offset fetched on each access. Every method call is forwarded to the native
 /// implementation through il2cpp_runtime_invoke. The wrapper itself holds no state.
 /// </summary>
 public class CountingController : MonoBehaviour

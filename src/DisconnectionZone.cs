@@ -9,7 +9,7 @@ using UnityEngine;
 
 /// <summary>
 /// Managed view of a native component. Every property reads or writes the native instance's memory
-/// at offsets resolved once in the static constructor.
+/// at offsets fetched from the runtime on each access.
 /// </summary>
 public class DisconnectionZone : MonoBehaviour
 {

@@ -106,7 +106,7 @@ public class FPSDisplay : MonoBehaviour
 		get
 		{
 			// Field values live at an offset from the native object's base address, so every
-			// access reads raw memory through the offset looked up once in the static constructor.
+			// access reads raw memory at an offset the runtime reports on each access.
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(FPSDisplay.NativeFieldInfoPtr_textField));
 			IntPtr num = *(IntPtr*)intPtr;
 			TMP_Text tmp_Text;

@@ -10,7 +10,7 @@ using UnityEngine;
 // Assembly-CSharp.MedalPlatforming
 public class MedalPlatforming : MonoBehaviour
 {
-	// Field offsets
+	// Native field and method handles
 	private static readonly System.IntPtr NativeFieldInfoPtr_stickyPlatforms;
 	private static readonly System.IntPtr NativeFieldInfoPtr_peckSystemReference;
 	private static readonly System.IntPtr NativeFieldInfoPtr_peckStateFilter;

@@ -110,7 +110,7 @@ public class OceanPusher : MonoBehaviour {
   }
 
   /// <summary>
-  /// The field's offset from the start of the native object. Value-type fields such as speed and
+  /// The field's address in the native object. Value-type fields such as speed and
   /// magnetPoint are read and written in place here.
   /// </summary>
   private unsafe byte* FieldAddress(IntPtr field) {

@@ -7,7 +7,7 @@ using Rewired;
 
 /// <summary>
 /// Static wrapper over native statics; each member forwards to the game's own code or fields
-/// through cached native handles.
+/// through native handles that are never resolved, as the class has no static constructor.
 /// </summary>
 public static class RewiredExtension
 {
