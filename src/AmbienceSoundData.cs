@@ -57,14 +57,14 @@ public class AmbienceSoundData : ScriptableObject
 		[CallerCount(0)]
 		get
 		{
-			// Called for its check alone, before the argument buffer is built. The result is
+			// Called for its check alone, before the native getter is invoked. The result is
 			// discarded and the pointer is fetched again for the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			// Runs the native getter instead of reading the backing field, so any logic in that
 			// getter runs too.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AmbienceSoundData.NativeMethodInfoPtr_get_SoundLookup_Public_get_Dictionary_2_String_AmbienceSound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			// A managed exception thrown by the native getter comes back through intPtr. It is
+			// A native exception thrown by the getter comes back through intPtr. It is
 			// rethrown here, before the return value is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr handle = intPtr2;

@@ -131,7 +131,7 @@ public sealed class Launcher : Il2CppSystem.ValueType
 		// A null prop is passed as a zero pointer; whether that is accepted is up to the native
 		// method.
 		native_method_params[0] = (System.IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(prop);
-		// The receiver is passed unboxed because Launcher is a managed value type; invoking on the
+		// The receiver is passed unboxed because Launcher wraps a native value type; invoking on the
 		// boxed object would make the native method see the box header instead of the struct
 		// fields.
 		System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Launch_Public_Void_Prop_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)native_method_params, out native_exception);

@@ -120,7 +120,7 @@ public class PeckEffectAnimancer : MonoBehaviour
 		get
 		{
 			// No setter is exposed. The getter boxes whatever is stored at the field's address and
-			// returns that box.
+			// returns a copy read out of that box.
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PeckEffectAnimancer.NativeFieldInfoPtr_peckSystemReference);
 			return new PeckSystemReference(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<PeckSystemReference>.NativeClassPtr, value));
 		}

@@ -34,7 +34,7 @@ public sealed class PegTileSetCollection : Il2CppSystem.ValueType
 			// Field address is the object's native base plus the runtime-reported offset;
 			// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native object.
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PegTileSetCollection.NativeFieldInfoPtr_pegTileSet);
-			// Copies the whole PegTileSet struct out of native memory, so changing the returned
+			// Copies the PegTileSet enum value out of native memory, so changing the returned
 			// value does not alter the stored field; assign it back through the setter.
 			return *(PegTileSet*)(void*)intPtr;
 		}

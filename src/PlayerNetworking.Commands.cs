@@ -28,7 +28,7 @@ public partial class PlayerNetworking : Il2CppNetworkBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr_UserCode_RpcTextChatMessage__String_Protected_Void_String_0;
 
 	/// <summary>
-	/// Every method in this class forwards to the native runtime through a cached method-info
+	/// Every method in this file forwards to the native runtime through a cached method-info
 	/// pointer; it holds no logic of its own, so behaviour changes belong on the native side.
 	/// </summary>
 	[CallerCount(0)]

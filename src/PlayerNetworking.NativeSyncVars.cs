@@ -99,7 +99,7 @@ public unsafe partial class PlayerNetworking : NetworkBehaviour
     }
     public Vector2 headState
     {
-        // The Vector2 is read and written directly with the same layout as Vector3 above.
+        // The Vector2 is read and written directly in the same way as the Vector3 above.
         get => *(Vector2*)((IntPtr) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_headState));
         set => *(Vector2*)((IntPtr) this.Pointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_headState)) = value;
     }

@@ -161,8 +161,8 @@ public partial class PlayerNetworking : NetworkBehaviour
             nint* args = null;
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NetworkplayerHeldInformation_Public_get_PlayerHeldInformation_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            // A reference-type result is wrapped around the returned pointer rather than copied.
-            // The wrapper reads the live native object.
+            // The value-type result comes back boxed, as a copy. The wrapper reads that box, so
+            // later changes to the synced field are not seen through it.
             return new PlayerHeldInformation(result);
         }
         [CallerCount(6)]
