@@ -7,6 +7,10 @@ using WaveHarmonic.Crest;
 
 public partial class AmbiencePlayer : MonoBehaviour
 {
+	/// <summary>
+	/// Holds one scatter group's runtime state: its playing sounds, owner, current cue, timing
+	/// and low-pass minimum.
+	/// </summary>
 	public partial class ScatterAmbienceRuntime : Il2CppSystem.Object
 	{
 		public ScatterAmbienceRuntime()
@@ -18,10 +22,6 @@ public partial class AmbiencePlayer : MonoBehaviour
 		{
 		}
 
-		/// <summary>
-		/// Holds one scatter group's runtime state: its playing sounds, owner, current cue, timing
-		/// and low-pass minimum.
-		/// </summary>
 		public AudioScatterContainer Scatter;
 		public AmbienceScatterEvent[] Events;
 		public List<AudioSourceController> PlayingSounds;

@@ -25,11 +25,11 @@ using Rewired;
         public BoundingSphere[] _wavesSpheres;
         public int _wavesCount;
         public int[] _wavesResults;
-        public Dictionary<Vector3, AudioSourceController> _beachWavesASCs;
         /// <summary>
         /// Keyed by exact Vector3 values, so a lookup only matches a position with identical float
         /// components. Positions that are recomputed and differ slightly will miss.
         /// </summary>
+        public Dictionary<Vector3, AudioSourceController> _beachWavesASCs;
         public List<Vector3> _wavesPositions;
 
         public CustomCullingGroup _rockyWaterCullingGroup = null;

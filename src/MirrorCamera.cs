@@ -11,7 +11,7 @@ using UnityEngine.Rendering.RenderGraphModule;
 [DisallowMultipleComponent]
 public class MirrorCamera : MonoBehaviour
 {
-    #region Public Properties
+    #region Public Fields
 
     public Camera cameraObject;
 
@@ -41,7 +41,7 @@ public class MirrorCamera : MonoBehaviour
 
     #endregion
 
-    #region Private methods    
+    #region Public methods    
 
     /// <summary>
     /// Unity finds these message methods by name, so renaming one silently stops the engine from
@@ -87,7 +87,7 @@ public class MirrorCamera : MonoBehaviour
 
     #endregion
 
-    #region Private Properties
+    #region Public Fields
 
     public Plane[] _frustumPlanes;
 

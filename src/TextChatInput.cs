@@ -41,7 +41,7 @@ public partial class TextChatInput : MonoBehaviour
 
 
     // ************************************************** GET STRING ************************************************** 
-    // Gets the input box and clears any outside white space and spaces inbetween words 
+    // Gets the input box, clears any outside white space and turns each run of white space inbetween words into one space 
     public string GetString()
     {
         return this.inputField.text.Clear();
@@ -126,21 +126,6 @@ public partial class TextChatInput : MonoBehaviour
 
 
     string _stringAtMostRecentChange;
-    // ************************************************** UPDATE ************************************************** 
-    // checks for input every frame
-    //
-    // if the input is open
-    //      Checks for ctrl and v to paste the clipboard text into the input
-    //      text is not empty and we are not cycling
-    //           we stop the moving output
-    //           next text is cleared of outside spaces
-    //           and its new differential is gotten
-    //           as long as the difference in the text is not empty
-    //           we start the moving output
-    //           we then check the index of the last space in the differential
-    //           if there is one we replace the input with the text after it
-    // 
-    // otherwise the text is saved because later on it gives us our differential
     public void OnChange(string newString)
     {
         // The baseline is only set by Update or the else branch below, so this does nothing until
@@ -178,6 +163,21 @@ public partial class TextChatInput : MonoBehaviour
             _stringAtMostRecentChange = newString;
         }
     }
+    // ************************************************** UPDATE ************************************************** 
+    // checks for input every frame
+    //
+    // if the input is open
+    //      Checks for ctrl and v to paste the clipboard text into the input
+    //      text is not empty and we are not cycling
+    //           we stop the moving output
+    //           next text is cleared of outside spaces
+    //           and its new differential is gotten
+    //           as long as the difference in the text is not empty
+    //           we start the moving output
+    //           we then check the index of the last space in the differential
+    //           if there is one we replace the input with the text after it
+    // 
+    // otherwise the text is saved because later on it gives us our differential
     public void Update()
     {
         if (this.inputIsOpen)
