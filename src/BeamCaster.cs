@@ -5,7 +5,7 @@ public class BeamCaster : MonoBehaviour
 
     public Transform placeAtHit; // the point where the ray hit
 
-    public LayerMask layerMask; // optional
+    public LayerMask layerMask;
 
     public float maxDistance = 200f; // How far the ray goes
 

@@ -16,7 +16,7 @@ public class NetPlayerSitter : NetworkBehaviour
 	}
 
 	/// <summary>
-	/// Sent to the server, which sets the shared state.
+	/// Sets the SyncVar locally; without a [Command] attribute nothing is sent to the server.
 	/// </summary>
 	public void CmdSetSittingState(bool sitting)
 	{

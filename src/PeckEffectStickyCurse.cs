@@ -129,8 +129,8 @@ public class PeckEffectStickyCurse : MonoBehaviour
 						propSpotInfo2 = peckSystem2.propSpots.FindPropSpot(forestGardenDecoHolder.chestsSeekerShares);
 						if (peckPlayerSeek2.visibleProps.Length < forestGardenDecoHolder.chestsSeekerShares.Count)
 						{
-							// New entries are zero-filled because of ClearMemory; the loop fills them from
-							// the count revealed before the resize.
+							// New entries are zero-filled because of ClearMemory; the loop leaves them, as TryUpdateProp
+							// adds to the system's own list and hands that list out in place of this one.
 							int revealedCount = peckPlayerSeek2.visibleProps.Length;
 							peckPlayerSeek2.visibleProps.Resize(forestGardenDecoHolder.chestsSeekerShares.Count, NativeArrayOptions.ClearMemory);
 							for (int i = revealedCount; i < forestGardenDecoHolder.chestsSeekerShares.Count; i++)

@@ -290,7 +290,7 @@ public class PlayerLooks : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_SetBodyToLocalMode_Public_Void_0;
     
     /// <summary>
-    /// Forwards to native code. The field setters above do not call it, so a change made through
+    /// Forwards to native code. The field setters below do not call it, so a change made through
     /// them is applied only when something runs a native refresh.
     /// </summary>
     [CallerCount(5)]

@@ -61,7 +61,7 @@ public class RiverSound : MonoBehaviour
 
     public void AudioSlowUpdate(float deltaTime)
     {
-        // Update the closest point only if on the editor and moving around
+        // Refresh the polyline only in the editor and when it has changed
 #if UNITY_EDITOR
         if (_polyline.GetChanged())
         {
