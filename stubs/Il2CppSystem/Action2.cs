@@ -1,4 +1,4 @@
-// Stand-in for Il2CppSystem.Action: a native delegate; one made from a managed delegate calls it.
+// Stand-in for Il2CppSystem.Action<T1, T2>: a native delegate; one made from a managed delegate calls it.
 using System;
 using Il2CppInterop.Runtime;
 

@@ -1,4 +1,4 @@
-// Stand-in for Il2CppSystem.Func: a native delegate; one made from a managed delegate calls it.
+// Stand-in for Il2CppSystem.Func<TResult>: a native delegate; one made from a managed delegate calls it.
 using System;
 using Il2CppInterop.Runtime;
 
