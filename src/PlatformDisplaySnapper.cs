@@ -8,7 +8,7 @@ using UnityEngine;
 
 public class PlatformDisplaySnapper : MonoBehaviour
 {
-    #region Field offsets
+    #region Native field handles
     private static readonly nint NativeFieldInfoPtr_platformDisplayMap;
     private static readonly nint NativeFieldInfoPtr_direction;
     private static readonly nint NativeFieldInfoPtr_offset;

@@ -140,7 +140,7 @@ public partial class PlayerNetworking : NetworkBehaviour
             // The getter takes no parameters, so a null argument list is passed.
             nint* args = null;
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NetworklookIdLegs_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-            // A managed exception thrown inside the native getter only comes back through the out
+            // A native exception thrown inside the getter only comes back through the out
             // pointer. Without this check it would be dropped and the unbox below would read an
             // invalid result.
             Il2CppException.RaiseExceptionIfNecessary(exception);
