@@ -37,14 +37,11 @@ public class PeckEffectMusicPlayer : MonoBehaviour {
       this.targets = this.targets.TryAddUnique(player);
 
     peckController.OnPeck += OnPeck;
-    unsubscribeFromPeck = () => peckController.OnPeck -= OnPeck;
   }
 
-  private System.Action unsubscribeFromPeck;
-
   public void OnDestroy() {
-    unsubscribeFromPeck?.Invoke();
-    unsubscribeFromPeck = null;
+    if (PeckSystemController.Instance is null) return;
+    PeckSystemController.Instance.PecksController.PeckSystems[peckSystemReference.index].OnPeck -= OnPeck;
   }
 
   /// <summary>
