@@ -9,8 +9,9 @@ public class PlayerZone : MonoBehaviour
 
 	private void OnEnable()
 	{
-		// Each enable starts with an empty player list.
+		// Each enable starts with an empty player list and no overlap counts.
 		this.playersInZone = new List<PlayerCharacter>();
+		this.overlapCounts.Clear();
 		// The event is static and shared by every zone, so each enable must be paired with the
 		// removal in OnDisable. Removing a newly built delegate works because delegates compare
 		// equal by target and method.

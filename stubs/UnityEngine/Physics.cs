@@ -30,7 +30,8 @@ namespace UnityEngine
             return found;
         }
 
-        // Pairs with a trigger among them whose bounds overlap: new ones get OnTriggerEnter, ended ones OnTriggerExit.
+        // Pairs with a trigger among them whose bounds overlap: new ones get OnTriggerEnter, ended ones OnTriggerExit
+        // unless a collider ended it by being deactivated, disabled or destroyed, as the engine does.
         internal static void FixedStep()
         {
             Collider[] active = Active();
@@ -43,7 +44,7 @@ namespace UnityEngine
                         now.Add((a, b));
                 }
             foreach (var pair in now.Where(p => !s_Touching.Contains(p)).ToArray()) Tell(pair, "OnTriggerEnter");
-            foreach (var pair in s_Touching.Where(p => !now.Contains(p)).ToArray()) Tell(pair, "OnTriggerExit");
+            foreach (var pair in s_Touching.Where(p => !now.Contains(p) && active.Contains(p.Item1) && active.Contains(p.Item2)).ToArray()) Tell(pair, "OnTriggerExit");
             s_Touching.Clear();
             s_Touching.UnionWith(now);
         }

@@ -67,6 +67,24 @@ public class PlayerZoneTests
     }
 
     [Fact]
+    public void ZoneReactivatedAroundAPlayerStillSeesItLeave()
+    {
+        PlayerCharacter ann = Player("Ann", 1);
+        ann.transform.position = Vector3.zero;
+        EngineLoop.Step(3);
+        zone.gameObject.SetActive(false);
+        EngineLoop.Step(3);
+        zone.gameObject.SetActive(true);
+        EngineLoop.Step(3);
+
+        ann.transform.position = new Vector3(10f, 0f, 0f);
+        EngineLoop.Step(3);
+
+        Assert.Empty(zone.playersInZone);
+        Assert.Contains("exit Ann", events);
+    }
+
+    [Fact]
     public void DisabledZoneNoLongerHearsOfDestroyedPlayers()
     {
         zone.enabled = false;
