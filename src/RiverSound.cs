@@ -75,7 +75,7 @@ public class RiverSound : MonoBehaviour
         (currentMinimumIntensity, next) => next < currentMinimumIntensity ? next : currentMinimumIntensity);
 
         // This is the inversion of the "distance".
-        _intensity = _maxDistance - (math.clamp(_intensity, 0, _maxDistanceSquared) / _maxDistanceSquared * _maxDistance);
+        _intensity = _maxDistanceSquared > 0 ? _maxDistance - (math.clamp(_intensity, 0, _maxDistanceSquared) / _maxDistanceSquared * _maxDistance) : 0;
 
         _event._intensity = math.lerp(_event._intensity, _intensity, deltaTime * _lerpSpeed);
 

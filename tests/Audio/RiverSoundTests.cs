@@ -52,4 +52,18 @@ public class RiverSoundTests
         EngineLoop.Step();
         Assert.False(go);
     }
+
+    [Fact]
+    public void AnExcludedRiverPlaysSilentRatherThanNaN()
+    {
+        var rivers = new GameObject("rivers").AddComponent<RiverAudioManager>();
+        var audio = new GameObject("audio").AddComponent<AudioManager>();
+        audio.Listener = new GameObject("listener").transform;
+        RiverSound river = MakeRiver("spring", Vector3.zero, false, Vector3.zero);
+        rivers._rivers.Add(river);
+
+        EngineLoop.Step();
+
+        Assert.Equal(0f, river._event.value);
+    }
 }
