@@ -476,16 +476,16 @@ public class PlayerMisc : Il2CppSystem.Object
 		}
 	}
 
-	public unsafe bool tunnelLightingStrength
+	public unsafe float tunnelLightingStrength
 	{
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerMisc.NativeFieldInfoPtr_tunnelLightingStrength));
-			return *(bool*)((void*)intPtr);
+			return *(float*)((void*)intPtr);
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerMisc.NativeFieldInfoPtr_tunnelLightingStrength)) = value;
+			*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerMisc.NativeFieldInfoPtr_tunnelLightingStrength)) = value;
 		}
 	}
 
